@@ -1,0 +1,41 @@
+using System;
+using System.Collections;
+using UnityEngine;
+
+/// <summary>
+/// Pays out one stormWon prize per enabling at rccarWorth, then disables itself until it is enabled
+/// again.
+/// </summary>
+[Serializable]
+public class SellRc : MonoBehaviour
+{
+	public virtual void Update()
+	{
+		if ( scoreScript.stormWon > 0 )
+		{
+			StartCoroutine( Do( Goodie_Items.rccarWorth ) );
+			scoreScript.stormWon--;
+			enabled = false;
+		}
+	}
+	
+	/// <summary>
+	/// Adds count coins with a tick each over about 0.1 seconds.
+	/// </summary>
+	public virtual IEnumerator Do( int count )
+	{
+		int i = 0;
+		while ( i < count )
+		{
+			scoreScript.score++;
+			AudioController.Play( "timer" );
+			yield return new WaitForSeconds( 0.1f / count );
+			i++;
+		}
+	}
+	
+	public virtual void Main()
+	{
+	}
+	
+}

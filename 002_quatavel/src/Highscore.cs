@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class Highscore : MonoBehaviour {
+
+	void OnClick(){
+		if(Social.localUser.authenticated){
+			Social.ShowLeaderboardUI();
+		}
+	}
+}
