@@ -66,392 +66,392 @@ public class Menu_Ngui : uScriptLogic
    /// </summary>
    private int property_EightBitCoin_Detox_ScriptEditor_Parameter_EightBitCoin_8_Get_Refresh()
    {
-       return this.scoreScript.EightBitCoin;
+       return scoreScript.EightBitCoin;
    }
 
    private void property_EightBitCoin_Detox_ScriptEditor_Parameter_EightBitCoin_8_Set_Refresh()
    {
-      this.scoreScript.EightBitCoin = this.property_EightBitCoin_Detox_ScriptEditor_Parameter_EightBitCoin_8;
+      scoreScript.EightBitCoin = this.property_EightBitCoin_Detox_ScriptEditor_Parameter_EightBitCoin_8;
    }
 
    private int property_card10pLost_Detox_ScriptEditor_Parameter_card10pLost_9_Get_Refresh()
    {
-       return this.scoreScript.card10pLost;
+       return scoreScript.card10pLost;
    }
 
    private void property_card10pLost_Detox_ScriptEditor_Parameter_card10pLost_9_Set_Refresh()
    {
-      this.scoreScript.card10pLost = this.property_card10pLost_Detox_ScriptEditor_Parameter_card10pLost_9;
+      scoreScript.card10pLost = this.property_card10pLost_Detox_ScriptEditor_Parameter_card10pLost_9;
    }
 
    private int property_card10pWon_Detox_ScriptEditor_Parameter_card10pWon_10_Get_Refresh()
    {
-       return this.scoreScript.card10pWon;
+       return scoreScript.card10pWon;
    }
 
    private void property_card10pWon_Detox_ScriptEditor_Parameter_card10pWon_10_Set_Refresh()
    {
-      this.scoreScript.card10pWon = this.property_card10pWon_Detox_ScriptEditor_Parameter_card10pWon_10;
+      scoreScript.card10pWon = this.property_card10pWon_Detox_ScriptEditor_Parameter_card10pWon_10;
    }
 
    private int property_card25pLost_Detox_ScriptEditor_Parameter_card25pLost_11_Get_Refresh()
    {
-       return this.scoreScript.card25pLost;
+       return scoreScript.card25pLost;
    }
 
    private void property_card25pLost_Detox_ScriptEditor_Parameter_card25pLost_11_Set_Refresh()
    {
-      this.scoreScript.card25pLost = this.property_card25pLost_Detox_ScriptEditor_Parameter_card25pLost_11;
+      scoreScript.card25pLost = this.property_card25pLost_Detox_ScriptEditor_Parameter_card25pLost_11;
    }
 
    private int property_card25pWon_Detox_ScriptEditor_Parameter_card25pWon_12_Get_Refresh()
    {
-       return this.scoreScript.card25pWon;
+       return scoreScript.card25pWon;
    }
 
    private void property_card25pWon_Detox_ScriptEditor_Parameter_card25pWon_12_Set_Refresh()
    {
-      this.scoreScript.card25pWon = this.property_card25pWon_Detox_ScriptEditor_Parameter_card25pWon_12;
+      scoreScript.card25pWon = this.property_card25pWon_Detox_ScriptEditor_Parameter_card25pWon_12;
    }
 
    private int property_card50pLost_Detox_ScriptEditor_Parameter_card50pLost_13_Get_Refresh()
    {
-       return this.scoreScript.card50pLost;
+       return scoreScript.card50pLost;
    }
 
    private void property_card50pLost_Detox_ScriptEditor_Parameter_card50pLost_13_Set_Refresh()
    {
-      this.scoreScript.card50pLost = this.property_card50pLost_Detox_ScriptEditor_Parameter_card50pLost_13;
+      scoreScript.card50pLost = this.property_card50pLost_Detox_ScriptEditor_Parameter_card50pLost_13;
    }
 
    private int property_card50pWon_Detox_ScriptEditor_Parameter_card50pWon_14_Get_Refresh()
    {
-       return this.scoreScript.card50pWon;
+       return scoreScript.card50pWon;
    }
 
    private void property_card50pWon_Detox_ScriptEditor_Parameter_card50pWon_14_Set_Refresh()
    {
-      this.scoreScript.card50pWon = this.property_card50pWon_Detox_ScriptEditor_Parameter_card50pWon_14;
+      scoreScript.card50pWon = this.property_card50pWon_Detox_ScriptEditor_Parameter_card50pWon_14;
    }
 
    private int property_cardsLost_Detox_ScriptEditor_Parameter_cardsLost_15_Get_Refresh()
    {
-       return this.scoreScript.cardsLost;
+       return scoreScript.cardsLost;
    }
 
    private void property_cardsLost_Detox_ScriptEditor_Parameter_cardsLost_15_Set_Refresh()
    {
-      this.scoreScript.cardsLost = this.property_cardsLost_Detox_ScriptEditor_Parameter_cardsLost_15;
+      scoreScript.cardsLost = this.property_cardsLost_Detox_ScriptEditor_Parameter_cardsLost_15;
    }
 
    private int property_cardsWon_Detox_ScriptEditor_Parameter_cardsWon_16_Get_Refresh()
    {
-       return this.scoreScript.cardsWon;
+       return scoreScript.cardsWon;
    }
 
    private void property_cardsWon_Detox_ScriptEditor_Parameter_cardsWon_16_Set_Refresh()
    {
-      this.scoreScript.cardsWon = this.property_cardsWon_Detox_ScriptEditor_Parameter_cardsWon_16;
+      scoreScript.cardsWon = this.property_cardsWon_Detox_ScriptEditor_Parameter_cardsWon_16;
    }
 
    private int property_dollarLost_Detox_ScriptEditor_Parameter_dollarLost_17_Get_Refresh()
    {
-       return this.scoreScript.dollarLost;
+       return scoreScript.dollarLost;
    }
 
    private void property_dollarLost_Detox_ScriptEditor_Parameter_dollarLost_17_Set_Refresh()
    {
-      this.scoreScript.dollarLost = this.property_dollarLost_Detox_ScriptEditor_Parameter_dollarLost_17;
+      scoreScript.dollarLost = this.property_dollarLost_Detox_ScriptEditor_Parameter_dollarLost_17;
    }
 
    private int property_dollarWon_Detox_ScriptEditor_Parameter_dollarWon_18_Get_Refresh()
    {
-       return this.scoreScript.dollarWon;
+       return scoreScript.dollarWon;
    }
 
    private void property_dollarWon_Detox_ScriptEditor_Parameter_dollarWon_18_Set_Refresh()
    {
-      this.scoreScript.dollarWon = this.property_dollarWon_Detox_ScriptEditor_Parameter_dollarWon_18;
+      scoreScript.dollarWon = this.property_dollarWon_Detox_ScriptEditor_Parameter_dollarWon_18;
    }
 
    private int property_goldLost_Detox_ScriptEditor_Parameter_goldLost_19_Get_Refresh()
    {
-       return this.scoreScript.goldLost;
+       return scoreScript.goldLost;
    }
 
    private void property_goldLost_Detox_ScriptEditor_Parameter_goldLost_19_Set_Refresh()
    {
-      this.scoreScript.goldLost = this.property_goldLost_Detox_ScriptEditor_Parameter_goldLost_19;
+      scoreScript.goldLost = this.property_goldLost_Detox_ScriptEditor_Parameter_goldLost_19;
    }
 
    private int property_goldWon_Detox_ScriptEditor_Parameter_goldWon_20_Get_Refresh()
    {
-       return this.scoreScript.goldWon;
+       return scoreScript.goldWon;
    }
 
    private void property_goldWon_Detox_ScriptEditor_Parameter_goldWon_20_Set_Refresh()
    {
-      this.scoreScript.goldWon = this.property_goldWon_Detox_ScriptEditor_Parameter_goldWon_20;
+      scoreScript.goldWon = this.property_goldWon_Detox_ScriptEditor_Parameter_goldWon_20;
    }
 
    private int property_laserLost_Detox_ScriptEditor_Parameter_laserLost_21_Get_Refresh()
    {
-       return this.scoreScript.laserLost;
+       return scoreScript.laserLost;
    }
 
    private void property_laserLost_Detox_ScriptEditor_Parameter_laserLost_21_Set_Refresh()
    {
-      this.scoreScript.laserLost = this.property_laserLost_Detox_ScriptEditor_Parameter_laserLost_21;
+      scoreScript.laserLost = this.property_laserLost_Detox_ScriptEditor_Parameter_laserLost_21;
    }
 
    private int property_laserWon_Detox_ScriptEditor_Parameter_laserWon_22_Get_Refresh()
    {
-       return this.scoreScript.laserWon;
+       return scoreScript.laserWon;
    }
 
    private void property_laserWon_Detox_ScriptEditor_Parameter_laserWon_22_Set_Refresh()
    {
-      this.scoreScript.laserWon = this.property_laserWon_Detox_ScriptEditor_Parameter_laserWon_22;
+      scoreScript.laserWon = this.property_laserWon_Detox_ScriptEditor_Parameter_laserWon_22;
    }
 
    private int property_lollyLost_Detox_ScriptEditor_Parameter_lollyLost_23_Get_Refresh()
    {
-       return this.scoreScript.lollyLost;
+       return scoreScript.lollyLost;
    }
 
    private void property_lollyLost_Detox_ScriptEditor_Parameter_lollyLost_23_Set_Refresh()
    {
-      this.scoreScript.lollyLost = this.property_lollyLost_Detox_ScriptEditor_Parameter_lollyLost_23;
+      scoreScript.lollyLost = this.property_lollyLost_Detox_ScriptEditor_Parameter_lollyLost_23;
    }
 
    private int property_lollyWon_Detox_ScriptEditor_Parameter_lollyWon_24_Get_Refresh()
    {
-       return this.scoreScript.lollyWon;
+       return scoreScript.lollyWon;
    }
 
    private void property_lollyWon_Detox_ScriptEditor_Parameter_lollyWon_24_Set_Refresh()
    {
-      this.scoreScript.lollyWon = this.property_lollyWon_Detox_ScriptEditor_Parameter_lollyWon_24;
+      scoreScript.lollyWon = this.property_lollyWon_Detox_ScriptEditor_Parameter_lollyWon_24;
    }
 
    private int property_piggyLost_Detox_ScriptEditor_Parameter_piggyLost_25_Get_Refresh()
    {
-       return this.scoreScript.piggyLost;
+       return scoreScript.piggyLost;
    }
 
    private void property_piggyLost_Detox_ScriptEditor_Parameter_piggyLost_25_Set_Refresh()
    {
-      this.scoreScript.piggyLost = this.property_piggyLost_Detox_ScriptEditor_Parameter_piggyLost_25;
+      scoreScript.piggyLost = this.property_piggyLost_Detox_ScriptEditor_Parameter_piggyLost_25;
    }
 
    private int property_piggyWon_Detox_ScriptEditor_Parameter_piggyWon_26_Get_Refresh()
    {
-       return this.scoreScript.piggyWon;
+       return scoreScript.piggyWon;
    }
 
    private void property_piggyWon_Detox_ScriptEditor_Parameter_piggyWon_26_Set_Refresh()
    {
-      this.scoreScript.piggyWon = this.property_piggyWon_Detox_ScriptEditor_Parameter_piggyWon_26;
+      scoreScript.piggyWon = this.property_piggyWon_Detox_ScriptEditor_Parameter_piggyWon_26;
    }
 
    private int property_rubixLost_Detox_ScriptEditor_Parameter_rubixLost_27_Get_Refresh()
    {
-       return this.scoreScript.rubixLost;
+       return scoreScript.rubixLost;
    }
 
    private void property_rubixLost_Detox_ScriptEditor_Parameter_rubixLost_27_Set_Refresh()
    {
-      this.scoreScript.rubixLost = this.property_rubixLost_Detox_ScriptEditor_Parameter_rubixLost_27;
+      scoreScript.rubixLost = this.property_rubixLost_Detox_ScriptEditor_Parameter_rubixLost_27;
    }
 
    private int property_rubixWon_Detox_ScriptEditor_Parameter_rubixWon_28_Get_Refresh()
    {
-       return this.scoreScript.rubixWon;
+       return scoreScript.rubixWon;
    }
 
    private void property_rubixWon_Detox_ScriptEditor_Parameter_rubixWon_28_Set_Refresh()
    {
-      this.scoreScript.rubixWon = this.property_rubixWon_Detox_ScriptEditor_Parameter_rubixWon_28;
+      scoreScript.rubixWon = this.property_rubixWon_Detox_ScriptEditor_Parameter_rubixWon_28;
    }
 
    private int property_waterLost_Detox_ScriptEditor_Parameter_waterLost_29_Get_Refresh()
    {
-       return this.scoreScript.waterLost;
+       return scoreScript.waterLost;
    }
 
    private void property_waterLost_Detox_ScriptEditor_Parameter_waterLost_29_Set_Refresh()
    {
-      this.scoreScript.waterLost = this.property_waterLost_Detox_ScriptEditor_Parameter_waterLost_29;
+      scoreScript.waterLost = this.property_waterLost_Detox_ScriptEditor_Parameter_waterLost_29;
    }
 
    private int property_waterWon_Detox_ScriptEditor_Parameter_waterWon_30_Get_Refresh()
    {
-       return this.scoreScript.waterWon;
+       return scoreScript.waterWon;
    }
 
    private void property_waterWon_Detox_ScriptEditor_Parameter_waterWon_30_Set_Refresh()
    {
-      this.scoreScript.waterWon = this.property_waterWon_Detox_ScriptEditor_Parameter_waterWon_30;
+      scoreScript.waterWon = this.property_waterWon_Detox_ScriptEditor_Parameter_waterWon_30;
    }
 
    private int property_zippoLost_Detox_ScriptEditor_Parameter_zippoLost_31_Get_Refresh()
    {
-       return this.scoreScript.zippoLost;
+       return scoreScript.zippoLost;
    }
 
    private void property_zippoLost_Detox_ScriptEditor_Parameter_zippoLost_31_Set_Refresh()
    {
-      this.scoreScript.zippoLost = this.property_zippoLost_Detox_ScriptEditor_Parameter_zippoLost_31;
+      scoreScript.zippoLost = this.property_zippoLost_Detox_ScriptEditor_Parameter_zippoLost_31;
    }
 
    private int property_zippoWon_Detox_ScriptEditor_Parameter_zippoWon_32_Get_Refresh()
    {
-       return this.scoreScript.zippoWon;
+       return scoreScript.zippoWon;
    }
 
    private void property_zippoWon_Detox_ScriptEditor_Parameter_zippoWon_32_Set_Refresh()
    {
-      this.scoreScript.zippoWon = this.property_zippoWon_Detox_ScriptEditor_Parameter_zippoWon_32;
+      scoreScript.zippoWon = this.property_zippoWon_Detox_ScriptEditor_Parameter_zippoWon_32;
    }
 
    private float property_expneeded_Detox_ScriptEditor_Parameter_expneeded_76_Get_Refresh()
    {
-       return this.ExpBar.expneeded;
+       return ExpBar.expneeded;
    }
 
    private void property_expneeded_Detox_ScriptEditor_Parameter_expneeded_76_Set_Refresh()
    {
-      this.ExpBar.expneeded = this.property_expneeded_Detox_ScriptEditor_Parameter_expneeded_76;
+      ExpBar.expneeded = this.property_expneeded_Detox_ScriptEditor_Parameter_expneeded_76;
    }
 
    private float property_curexp_Detox_ScriptEditor_Parameter_curexp_77_Get_Refresh()
    {
-       return this.ExpBar.curexp;
+       return ExpBar.curexp;
    }
 
    private void property_curexp_Detox_ScriptEditor_Parameter_curexp_77_Set_Refresh()
    {
-      this.ExpBar.curexp = this.property_curexp_Detox_ScriptEditor_Parameter_curexp_77;
+      ExpBar.curexp = this.property_curexp_Detox_ScriptEditor_Parameter_curexp_77;
    }
 
    private int property_level_Detox_ScriptEditor_Parameter_level_78_Get_Refresh()
    {
-       return this.ExpBar.level;
+       return ExpBar.level;
    }
 
    private void property_level_Detox_ScriptEditor_Parameter_level_78_Set_Refresh()
    {
-      this.ExpBar.level = this.property_level_Detox_ScriptEditor_Parameter_level_78;
+      ExpBar.level = this.property_level_Detox_ScriptEditor_Parameter_level_78;
    }
 
    private int property_score_Detox_ScriptEditor_Parameter_score_79_Get_Refresh()
    {
-       return this.scoreScript.score;
+       return scoreScript.score;
    }
 
    private void property_score_Detox_ScriptEditor_Parameter_score_79_Set_Refresh()
    {
-      this.scoreScript.score = this.property_score_Detox_ScriptEditor_Parameter_score_79;
+      scoreScript.score = this.property_score_Detox_ScriptEditor_Parameter_score_79;
    }
 
    private int property_windmillLost_Detox_ScriptEditor_Parameter_windmillLost_80_Get_Refresh()
    {
-       return this.scoreScript.windmillLost;
+       return scoreScript.windmillLost;
    }
 
    private void property_windmillLost_Detox_ScriptEditor_Parameter_windmillLost_80_Set_Refresh()
    {
-      this.scoreScript.windmillLost = this.property_windmillLost_Detox_ScriptEditor_Parameter_windmillLost_80;
+      scoreScript.windmillLost = this.property_windmillLost_Detox_ScriptEditor_Parameter_windmillLost_80;
    }
 
    private int property_windmillWon_Detox_ScriptEditor_Parameter_windmillWon_81_Get_Refresh()
    {
-       return this.scoreScript.windmillWon;
+       return scoreScript.windmillWon;
    }
 
    private void property_windmillWon_Detox_ScriptEditor_Parameter_windmillWon_81_Set_Refresh()
    {
-      this.scoreScript.windmillWon = this.property_windmillWon_Detox_ScriptEditor_Parameter_windmillWon_81;
+      scoreScript.windmillWon = this.property_windmillWon_Detox_ScriptEditor_Parameter_windmillWon_81;
    }
 
    private int property_stormLost_Detox_ScriptEditor_Parameter_stormLost_82_Get_Refresh()
    {
-       return this.scoreScript.stormLost;
+       return scoreScript.stormLost;
    }
 
    private void property_stormLost_Detox_ScriptEditor_Parameter_stormLost_82_Set_Refresh()
    {
-      this.scoreScript.stormLost = this.property_stormLost_Detox_ScriptEditor_Parameter_stormLost_82;
+      scoreScript.stormLost = this.property_stormLost_Detox_ScriptEditor_Parameter_stormLost_82;
    }
 
    private int property_stormWon_Detox_ScriptEditor_Parameter_stormWon_83_Get_Refresh()
    {
-       return this.scoreScript.stormWon;
+       return scoreScript.stormWon;
    }
 
    private void property_stormWon_Detox_ScriptEditor_Parameter_stormWon_83_Set_Refresh()
    {
-      this.scoreScript.stormWon = this.property_stormWon_Detox_ScriptEditor_Parameter_stormWon_83;
+      scoreScript.stormWon = this.property_stormWon_Detox_ScriptEditor_Parameter_stormWon_83;
    }
 
    private int property_gameboyLost_Detox_ScriptEditor_Parameter_gameboyLost_84_Get_Refresh()
    {
-       return this.scoreScript.gameboyLost;
+       return scoreScript.gameboyLost;
    }
 
    private void property_gameboyLost_Detox_ScriptEditor_Parameter_gameboyLost_84_Set_Refresh()
    {
-      this.scoreScript.gameboyLost = this.property_gameboyLost_Detox_ScriptEditor_Parameter_gameboyLost_84;
+      scoreScript.gameboyLost = this.property_gameboyLost_Detox_ScriptEditor_Parameter_gameboyLost_84;
    }
 
    private int property_gameboyWon_Detox_ScriptEditor_Parameter_gameboyWon_85_Get_Refresh()
    {
-       return this.scoreScript.gameboyWon;
+       return scoreScript.gameboyWon;
    }
 
    private void property_gameboyWon_Detox_ScriptEditor_Parameter_gameboyWon_85_Set_Refresh()
    {
-      this.scoreScript.gameboyWon = this.property_gameboyWon_Detox_ScriptEditor_Parameter_gameboyWon_85;
+      scoreScript.gameboyWon = this.property_gameboyWon_Detox_ScriptEditor_Parameter_gameboyWon_85;
    }
 
    private int property_schatkistLost_Detox_ScriptEditor_Parameter_schatkistLost_86_Get_Refresh()
    {
-       return this.scoreScript.schatkistLost;
+       return scoreScript.schatkistLost;
    }
 
    private void property_schatkistLost_Detox_ScriptEditor_Parameter_schatkistLost_86_Set_Refresh()
    {
-      this.scoreScript.schatkistLost = this.property_schatkistLost_Detox_ScriptEditor_Parameter_schatkistLost_86;
+      scoreScript.schatkistLost = this.property_schatkistLost_Detox_ScriptEditor_Parameter_schatkistLost_86;
    }
 
    private int property_schatkistWon_Detox_ScriptEditor_Parameter_schatkistWon_87_Get_Refresh()
    {
-       return this.scoreScript.schatkistWon;
+       return scoreScript.schatkistWon;
    }
 
    private void property_schatkistWon_Detox_ScriptEditor_Parameter_schatkistWon_87_Set_Refresh()
    {
-      this.scoreScript.schatkistWon = this.property_schatkistWon_Detox_ScriptEditor_Parameter_schatkistWon_87;
+      scoreScript.schatkistWon = this.property_schatkistWon_Detox_ScriptEditor_Parameter_schatkistWon_87;
    }
 
    private int property_TeddybearLost_Detox_ScriptEditor_Parameter_TeddybearLost_101_Get_Refresh()
    {
-       return this.scoreScript.TeddybearLost;
+       return scoreScript.TeddybearLost;
    }
 
    private void property_TeddybearLost_Detox_ScriptEditor_Parameter_TeddybearLost_101_Set_Refresh()
    {
-      this.scoreScript.TeddybearLost = this.property_TeddybearLost_Detox_ScriptEditor_Parameter_TeddybearLost_101;
+      scoreScript.TeddybearLost = this.property_TeddybearLost_Detox_ScriptEditor_Parameter_TeddybearLost_101;
    }
 
    private int property_TeddybearWon_Detox_ScriptEditor_Parameter_TeddybearWon_102_Get_Refresh()
    {
-       return this.scoreScript.TeddybearWon;
+       return scoreScript.TeddybearWon;
    }
 
    private void property_TeddybearWon_Detox_ScriptEditor_Parameter_TeddybearWon_102_Set_Refresh()
    {
-      this.scoreScript.TeddybearWon = this.property_TeddybearWon_Detox_ScriptEditor_Parameter_TeddybearWon_102;
+      scoreScript.TeddybearWon = this.property_TeddybearWon_Detox_ScriptEditor_Parameter_TeddybearWon_102;
    }
    
    
