@@ -1,5 +1,5 @@
-// The host's commands: scene, click, touch/drag/release, key, collide, trigger, wait, frames,
-// show, prefs, state, quit. Each command that acts runs one frame after it.
+// The host's commands: scene, click, touch/drag/release, key, collide, trigger, move, wait,
+// frames, show, prefs, state, quit. Each command that acts runs one frame after it.
 using System;
 using System.Globalization;
 using System.Linq;
@@ -39,6 +39,7 @@ public class Host
             case "key": Input.PressKey(Input.Key(rest)); EngineHost.Frame(Step); break;
             case "collide": Collide(parts[1], parts[2], parts.Length > 3 ? F(parts[3]) : 1f); break;
             case "trigger": Trigger(parts[1], parts[2]); break;
+            case "move": Move(string.Join(" ", parts[1..^3]), F(parts[^3]), F(parts[^2]), F(parts[^1])); break;
             case "wait": EngineHost.Run(F(rest), Step); break;
             case "frames": for (int i = int.Parse(rest); i > 0; i--) EngineHost.Frame(Step); break;
             case "show": Show(rest); break;
@@ -54,7 +55,10 @@ public class Host
     /// <summary>A click is NGUI sending OnClick to the object under the pointer.</summary>
     public static void Click(string name)
     {
-        Need(name).SendMessage("OnClick", SendMessageOptions.DontRequireReceiver);
+        var g = Need(name);
+        var collider = g.GetComponent<Collider>();
+        if (collider != null && !collider.enabled) Console.WriteLine("! " + name + " takes no clicks: its collider is off");
+        else g.SendMessage("OnClick", SendMessageOptions.DontRequireReceiver);
         EngineHost.Frame(Step);
     }
 
@@ -85,7 +89,14 @@ public class Host
         EngineHost.Frame(Step);
     }
 
-    /// <summary>Lists the objects (or one and its children) with their active flags, texts and sprites.</summary>
+    /// <summary>Puts an object at a world position, as the physics would carry it (nothing here moves objects).</summary>
+    public static void Move(string name, float x, float y, float z)
+    {
+        Need(name).transform.position = new Vector3(x, y, z);
+        EngineHost.Frame(Step);
+    }
+
+    /// <summary>Lists the objects (or one and its children) with their active flags, texts, sprites and textures (and widgets turned off).</summary>
     public static void Show(string name)
     {
         var roots = name.Length > 0 ? EngineHost.Objects.Where(g => g.name == name) : EngineHost.Objects.Where(g => g.transform.parent == null);
@@ -98,6 +109,10 @@ public class Host
         if (label != null) line += " \"" + label.text + "\"";
         var sprite = g.GetComponent<UISprite>();
         if (sprite != null) line += " [" + sprite.spriteName + "]";
+        var texture = g.GetComponent<Renderer>()?.sharedMaterial?.mainTexture;
+        if (texture != null) line += " <" + texture.name + ">";
+        var widget = g.GetComponent<UIWidget>();
+        if (widget != null && !widget.enabled) line += " (disabled)";
         Console.WriteLine(line);
         foreach (Transform c in g.transform) Show(c.gameObject, depth + 1);
     }

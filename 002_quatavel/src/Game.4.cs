@@ -3,10 +3,6 @@ using System;
 using Object = UnityEngine.Object;
 
 
-[System.Serializable]
-[NodePath("Graphs")]
-
-[FriendlyName("", "")]
 public partial class Game : uScriptLogic
 {
 

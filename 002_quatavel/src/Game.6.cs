@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using uScriptCode;
 
 public partial class Game : uScriptLogic
 {

@@ -1,10 +1,6 @@
 using System;
 using UnityEngine;
-using Detox.Flow;
 
-[NodePath("Graphs")]
-[FriendlyNameAttribute("", "")]
-[System.SerializableAttribute()]
 public partial class Game : uScriptLogic
 {
     /// <summary>
@@ -59,8 +55,8 @@ public partial class Game : uScriptLogic
     }
     
     /// <summary>
-    /// Polled every frame from Relay_OnUpdate_15. SendMessage_160 fires on every update while
-    /// stopAchiev stays true, not just once.
+    /// Polled every frame from Relay_OnUpdate_15. SendMessage_160 fires while stopAchiev is true;
+    /// it goes on to Relay_In_14, which clears the flag, so it fires once.
     /// </summary>
     private void Relay_In_13()
     {

@@ -36,7 +36,7 @@ public class PresentSpawner : MonoBehaviour {
   /// so only 125–250 s or 200–400 s are ever used.
   /// </summary>
   void Update () {
-		if (PlayerPrefs.HasKey("OptionThree")) {
+		if (PlayerPrefs.HasKey("optionThree")) {
 			intervalMin = 125;
 			intervalMax = 250; 
 		}

@@ -261,7 +261,7 @@ namespace UnityEngine
                 if (t == typeof(Component) || t == typeof(Behaviour) || t == typeof(MonoBehaviour) || t == typeof(Object)) break;
                 foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {
-                    bool serialized = IsEngineType(t) || (f.IsPublic && !f.IsNotSerialized) || f.IsDefined(typeof(SerializeField), false);
+                    bool serialized = (IsEngineType(t) && !f.IsNotSerialized) || (f.IsPublic && !f.IsNotSerialized) || f.IsDefined(typeof(SerializeField), false);
                     if (!serialized || f.IsInitOnly) continue;
                     f.SetValue(to, Remap(f.GetValue(from), map));
                 }
@@ -381,6 +381,7 @@ namespace UnityEngine
                 Step(co);
             }
             Each("LateUpdate");
+            Visibility();
             Each("OnGUI");
             foreach (var d in pendingDestroy.Where(d => d.at <= Time.time + 1e-6f).ToList())
             {
@@ -389,6 +390,19 @@ namespace UnityEngine
             }
             Input.EndFrame();
             if (pendingScene != null) DoLoad();
+        }
+
+        /// <summary>Rendering's part: a renderer that comes into or leaves a camera's view gets OnBecameVisible / OnBecameInvisible.</summary>
+        static void Visibility()
+        {
+            var cams = Object.FindObjectsOfType<Camera>().Where(c => c.enabled).ToList();
+            foreach (var r in Object.FindObjectsOfType<Renderer>())
+            {
+                bool seen = r.enabled && cams.Any(c => c.Sees(r.transform.position));
+                if (seen == r.isVisible) continue;
+                r.isVisible = seen;
+                Send(r.gameObject, seen ? "OnBecameVisible" : "OnBecameInvisible", null, false, SendMessageOptions.DontRequireReceiver);
+            }
         }
 
         static void Hover()

@@ -128,6 +128,11 @@ namespace UnityEngine
             return new Vector3(Vector3.Dot(d, transform.right) * PixelsPerUnit + Screen.width / 2f,
                 Vector3.Dot(d, transform.up) * PixelsPerUnit + Screen.height / 2f, Vector3.Dot(d, transform.forward));
         }
+        internal bool Sees(Vector3 w)
+        {
+            var p = WorldToScreenPoint(w);
+            return p.z > 0 && p.x >= 0 && p.x <= Screen.width && p.y >= 0 && p.y <= Screen.height;
+        }
         public Ray ScreenPointToRay(Vector3 p) => new Ray(ScreenToWorldPoint(new Vector3(p.x, p.y, 0)), transform.forward);
     }
 

@@ -45,7 +45,8 @@ namespace UnityEngine
         Material shared;
         bool instanced;
         public bool enabled { get; set; } = true;
-        public bool isVisible => enabled && gameObject.activeInHierarchy;
+        /// <summary>Whether a camera saw it in the last frame (a copy starts unseen).</summary>
+        [field: NonSerialized] public bool isVisible { get; internal set; }
         public Material sharedMaterial { get => shared; set { shared = value; instanced = false; } }
         /// <summary>The object's own copy of its material, made on first use, as the engine does.</summary>
         public Material material

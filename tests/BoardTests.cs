@@ -1,0 +1,132 @@
+// Playing the board in scene "Game": drops, goodies, scoring, experience, saving the bed and
+// pop-ups, through the scripts as the example joins them.
+using System.Linq;
+using PathologicalGames;
+using UnityEngine;
+using Xunit;
+
+public class BoardTests : SceneTest
+{
+    void Board(int score = 150)
+    {
+        Start("Game");
+        scoreScript.score = score;
+    }
+    static SpawnPool Money => PoolManager.Pools["Money"];
+    static GameObject Spawn(string prefab)
+    {
+        var t = Money.Spawn(Money.prefabPools[prefab].prefab, Vector3.zero, Quaternion.identity);
+        EngineHost.Frame();
+        return t.gameObject;
+    }
+
+    [Fact]
+    public void ATouchDropsACoinUntilTheCoolDown()
+    {
+        Board();
+        Run("touch 512 384", "release");
+        Assert.Equal(149, scoreScript.score);
+        Assert.Single(Money.prefabPools["PusherCoin"].spawned);
+        for (int i = 0; i < 9; i++) Run("touch 512 384", "release");
+        Assert.Equal(140, scoreScript.score);
+        Assert.True(ExpBar.counter);
+        Run("frames 2", "touch 512 384", "release");
+        Assert.Equal(140, scoreScript.score);
+        Run("wait 16", "touch 512 384", "release");
+        Assert.Equal(139, scoreScript.score);
+    }
+
+    [Theory]
+    [InlineData(false, 1f)]
+    [InlineData(true, 3f)]
+    public void ACoinOnTheWinEdgeScoresAndReturnsToThePool(bool optionTwo, float exp)
+    {
+        if (optionTwo) PlayerPrefs.SetString("optionTwo", "optionTwo");
+        Board();
+        var coin = Spawn("PusherCoin");
+        Run($"collide {coin.name} WinEdge 3");
+        Assert.Equal(151, scoreScript.score);
+        Assert.Equal(exp, ExpBar.curexp);
+        Assert.False(coin.activeSelf);
+        Assert.Single(Money.prefabPools["PusherCoin"].despawned);
+    }
+
+    [Fact]
+    public void PrizesCountWonOnTheWinEdgeAndLostOnTheLoseEdge()
+    {
+        Board();
+        var won = Spawn("rubixCube");
+        Run($"collide {won.name} WinEdge 3");
+        var lost = Spawn("rubixCube");
+        Run($"collide {lost.name} LoseEdge 3");
+        Assert.Equal(1, scoreScript.rubixWon);
+        Assert.Equal(1, scoreScript.rubixLost);
+        Assert.Empty(Money.prefabPools["rubixCube"].spawned);
+        Assert.Contains("rubixCube won!", ScoreFlash.Pushed);
+    }
+
+    [Fact]
+    public void GoodiesSpawnOnlyUnderThePoolLimitAndBeforeTheCoolDown()
+    {
+        Board();
+        var star = Money.prefabPools["Star"];
+        star.limitAmount = 2;
+        Run("wait 200");
+        Assert.Equal(2, star.spawned.Count);
+        foreach (var t in star.spawned.ToList()) Money.Despawn(t);
+        Run("click PauseButton");
+        TouchControl.goodieCoolDown = 0;
+        Run("wait 200");
+        Assert.Empty(star.spawned);
+    }
+
+    [Fact]
+    public void APresentBurstsOutItsItems()
+    {
+        Board();
+        var present = Spawn("Present");
+        Run($"collide {present.name} WinEdge 3", "wait 5");
+        Assert.Equal(0, PresentWonSpawn.presentAmount);
+        Assert.True(Money.prefabPools.Values.Where(p => p.prefab.name != "Present").Sum(p => p.spawned.Count) >= 15);
+    }
+
+    [Fact]
+    public void AStarFillsHalfTheGapAndEnoughExperienceRaisesTheLevel()
+    {
+        Board();
+        ExpBar.curexp = 40;
+        Run($"collide {Spawn("Star").name} WinEdge 3");
+        Assert.Equal(95f, ExpBar.curexp);
+        ExpBar.curexp = 149;
+        Run($"collide {Spawn("PusherCoin").name} WinEdge 3", "frames 1");
+        Assert.Equal(1, ExpBar.level);
+        Assert.Equal(300f, ExpBar.expneeded);
+        Assert.Equal("Level: 1", Label("LevelCurrent"));
+    }
+
+    [Fact]
+    public void ASavedBoardComesBackInPlace()
+    {
+        Board();
+        var coin = Spawn("PusherCoin");
+        coin.transform.position = new Vector3(1.5f, 2, 0);
+        Spawn("GoldBar").transform.position = new Vector3(-2, 1, 0);
+        Run("click SaveGame");
+        Start("Game");
+        Assert.Equal(new Vector3(1.5f, 2, 0), Money.prefabPools["PusherCoin"].spawned.Single().position);
+        Assert.Equal(new Vector3(-2, 1, 0), Money.prefabPools["GoldBar"].spawned.Single().position);
+    }
+
+    [Fact]
+    public void PopUpsShowThroughTheNguiRendererUntilMessagesAreOff()
+    {
+        Board();
+        Run($"collide {Spawn("Zippo").name} WinEdge 3");
+        var shown = Find("ScoreFlashParent").GetComponentsInChildren<UILabel>();
+        Assert.Contains(shown, l => l.text == "Zippo won!");
+        Run("click MessageSwitch");
+        ScoreFlash.Pushed.Clear();
+        Run($"collide {Spawn("Zippo").name} WinEdge 3");
+        Assert.Empty(ScoreFlash.Pushed);
+    }
+}
