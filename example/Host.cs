@@ -1,5 +1,5 @@
-// The host's commands: scene, click, touch/drag/release, key, collide, trigger, move, wait,
-// frames, show, prefs, state, quit. Each command that acts runs one frame after it.
+// The host's commands: scene, click, touch/drag/release, point, key, collide, trigger, move, wait,
+// frames, show, prefs, state, pause, resume, quit. Each command that acts runs one frame after it.
 using System;
 using System.Globalization;
 using System.Linq;
@@ -36,6 +36,7 @@ public class Host
             case "touch": Touch(TouchPhase.Began, F(parts[1]), F(parts[2])); break;
             case "drag": Touch(TouchPhase.Moved, F(parts[1]), F(parts[2])); break;
             case "release": Touch(TouchPhase.Ended, Input.mousePosition.x, Input.mousePosition.y); break;
+            case "point": Input.mousePosition = new Vector3(F(parts[1]), F(parts[2]), 0); EngineHost.Frame(Step); break;
             case "key": Input.PressKey(Input.Key(rest)); EngineHost.Frame(Step); break;
             case "collide": Collide(parts[1], parts[2], parts.Length > 3 ? F(parts[3]) : 1f); break;
             case "trigger": Trigger(parts[1], parts[2]); break;
@@ -45,7 +46,9 @@ public class Host
             case "show": Show(rest); break;
             case "prefs": foreach (var kv in PlayerPrefs.All) Console.WriteLine(kv.Key + " = " + Convert.ToString(kv.Value, CultureInfo.InvariantCulture)); break;
             case "state": State(); break;
-            case "quit": PlayerPrefs.Save(); quit = true; break;
+            case "pause": EngineHost.ApplicationPause(true); EngineHost.Frame(Step); break;
+            case "resume": EngineHost.ApplicationPause(false); EngineHost.Frame(Step); break;
+            case "quit": EngineHost.ApplicationPause(true); PlayerPrefs.Save(); quit = true; break;
             default: Console.WriteLine("? unknown command: " + parts[0]); break;
         }
     }
@@ -96,7 +99,7 @@ public class Host
         EngineHost.Frame(Step);
     }
 
-    /// <summary>Lists the objects (or one and its children) with their active flags, texts, sprites and textures (and widgets turned off).</summary>
+    /// <summary>Lists the objects (or one and its children) with their active flags, texts, sprites, textures and playing animations (and widgets turned off).</summary>
     public static void Show(string name)
     {
         var roots = name.Length > 0 ? EngineHost.Objects.Where(g => g.name == name) : EngineHost.Objects.Where(g => g.transform.parent == null);
@@ -107,6 +110,10 @@ public class Host
         var line = new string(' ', depth * 2) + g.name + (g.activeSelf ? "" : " (off)");
         var label = g.GetComponent<UILabel>();
         if (label != null) line += " \"" + label.text + "\"";
+        var guiText = g.GetComponent<GUIText>();
+        if (guiText != null) line += " \"" + guiText.text + "\"";
+        var clip = g.GetComponent<Animation>()?.playingClip;
+        if (clip != null) line += " (plays " + clip + ")";
         var sprite = g.GetComponent<UISprite>();
         if (sprite != null) line += " [" + sprite.spriteName + "]";
         var texture = g.GetComponent<Renderer>()?.sharedMaterial?.mainTexture;

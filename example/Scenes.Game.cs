@@ -33,13 +33,22 @@ public static partial class Scenes
         Store(store, "UpgradePro_BG", "NoAds_Button", "proupgrade", "ProVersion");
         Store(store, "SuperPusher_BG", "SuperPusher_Button", "superpusher", "SuperPusher");
         C<iApUpgradeProNgui>(GameObject.Find("UpgradePro_BG")).setUpBilling = true;
-        Button("closeButton_FreeUp", O("FreeUpgrades_Menu", typeof(UISprite)));
+        var look = new Material { name = "PusherBar" };
+        look.SetColor("_Color", Color.black);
+        C<Renderer>(O("PusherBar", typeof(MeshRenderer))).sharedMaterial = look;
+        var listener = C<GoogleIABEventListener>(store);
+        listener.pusherBarMaterial = look; listener.superPusherImage = SuperPusherImage; listener.coinPusherModel = GameObject.Find("PusherBar");
+        FreeUpgrades(O("FreeUpgrades_Menu", typeof(UISprite)));
 
         Board();
         C<SellRubix>(O("CoinManager", typeof(GameCenterSendScore), typeof(SellRubix))).enabled = false;
-        O("GCAchieve", typeof(GameCenterAchievements));
+        var award = O("AchievementAward", typeof(AchievementsCustomRendererNGUI), typeof(AudioSource));
+        var renderer = C<AchievementsCustomRendererNGUI>(award);
+        renderer.background = C<UISprite>(O("AwardBackground", award, typeof(UISprite)));
+        renderer.nguiLabel = Label("AwardName", award); renderer.nguiLabelDescription = Label("AwardDescription", award);
+        renderer.awardEarnedSound = C<AudioSource>(award);
+        C<GameCenterAchievements>(O("GCAchieve", typeof(GameCenterAchievements))).award = renderer;
         O("iCloud", typeof(iCloudSaveGame));
-        O("FreeUpgradesManager");
         var flash = C<ScoreFlash>(O("ScoreFlash", typeof(ScoreFlash)));
         flash.customParent = O("ScoreFlashParent").transform;
         flash.scoreFlashRenderer = C<ScoreFlashRendererNGUI>(O("ScoreFlashRenderer", typeof(ScoreFlashRendererNGUI)));
@@ -112,6 +121,32 @@ public static partial class Scenes
         C<SilverCoinSpawn>(O("SilverCoinSpawner", typeof(SilverCoinSpawn))).silverCoin = P("Coin_Silver");
         var spitter = C<SlotCoinSpitter>(O("SlotSpawner", typeof(SlotCoinSpitter)));
         spitter.jackpotCoins = Ps("PusherCoin", "Coin_Silver", "Coin_5"); spitter.slotCoin = P("PusherCoin");
+        SlotMachineObject("SlotM_Wall_Black_prefab_Game");
+        GameObject.Find("8bitLabel").AddComponent<EightBitCoinUpdate>();
+        var cloud = O("TalkingCloude", typeof(UISprite), typeof(TweenColor));
+        C<UISprite>(cloud).enabled = false; C<TweenColor>(cloud).enabled = false;
+    }
+
+    static readonly Texture2D SuperPusherImage = new Texture2D(64, 64) { name = "SuperPusher" };
+
+    /// <summary>The free upgrades: the manager, its timer labels and the three option buttons, which call it as NGUI buttons do.</summary>
+    static void FreeUpgrades(GameObject menu)
+    {
+        Button("closeButton_FreeUp", menu);
+        var manager = C<FreeUpgradesManager>(O("FreeUpgradesManager", typeof(FreeUpgradesManager)));
+        manager.superPusherTimer = Label("SuperPusherTimer", menu); manager.doubleXpTimer = Label("DoubleXpTimer", menu);
+        manager.starAndPresentTimer = Label("StarAndPresentTimer", menu); manager.superPusherText = Label("SuperPusherText", menu);
+        UISprite Option(string name, string call)
+        {
+            var b = C<UIButtonMessage>(Button(name, menu, typeof(UIButtonMessage)));
+            b.target = manager.gameObject; b.functionName = call;
+            return C<UISprite>(b.gameObject);
+        }
+        manager.superPusherButton = Option("SuperPusherButton", "OptionOne");
+        manager.doubleXpButton = Option("DoubleXpButton", "OptionTwo");
+        manager.starAndPresentButton = Option("StarAndPresentButton", "OptionThree");
+        manager.pusherBarMaterial = C<Renderer>(GameObject.Find("PusherBar")).sharedMaterial;
+        manager.superPusherImage = SuperPusherImage; manager.coinPusherModel = GameObject.Find("PusherBar");
     }
 
     /// <summary>An upgrade of the in-app store: its panel and a buy button that sends "Buy" to it.</summary>

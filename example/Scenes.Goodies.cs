@@ -2,7 +2,9 @@
 // swipe over the 18 prizes, and the sellers: the buttons' UIButtonMessage sends SellGoodie or
 // SellAll to GoodieSellButtons, which picks the shown prize's Sell script (kept disabled until
 // then) or SellAllGoodie method, both listed in Goodie_Items' order. No way back is written, as
-// nothing in the code leaves this scene.
+// nothing in the code leaves this scene. A camera looks at the show: a backdrop ScaleTexture sizes
+// to the screen, a prize on show turning (SimpleTouchRotation) and a chest that opens and closes
+// when the pointer comes over it (animation).
 using System;
 using System.Linq;
 using UnityEngine;
@@ -39,5 +41,12 @@ public static partial class Scenes
             message.functionName = function;
         }
         O("Swipe", typeof(DTTDSwipe)).GetComponent<DTTDSwipe>().itemCount = 18;
+        Camera();
+        var backdrop = O("Backdrop", typeof(MeshRenderer), typeof(ScaleTexture));
+        backdrop.GetComponent<ScaleTexture>().fullScreenTexture = backdrop;
+        O("GoodieOnShow", typeof(MeshRenderer), typeof(SimpleTouchRotation));
+        var chest = O("Chest", typeof(BoxCollider), typeof(MeshRenderer), typeof(Animation), typeof(animation));
+        chest.transform.position = new Vector3(-3, -2, 0);
+        foreach (var clip in new[] { "open", "close" }) chest.GetComponent<Animation>().AddClip(new AnimationClip(), clip);
     }
 }

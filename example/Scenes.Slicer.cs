@@ -1,8 +1,8 @@
 // Scene "slicer" (the muffin slicer): the controller with the TurboSlice stand-in, the spawner
 // with its prefabs (a muffin target and a bomb, templates under an inactive object), the labels
 // and the lives sprite, the hint shown while alive and the one shown when dead, the floor that
-// clears fallen targets and the kit's helpers. The spawner sits in view, as nothing moves the
-// targets it throws (the host's "move" carries one, e.g. out of view).
+// clears fallen targets, the kit's helpers and an fps counter. The spawner sits in view, as
+// nothing moves the targets it throws (the host's "move" carries one, e.g. out of view).
 using UnityEngine;
 
 public static partial class Scenes
@@ -38,5 +38,6 @@ public static partial class Scenes
         O("Destructofloor", typeof(Destructofloor));
         O("HeapExpander", typeof(HeapExpander));
         O("FramerateTarget", typeof(FramerateTarget));
+        O("FPS", typeof(GUIText), typeof(fps));
     }
 }

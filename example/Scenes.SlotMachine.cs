@@ -10,7 +10,21 @@ public static partial class Scenes
     static partial void SlotMachine()
     {
         Camera(typeof(FadeInOut));
-        var machine = O("SlotM_Wall_Black_prefab", typeof(SlotMachineProgram), typeof(Animation), typeof(AudioSource));
+        var machine = SlotMachineObject("SlotM_Wall_Black_prefab");
+        O("SlotMachineGoldManager", typeof(SlotMachineGoldManager));
+        foreach (var n in new[] { "SlotCoins", "BitCoins", "SpinsSaldo" }) O(n, typeof(UILabel));
+        var spin = Button("Spin", typeof(UIButtonMessage), typeof(SpinCheck));
+        O("Background2", spin, typeof(UISprite));
+        var message = spin.GetComponent<UIButtonMessage>();
+        message.target = machine;
+        message.functionName = "Luck";
+        O("SlotSpawner", typeof(SlotCoinSpitter));
+    }
+
+    /// <summary>The slot machine with the children SlotMachineProgram looks for and its sounds (also on the board).</summary>
+    static GameObject SlotMachineObject(string name)
+    {
+        var machine = O(name, typeof(SlotMachineProgram), typeof(Animation), typeof(AudioSource));
         var strip = new Material { name = "speed" };
         foreach (var n in new[] { "arrow_board", "button_1", "button_2", "button_3", "flashLight", "nr_1", "nr_2", "nr_3", "nr_4",
             "nr_board", "roll_1", "roll_2", "roll_3", "slotM_back", "speed_1", "speed_2", "speed_3" })
@@ -29,13 +43,6 @@ public static partial class Scenes
         program.freeGameClip = new AudioClip { name = "freeGame" };
         program.winClip = new AudioClip { name = "win" };
         program.resetMachineClip = new AudioClip { name = "resetMachine" };
-        O("SlotMachineGoldManager", typeof(SlotMachineGoldManager));
-        foreach (var n in new[] { "SlotCoins", "BitCoins", "SpinsSaldo" }) O(n, typeof(UILabel));
-        var spin = Button("Spin", typeof(UIButtonMessage), typeof(SpinCheck));
-        O("Background2", spin, typeof(UISprite));
-        var message = spin.GetComponent<UIButtonMessage>();
-        message.target = machine;
-        message.functionName = "Luck";
-        O("SlotSpawner", typeof(SlotCoinSpitter));
+        return machine;
     }
 }

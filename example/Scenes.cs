@@ -70,5 +70,8 @@ public static partial class Scenes
         foreach (var n in new[] { "Tellera", "Wish List", "Twitter", "Facebook" }) Button(n);
         O("iCloudLoad", typeof(iCloudLoadGame));
         Button("QuitButton", O("WishList_Panel", typeof(UISprite)));
+        O("GameCenter", typeof(GameCenterLogin), typeof(RateTheApp));
+        Button("Highscore", typeof(Highscore));
+        O("SleepFacebookPost", typeof(SleepFacebookPost));
     }
 }

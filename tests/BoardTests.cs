@@ -105,6 +105,28 @@ public class BoardTests : SceneTest
     }
 
     [Fact]
+    public void ASlotGoodieSpinsTheBoardMachineWhoseJackpotSpitsCoins()
+    {
+        Board();
+        var coins = Money.prefabPools.Values.Where(p => p.prefab.name != "Slot");
+        for (int spin = 0; spin < 20 && coins.Sum(p => p.spawned.Count) < 200; spin++)
+            Run($"collide {Spawn("Slot").name} WinEdge 3", "wait 8");
+        Assert.True(coins.Sum(p => p.spawned.Count) >= 200);
+        Assert.Contains("Payout", AudioController.Played);
+    }
+
+    [Fact]
+    public void OneEightBitCoinShowsTheTalkingCloud()
+    {
+        Board();
+        scoreScript.EightBitCoin = 1;
+        Run("frames 2");
+        Assert.True(Find("TalkingCloude").GetComponent<UISprite>().enabled);
+        Run("wait 14.1");
+        Assert.False(Find("TalkingCloude").GetComponent<UISprite>().enabled);
+    }
+
+    [Fact]
     public void ASavedBoardComesBackInPlace()
     {
         Board();

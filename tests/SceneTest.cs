@@ -23,6 +23,8 @@ public abstract class SceneTest : IDisposable
                 f.SetValue(null, f.FieldType == typeof(bool) ? (object)false : Convert.ChangeType(0, f.FieldType));
         ExpBar.expneeded = 150;
         AudioController.Reset();
+        Prime31.GoogleIAB.ResetForTest(); UnityEngine.Advertisements.Advertisement.ResetForTest(); Social.ResetForTest();
+        ScoreFlash.Pushed.Clear(); ScoreFlash_Toggle.scoreFlashToggle = true;
         UnityEngine.Random.InitState(7);
         Console.SetOut(output);
     }

@@ -4,9 +4,11 @@ using quatavel;
 
 /// <summary>
 /// Receives the board's "AchievementsSender": reports each level achievement that the level has
-/// reached to the game center.
+/// reached to the game center, and shows the award of the one just reached.
 /// </summary>
 public class GameCenterAchievements : MonoBehaviour {
+	public AchievementsCustomRendererNGUI award;
+
 	void AchievementsSender(){
 		if(Social.localUser.authenticated){
 			ReportLevel(1, GPGSIds.achievement_reach_level_1);
@@ -25,6 +27,9 @@ public class GameCenterAchievements : MonoBehaviour {
 	void ReportLevel(int reached, string achievement){
 		if(ExpBar.level >= reached){
 			Social.ReportProgress(achievement, 100.0, success => {});
+			if(ExpBar.level == reached){
+				award.AwardEarned("Level " + reached + "!", "You reached level " + reached + ".");
+			}
 		}
 	}
 }

@@ -72,7 +72,7 @@ public class GoogleIABEventListener : MonoBehaviour
 			if(purchase.productId == "proupgrade"){
 				GameObject.Find("iApStoreManager").BroadcastMessage("RestorePro", SendMessageOptions.DontRequireReceiver);
 			}
-			else{
+			else if(purchases.Exists(owned => owned.productId == "proupgrade") == false){
 				PlayerPrefs.DeleteKey("ProVersion");
 				PlayerPrefs.Save();
 			}

@@ -34,7 +34,7 @@ namespace UnityEngine
         {
             foreach (var g in Engine.Objects.ToList()) Engine.Remove(g);
             Engine.Objects.Clear(); Engine.Coroutines.Clear(); Engine.Invokes.Clear(); Engine.pendingDestroy.Clear();
-            Engine.errors.Clear(); Engine.pendingScene = null; Engine.quit = false; Engine.sceneName = "";
+            Engine.errors.Clear(); Engine.pendingScene = null; Engine.quit = Engine.appPaused = false; Engine.sceneName = "";
             Time.time = Time.fixedTime = Time.timeSinceLevelLoad = Time.unscaledTime = 0f; Time.frameCount = 0; Time.timeScale = 1f;
             Input.Clear();
         }
@@ -46,6 +46,13 @@ namespace UnityEngine
         public static void Run(float seconds, float dt = 1f / 60f)
         {
             for (float t = 0; t < seconds - 1e-5f && !Engine.quit; t += dt) Engine.Frame(dt);
+        }
+        /// <summary>The player puts the application in the background (true; no frames run there) or brings it back (false).</summary>
+        public static void ApplicationPause(bool paused)
+        {
+            Engine.appPaused = paused;
+            foreach (var b in Engine.Objects.ToList().Where(g => g.activeInHierarchy).SelectMany(g => g.components.ToList()).OfType<MonoBehaviour>())
+                if (b.awoken && !b.destroyed) Engine.Call(b, "OnApplicationPause", paused, true);
         }
         /// <summary>Objects are built with their Awake held back until the builder is done, as a scene load does.</summary>
         public static void Build(Action build) { Engine.holdAwake++; try { build(); } finally { Engine.holdAwake--; Engine.FlushAwake(); } }
@@ -60,7 +67,7 @@ namespace UnityEngine
         internal static readonly List<string> errors = new List<string>();
         internal static readonly List<Component> awakeQueue = new List<Component>();
         internal static string pendingScene, sceneName = "";
-        internal static bool quit;
+        internal static bool quit, appPaused;
         internal static int holdAwake;
         static GameObject hovered;
 
@@ -349,7 +356,7 @@ namespace UnityEngine
 
         internal static void Frame(float dt)
         {
-            if (quit) return;
+            if (quit || appPaused) return;
             float step = dt * Time.timeScale;
             Time.frameCount++;
             Time.unscaledDeltaTime = dt; Time.unscaledTime += dt;
