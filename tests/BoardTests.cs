@@ -9,6 +9,7 @@ public class BoardTests : SceneTest
 {
     void Board(int score = 150)
     {
+        PokerChipWonSpawn.PokerChip_P = 0;
         Start("Game");
         scoreScript.score = score;
     }
@@ -78,6 +79,32 @@ public class BoardTests : SceneTest
         TouchControl.goodieCoolDown = 0;
         Run("wait 200");
         Assert.Empty(star.spawned);
+    }
+
+    [Theory]
+    [InlineData("superCoin", 10, 0)]
+    [InlineData("Poker_50_Coin", 50, 0)]
+    [InlineData("Coin_Silver", 1, 0)]
+    [InlineData("EightBitCoin", 0, 1)]
+    [InlineData("Poker_P_Coin", 0, 0)]
+    public void EachGoodiePaysItsOwnWay(string prefab, int coins, int tokens)
+    {
+        Board();
+        Run($"collide {Spawn(prefab).name} WinEdge 3", "wait 1");
+        Assert.Equal(150 + coins, scoreScript.score);
+        Assert.Equal(tokens, scoreScript.EightBitCoin);
+        Assert.Equal(prefab == "Poker_P_Coin" ? 1 : 0, PokerChipWonSpawn.PokerChip_P);
+    }
+
+    [Fact]
+    public void SilverCoinsBurstOutOrScoreDuringTheCoolDown()
+    {
+        Board();
+        Run($"collide {Spawn("Coin_10").name} WinEdge 3", "wait 2.5");
+        Assert.Equal(10, Money.prefabPools["Coin_Silver"].spawned.Count);
+        ExpBar.counter = true;
+        Run($"collide {Spawn("Coin_5").name} WinEdge 3", "wait 2.5");
+        Assert.Equal(155, scoreScript.score);
     }
 
     [Fact]
