@@ -1,13 +1,14 @@
 // Scene "Game": the pusher board, its HUD, panels and the Game graph.
 using System;
 using System.Linq;
+using System.Reflection;
 using PathologicalGames;
 using UnityEngine;
 
 public static partial class Scenes
 {
     static T C<T>(GameObject g) where T : Component => g.GetComponent<T>();
-    static UILabel Label(string name, GameObject parent = null, string text = "") =>
+    static UILabel Label(string name, GameObject parent = null) =>
         C<UILabel>(parent == null ? O(name, typeof(UILabel)) : O(name, parent, typeof(UILabel)));
 
     static partial void Game()
@@ -88,7 +89,7 @@ public static partial class Scenes
             if (goodie == "EightBit") g.AddComponent<BitHitAudio>();
             var b = C<ObjBehave>(g);
             b.WhatGoodie = goodie; b.hitMagnitude = 2f; b.GoodieDropAudio = ""; b.GoodieWinAudio = "";
-            bool prize = typeof(scoreScript).GetField(goodie.ToLower() + "Won") != null || goodie.StartsWith("Card") || goodie == "Water" || goodie == "Teddybear";
+            bool prize = typeof(scoreScript).GetField(goodie + "Won", BindingFlags.Public | BindingFlags.Static | BindingFlags.IgnoreCase) != null;
             if (prize) { b.ScoreFlashWinOn = b.ScoreFlashLoseOn = true; b.ScoreFlashWin = name + " won!"; b.ScoreFlashLose = name + " lost!"; }
             pool.Add(g.transform, goodie == "Coin" || goodie == "CoinSilver" ? 500 : 5);
             if (field != null) typeof(SaveCoinBed).GetField(field).SetValue(bed, g.transform);

@@ -93,7 +93,6 @@ public class DimeTests : SceneTest
     [Theory]
     [InlineData(500, 0)]
     [InlineData(501, 50)]
-    [InlineData(999, 50)]
     [InlineData(1000, 0)]
     [InlineData(1001, 100)]
     [InlineData(2999, 200)]

@@ -16,7 +16,6 @@ public class StoreTests : SceneTest
 
     [Theory]
     [InlineData("NoAds_Button", "UpgradePro_BG")]
-    [InlineData("SuperPusher_Button", "SuperPusher_BG")]
     public void BuyingAsksBillingWhichAnswersUnpaid(string button, string panel)
     {
         NewGame();

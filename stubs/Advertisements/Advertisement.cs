@@ -19,16 +19,10 @@ namespace UnityEngine.Advertisements
         public static bool ReadyForTest;
         public static ShowResult ResultForTest = ShowResult.Finished;
 
-        public static bool isInitialized;
-        public static string gameId;
-        public static int ShowCount;
-
         public static bool isSupported { get { return true; } }
 
         public static void Initialize(string appId, bool testMode)
         {
-            gameId = appId;
-            isInitialized = true;
             Console.WriteLine("Ads: Initialize " + appId + (testMode ? " (test mode)" : ""));
         }
 
@@ -37,7 +31,6 @@ namespace UnityEngine.Advertisements
         public static void Show(string placementId, ShowOptions options)
         {
             ShowResult result = ReadyForTest ? ResultForTest : ShowResult.Failed;
-            ShowCount++;
             Console.WriteLine("Ads: Show " + placementId + " -> " + result);
             if (options != null && options.resultCallback != null) options.resultCallback(result);
         }
@@ -48,9 +41,6 @@ namespace UnityEngine.Advertisements
         {
             ReadyForTest = false;
             ResultForTest = ShowResult.Finished;
-            isInitialized = false;
-            gameId = null;
-            ShowCount = 0;
         }
     }
 }

@@ -9,25 +9,21 @@ using UnityEngine;
 public class AudioController : MonoBehaviour
 {
     public static readonly List<string> Played = new List<string>();    // every Play, in order
-    public static string LastPlayed;
     public static string CurrentMusic;                                   // null when no music
-    public static float MusicVolume;
     public static readonly Dictionary<string, float> CategoryVolumes = new Dictionary<string, float>();
 
     public static AudioObject Play(string audioID)
     {
         Console.WriteLine("Audio: Play " + audioID);
         Played.Add(audioID);
-        LastPlayed = audioID;
-        return new AudioObject(audioID, 1f, false);
+        return new AudioObject();
     }
 
     public static AudioObject PlayMusic(string audioID, float volume = 1f, float delay = 0f, float startTime = 0f)
     {
         Console.WriteLine("Audio: PlayMusic " + audioID + " volume " + F(volume) + " delay " + F(delay) + " start " + F(startTime));
         CurrentMusic = audioID;
-        MusicVolume = volume;
-        return new AudioObject(audioID, volume, true);
+        return new AudioObject();
     }
 
     // True when music was playing.
@@ -62,26 +58,12 @@ public class AudioController : MonoBehaviour
     public static void Reset()
     {
         Played.Clear();
-        LastPlayed = null;
         CurrentMusic = null;
-        MusicVolume = 0f;
         CategoryVolumes.Clear();
     }
 }
 
-// What a Play / PlayMusic call returns: the sound asked for.
+// What a Play / PlayMusic call returns; the game only keeps it.
 public class AudioObject
 {
-    public readonly string audioID;
-    public readonly float volume;
-    public readonly bool isMusic;
-
-    public AudioObject(string audioID, float volume, bool isMusic)
-    {
-        this.audioID = audioID;
-        this.volume = volume;
-        this.isMusic = isMusic;
-    }
-
-    public override string ToString() { return "AudioObject " + audioID; }
 }

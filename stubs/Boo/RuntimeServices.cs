@@ -7,18 +7,12 @@ namespace Boo.Lang.Runtime
 {
     public static class RuntimeServices
     {
-        // The value converted to toType where it can be, else the value itself.
+        // The value as a string when toType is string (the only type the game coerces to), else
+        // the value itself.
         public static object Coerce(object value, Type toType)
         {
             if (value == null || toType == null || toType.IsInstanceOfType(value)) return value;
             if (toType == typeof(string)) return Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
-            try
-            {
-                if (value is IConvertible) return Convert.ChangeType(value, toType, System.Globalization.CultureInfo.InvariantCulture);
-            }
-            catch (InvalidCastException) { }
-            catch (FormatException) { }
-            catch (OverflowException) { }
             return value;
         }
     }

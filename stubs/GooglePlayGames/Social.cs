@@ -12,8 +12,6 @@ namespace UnityEngine.SocialPlatforms
     {
         void Authenticate(Action<bool> callback);
         bool authenticated { get; }
-        string userName { get; }
-        string id { get; }
     }
 }
 
@@ -24,13 +22,11 @@ namespace UnityEngine
         class LocalPlayer : ILocalUser
         {
             public bool authenticated { get; set; }
-            public string userName { get { return "Player"; } }
-            public string id { get { return "local"; } }
 
             public void Authenticate(Action<bool> callback)
             {
                 authenticated = true;
-                Console.WriteLine("Social: signed in as " + userName);
+                Console.WriteLine("Social: signed in as Player");
                 if (callback != null) callback(true);
             }
         }

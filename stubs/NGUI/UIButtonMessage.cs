@@ -7,13 +7,11 @@ public class UIButtonMessage : MonoBehaviour
 {
     public GameObject target;
     public string functionName;
-    public bool includeChildren;
 
     void OnClick()
     {
         if (!enabled || string.IsNullOrEmpty(functionName)) return;
         GameObject to = target != null ? target : gameObject;
-        if (includeChildren) to.BroadcastMessage(functionName, gameObject, SendMessageOptions.DontRequireReceiver);
-        else to.SendMessage(functionName, gameObject, SendMessageOptions.DontRequireReceiver);
+        to.SendMessage(functionName, gameObject, SendMessageOptions.DontRequireReceiver);
     }
 }

@@ -13,7 +13,7 @@ namespace PathologicalGames
     }
 
     // The live SpawnPools, looked up by pool name.
-    public class SpawnPoolsDict : IEnumerable<SpawnPool>
+    public class SpawnPoolsDict
     {
         readonly List<SpawnPool> pools = new List<SpawnPool>();
 
@@ -35,12 +35,8 @@ namespace PathologicalGames
             return pool != null;
         }
 
-        public bool ContainsKey(string poolName) { SpawnPool p; return TryGetValue(poolName, out p); }
-        public int Count { get { pools.RemoveAll(p => p == null); return pools.Count; } }
         internal void Add(SpawnPool pool) { if (!pools.Contains(pool)) pools.Add(pool); }
         internal void Remove(SpawnPool pool) { pools.Remove(pool); }
-        public IEnumerator<SpawnPool> GetEnumerator() { return pools.GetEnumerator(); }
-        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
 
     // The clones of one prefab.

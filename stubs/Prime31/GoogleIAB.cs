@@ -16,19 +16,14 @@ namespace Prime31
         public static readonly List<string> OwnedForTest = new List<string>();
         public static bool PurchasesSucceedForTest;
 
-        public static bool Initialized;
-        public static readonly List<string> Calls = new List<string>();   // "init", "queryInventory proupgrade,superpusher", ...
-
         static void Log(string call)
         {
-            Calls.Add(call);
             Console.WriteLine("Billing: " + call);
         }
 
         public static void init(string publicKey)
         {
             Log("init");
-            Initialized = true;
             GoogleIABManager.OnBillingSupported();
         }
 
@@ -36,16 +31,12 @@ namespace Prime31
         {
             Log("queryInventory " + string.Join(",", skus));
             var purchases = new List<GooglePurchase>();
-            var infos = new List<GoogleSkuInfo>();
             foreach (string sku in skus)
-            {
-                infos.Add(new GoogleSkuInfo { productId = sku, title = sku, price = "" });
                 if (OwnedForTest.Contains(sku)) purchases.Add(new GooglePurchase(sku));
-            }
-            GoogleIABManager.OnQueryInventorySucceeded(purchases, infos);
+            GoogleIABManager.OnQueryInventorySucceeded(purchases, new List<GoogleSkuInfo>());
         }
 
-        public static void purchaseProduct(string sku, string developerPayload = "")
+        public static void purchaseProduct(string sku)
         {
             Log("purchaseProduct " + sku);
             if (!PurchasesSucceedForTest)
@@ -54,17 +45,14 @@ namespace Prime31
                 return;
             }
             if (!OwnedForTest.Contains(sku)) OwnedForTest.Add(sku);
-            GooglePurchase p = new GooglePurchase(sku) { developerPayload = developerPayload };
-            GoogleIABManager.OnPurchaseSucceeded(p);
+            GoogleIABManager.OnPurchaseSucceeded(new GooglePurchase(sku));
         }
 
-        // Clears the switches and the record (tests).
+        // Clears the switches (tests).
         public static void ResetForTest()
         {
             OwnedForTest.Clear();
             PurchasesSucceedForTest = false;
-            Initialized = false;
-            Calls.Clear();
         }
     }
 
@@ -103,27 +91,18 @@ namespace Prime31
     {
         public string productId;
         public string orderId;
-        public string purchaseToken;
-        public string developerPayload = "";
 
         public GooglePurchase(string productId)
         {
             this.productId = productId;
             orderId = "test-order-" + productId;
-            purchaseToken = "test-token-" + productId;
         }
 
         public string originalJson { get { return "{\"productId\":\"" + productId + "\",\"orderId\":\"" + orderId + "\"}"; } }
-
-        public override string ToString() { return "<GooglePurchase> productId: " + productId + ", orderId: " + orderId; }
     }
 
+    // The store's product details; the game reads none of them.
     public class GoogleSkuInfo
     {
-        public string productId;
-        public string title;
-        public string price;
-
-        public override string ToString() { return "<GoogleSkuInfo> productId: " + productId + ", price: " + price; }
     }
 }

@@ -7,8 +7,8 @@ namespace NarayanaGames.Common.UI
         // Row by row, top-left first (the order NGUI's UIWidget.Pivot and TextAnchor use).
         public enum ScreenAlign { TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight }
 
-        // The naming of the target enum's middle row/column; both keep the row-by-row order.
-        public enum AlignmentType { Center, Middle }
+        // The naming of the target enum's middle row/column (Center, as NGUI's); the order stays row by row.
+        public enum AlignmentType { Center }
 
         // The value to cast to another row-by-row 3x3 enum, e.g. (UIWidget.Pivot).
         public static ScreenAlign ConvertAlignment(ScreenAlign align, AlignmentType type)

@@ -8,13 +8,9 @@ using System.Linq;
 
 namespace UnityEngine
 {
-    public enum RuntimePlatform { LinuxPlayer, Android, IPhonePlayer }
-
     public static class Application
     {
         public static int targetFrameRate { get; set; } = -1;
-        public static bool isPlaying => true;
-        public static RuntimePlatform platform => RuntimePlatform.LinuxPlayer;
         public static string loadedLevelName => Engine.sceneName;
         /// <summary>Loads the scene at the end of this frame.</summary>
         public static void LoadLevel(string name) => Engine.pendingScene = name;
@@ -61,7 +57,7 @@ namespace UnityEngine
         public static void SetString(string key, string v) => Values[key] = v ?? "";
         public static int GetInt(string key, int def = 0) => Values.TryGetValue(key, out var v) && v is int i ? i : def;
         public static float GetFloat(string key, float def = 0f) => Values.TryGetValue(key, out var v) && v is float f ? f : def;
-        public static string GetString(string key, string def = "") => Values.TryGetValue(key, out var v) && v is string s ? s : def;
+        public static string GetString(string key) => Values.TryGetValue(key, out var v) && v is string s ? s : "";
 
         public static void Save()
         {
@@ -75,22 +71,14 @@ namespace UnityEngine
 
     public static class Debug
     {
-        public static bool isDebugBuild => true;
         public static void Log(object message) => Console.WriteLine(message);
         public static void LogWarning(object message) => Console.WriteLine("Warning: " + message);
-        public static void LogError(object message) { Engine.errors.Add(Convert.ToString(message)); Console.WriteLine("Error: " + message); }
-        public static void LogException(Exception e) { Engine.errors.Add(e.ToString()); Console.WriteLine("Exception: " + e.GetType().Name + ": " + e.Message + " " + e.StackTrace?.Split('\n').FirstOrDefault()?.Trim()); }
-        public static void DrawLine(Vector3 a, Vector3 b) { }
-        public static void DrawRay(Vector3 a, Vector3 d) { }
+        public static void LogError(object message) { Console.WriteLine("Error: " + message); }
+        public static void LogException(Exception e) { Console.WriteLine("Exception: " + e.GetType().Name + ": " + e.Message + " " + e.StackTrace?.Split('\n').FirstOrDefault()?.Trim()); }
     }
 
-    [AttributeUsage(AttributeTargets.Field)] public sealed class SerializeField : Attribute { }
-    [AttributeUsage(AttributeTargets.Field)] public sealed class HideInInspector : Attribute { }
     [AttributeUsage(AttributeTargets.Field)] public sealed class TooltipAttribute : Attribute { public TooltipAttribute(string tooltip) { } }
-    [AttributeUsage(AttributeTargets.Field)] public sealed class HeaderAttribute : Attribute { public HeaderAttribute(string header) { } }
-    [AttributeUsage(AttributeTargets.Field)] public sealed class RangeAttribute : Attribute { public RangeAttribute(float min, float max) { } }
     [AttributeUsage(AttributeTargets.Class)] public sealed class ExecuteInEditMode : Attribute { }
-    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)] public sealed class RequireComponent : Attribute { public RequireComponent(Type t) { } }
     [AttributeUsage(AttributeTargets.Class)] public sealed class AddComponentMenu : Attribute { public AddComponentMenu(string menu) { } }
 }
 
@@ -105,12 +93,10 @@ namespace UnityEngine.SceneManagement
     public struct Scene
     {
         public string name { get; internal set; }
-        public bool isLoaded => true;
     }
     public static class SceneManager
     {
         public static Scene GetActiveScene() => new Scene { name = Engine.sceneName };
-        public static void LoadScene(string name) => Application.LoadLevel(name);
     }
 }
 

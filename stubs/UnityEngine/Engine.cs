@@ -11,11 +11,9 @@ namespace UnityEngine
 {
     public class YieldInstruction { }
     public sealed class WaitForSeconds : YieldInstruction { internal float seconds; public WaitForSeconds(float seconds) { this.seconds = seconds; } }
-    public sealed class WaitForEndOfFrame : YieldInstruction { }
-    public sealed class WaitForFixedUpdate : YieldInstruction { }
     public sealed class Coroutine : YieldInstruction
     {
-        internal MonoBehaviour owner; internal string methodName; internal IEnumerator root;
+        internal MonoBehaviour owner; internal string methodName;
         internal readonly Stack<IEnumerator> stack = new Stack<IEnumerator>();
         internal float waitUntil; internal Coroutine waitFor; internal bool done;
     }
@@ -26,7 +24,6 @@ namespace UnityEngine
         /// <summary>Builds the named scene's objects; a scene with no builder is empty.</summary>
         public static Action<string> SceneBuilder;
         public static bool QuitRequested => Engine.quit;
-        public static List<string> Errors => Engine.errors;
         public static IEnumerable<GameObject> Objects => Engine.Objects.Where(g => !g.destroyed);
 
         /// <summary>Destroys everything and sets the clock back, for a fresh run or test.</summary>
@@ -34,8 +31,8 @@ namespace UnityEngine
         {
             foreach (var g in Engine.Objects.ToList()) Engine.Remove(g);
             Engine.Objects.Clear(); Engine.Coroutines.Clear(); Engine.Invokes.Clear(); Engine.pendingDestroy.Clear();
-            Engine.errors.Clear(); Engine.pendingScene = null; Engine.quit = Engine.appPaused = false; Engine.sceneName = "";
-            Time.time = Time.fixedTime = Time.timeSinceLevelLoad = Time.unscaledTime = 0f; Time.frameCount = 0; Time.timeScale = 1f;
+            Engine.pendingScene = null; Engine.quit = Engine.appPaused = false; Engine.sceneName = "";
+            Time.time = Time.fixedTime = 0f; Time.frameCount = 0;
             Input.Clear();
         }
         /// <summary>Loads a scene at once (the host's start, or a test's).</summary>
@@ -54,8 +51,6 @@ namespace UnityEngine
             foreach (var b in Engine.Objects.ToList().Where(g => g.activeInHierarchy).SelectMany(g => g.components.ToList()).OfType<MonoBehaviour>())
                 if (b.awoken && !b.destroyed) Engine.Call(b, "OnApplicationPause", paused, true);
         }
-        /// <summary>Objects are built with their Awake held back until the builder is done, as a scene load does.</summary>
-        public static void Build(Action build) { Engine.holdAwake++; try { build(); } finally { Engine.holdAwake--; Engine.FlushAwake(); } }
     }
 
     internal static class Engine
@@ -64,7 +59,6 @@ namespace UnityEngine
         internal static readonly List<Coroutine> Coroutines = new List<Coroutine>();
         internal static readonly List<InvokeEntry> Invokes = new List<InvokeEntry>();
         internal static readonly List<(Object obj, float at)> pendingDestroy = new List<(Object, float)>();
-        internal static readonly List<string> errors = new List<string>();
         internal static readonly List<Component> awakeQueue = new List<Component>();
         internal static string pendingScene, sceneName = "";
         internal static bool quit, appPaused;
@@ -268,7 +262,7 @@ namespace UnityEngine
                 if (t == typeof(Component) || t == typeof(Behaviour) || t == typeof(MonoBehaviour) || t == typeof(Object)) break;
                 foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {
-                    bool serialized = (IsEngineType(t) && !f.IsNotSerialized) || (f.IsPublic && !f.IsNotSerialized) || f.IsDefined(typeof(SerializeField), false);
+                    bool serialized = (IsEngineType(t) && !f.IsNotSerialized) || (f.IsPublic && !f.IsNotSerialized);
                     if (!serialized || f.IsInitOnly) continue;
                     f.SetValue(to, Remap(f.GetValue(from), map));
                 }
@@ -295,7 +289,7 @@ namespace UnityEngine
         // ---- coroutines and invokes ----
         internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine, string name)
         {
-            var co = new Coroutine { owner = owner, methodName = name, root = routine };
+            var co = new Coroutine { owner = owner, methodName = name };
             co.stack.Push(routine);
             if (!owner.go.activeInHierarchy) { Debug.LogError("Coroutine couldn't be started because the game object '" + owner.name + "' is inactive!"); return co; }
             Coroutines.Add(co);
@@ -359,7 +353,6 @@ namespace UnityEngine
             if (quit || appPaused) return;
             float step = dt * Time.timeScale;
             Time.frameCount++;
-            Time.unscaledDeltaTime = dt; Time.unscaledTime += dt;
             Time.deltaTime = step; Time.smoothDeltaTime = step;
             float target = Time.time + step;
             StartPending();
@@ -369,7 +362,7 @@ namespace UnityEngine
                 Time.time = Time.fixedTime; Time.deltaTime = Time.fixedDeltaTime;
                 Each("FixedUpdate");
             }
-            Time.time = target; Time.timeSinceLevelLoad += step; Time.deltaTime = step;
+            Time.time = target; Time.deltaTime = step;
             Hover();
             Each("Update");
             foreach (var i in Invokes.Where(i => i.at <= Time.time + 1e-6f).ToList())
@@ -429,7 +422,7 @@ namespace UnityEngine
             var name = pendingScene; pendingScene = null;
             foreach (var g in Objects.Where(g => g.transform.parent == null && !g.keep).ToList()) DestroyNow(g);
             pendingDestroy.RemoveAll(d => d.obj.destroyed);
-            sceneName = name; Time.timeSinceLevelLoad = 0f;
+            sceneName = name;
             holdAwake++;
             try { EngineHost.SceneBuilder?.Invoke(name); }
             catch (Exception e) { Report(e); }

@@ -12,33 +12,27 @@ namespace UnityEngine
         public static float time { get; internal set; }
         public static float deltaTime { get; internal set; } = 1f / 60f;
         public static float smoothDeltaTime { get; internal set; } = 1f / 60f;
-        public static float unscaledDeltaTime { get; internal set; } = 1f / 60f;
-        public static float unscaledTime { get; internal set; }
         public static float fixedTime { get; internal set; }
-        public static float fixedDeltaTime { get; set; } = 0.02f;
-        public static float timeScale { get; set; } = 1f;
-        public static float timeSinceLevelLoad { get; internal set; }
-        public static float realtimeSinceStartup => unscaledTime;
+        public static float fixedDeltaTime { get; } = 0.02f;
+        public static float timeScale { get; } = 1f;
         public static int frameCount { get; internal set; }
     }
 
-    public enum TouchPhase { Began, Moved, Stationary, Ended, Canceled }
+    public enum TouchPhase { Began, Moved, Stationary, Ended }
     public struct Touch
     {
         public int fingerId { get; set; }
         public Vector2 position { get; set; }
         public Vector2 deltaPosition { get; set; }
         public TouchPhase phase { get; set; }
-        public int tapCount { get; set; }
     }
 
     public enum KeyCode
     {
-        None = 0, Backspace = 8, Tab = 9, Return = 13, Escape = 27, Space = 32,
+        None = 0, Escape = 27, Space = 32,
         Alpha0 = 48, Alpha1, Alpha2, Alpha3, Alpha4, Alpha5, Alpha6, Alpha7, Alpha8, Alpha9,
         A = 97, B, C, D, E, F, G, H, I, J, K, L, M, N, O, P, Q, R, S, T, U, V, W, X, Y, Z,
-        UpArrow = 273, DownArrow, RightArrow, LeftArrow,
-        Mouse0 = 323, Mouse1, Mouse2, Menu = 319
+        Mouse0 = 323, Mouse1, Mouse2
     }
 
     public static class Input
@@ -64,7 +58,6 @@ namespace UnityEngine
         public static bool GetButton(string b) => b == "Fire1" && GetMouseButton(0);
         public static bool GetButtonDown(string b) => b == "Fire1" && GetMouseButtonDown(0);
         public static bool GetButtonUp(string b) => b == "Fire1" && GetMouseButtonUp(0);
-        public static bool anyKey => held.Count > 0;
         public static bool anyKeyDown => down.Count > 0;
 
         public static KeyCode Key(string name)
@@ -76,7 +69,6 @@ namespace UnityEngine
         // ---- the host's side ----
         /// <summary>Presses a key (or mouse button) this frame; it is released after the frame unless held.</summary>
         public static void PressKey(KeyCode k, bool hold = false) { down.Add(k); held.Add(k); if (!hold) releaseAfter.Add(k); }
-        public static void ReleaseKey(KeyCode k) { if (held.Remove(k)) up.Add(k); }
         /// <summary>Sets the touches of the coming frame; the mouse follows the first one, as on a phone.</summary>
         public static void SetTouches(params Touch[] t)
         {
@@ -84,7 +76,7 @@ namespace UnityEngine
             if (t.Length == 0) return;
             mousePosition = t[0].position;
             if (t[0].phase == TouchPhase.Began) PressKey(KeyCode.Mouse0, true);
-            if (t[0].phase == TouchPhase.Ended || t[0].phase == TouchPhase.Canceled) releaseAfter.Add(KeyCode.Mouse0);
+            if (t[0].phase == TouchPhase.Ended) releaseAfter.Add(KeyCode.Mouse0);
         }
         static readonly HashSet<KeyCode> releaseAfter = new HashSet<KeyCode>();
         internal static void EndFrame()
@@ -92,7 +84,7 @@ namespace UnityEngine
             down.Clear(); up.Clear();
             foreach (var k in releaseAfter) if (held.Remove(k)) up.Add(k);
             releaseAfter.Clear();
-            frameTouches = frameTouches.Where(t => t.phase != TouchPhase.Ended && t.phase != TouchPhase.Canceled)
+            frameTouches = frameTouches.Where(t => t.phase != TouchPhase.Ended)
                 .Select(t => { t.phase = TouchPhase.Stationary; t.deltaPosition = Vector2.zero; return t; }).ToArray();
         }
         internal static void Clear() { held.Clear(); down.Clear(); up.Clear(); releaseAfter.Clear(); frameTouches = new Touch[0]; mousePosition = Vector3.zero; }
@@ -100,10 +92,8 @@ namespace UnityEngine
 
     public static class Screen
     {
-        public static int width { get; set; } = 1024;
-        public static int height { get; set; } = 768;
-        public static float dpi => 160f;
-        public static bool sleepTimeout { get; set; }
+        public static int width { get; } = 1024;
+        public static int height { get; } = 768;
     }
 
     public sealed class Camera : Behaviour
@@ -112,11 +102,6 @@ namespace UnityEngine
         public const float PixelsPerUnit = 100f;
         public static Camera main => Object.FindObjectsOfType<Camera>().FirstOrDefault(c => c.enabled && c.gameObject.tag == "MainCamera");
         public float aspect => (float)Screen.width / Screen.height;
-        public float orthographicSize { get; set; } = 5f;
-        public bool orthographic { get; set; }
-        public float fieldOfView { get; set; } = 60f;
-        public int pixelWidth => Screen.width;
-        public int pixelHeight => Screen.height;
 
         /// <summary>The screen is a plane through the camera: each pixel is 1/100 unit from its centre, rays go forward.</summary>
         public Vector3 ScreenToWorldPoint(Vector3 p) =>
@@ -138,9 +123,9 @@ namespace UnityEngine
 
     public struct Ray
     {
-        public Vector3 origin { get; set; }
+        public Vector3 origin { get; }
         Vector3 dir;
-        public Vector3 direction { get => dir; set => dir = value.normalized; }
+        public Vector3 direction { get => dir; }
         public Ray(Vector3 origin, Vector3 direction) { this.origin = origin; dir = direction.normalized; }
         public Vector3 GetPoint(float d) => origin + dir * d;
     }
@@ -148,11 +133,9 @@ namespace UnityEngine
     public struct RaycastHit
     {
         public Vector3 point { get; set; }
-        public Vector3 normal { get; set; }
         public float distance { get; set; }
         public Collider collider { get; set; }
         public Transform transform => collider?.transform;
-        public Rigidbody rigidbody => collider?.attachedRigidbody;
     }
 
     public static class Physics
@@ -165,31 +148,25 @@ namespace UnityEngine
                 if (c.enabled && c.Raycast(ray, out var h, maxDistance) && (!any || h.distance < hit.distance)) { hit = h; any = true; }
             return any;
         }
-        public static bool Raycast(Ray ray, out RaycastHit hit, float maxDistance, int layerMask) => Raycast(ray, out hit, maxDistance);
-        public static bool Raycast(Ray ray, float maxDistance = float.PositiveInfinity) => Raycast(ray, out _, maxDistance);
-        public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hit, float maxDistance = float.PositiveInfinity) =>
-            Raycast(new Ray(origin, direction), out hit, maxDistance);
     }
 
     public class Collider : Component
     {
         public bool enabled { get; set; } = true;
         public bool isTrigger { get; set; }
-        public Rigidbody attachedRigidbody => GetComponent<Rigidbody>();
         public virtual bool Raycast(Ray ray, out RaycastHit hit, float maxDistance) { hit = default; return false; }
     }
 
     public class BoxCollider : Collider
     {
-        public Vector3 center { get; set; }
         public Vector3 size { get; set; } = Vector3.one;
 
         /// <summary>Slab test in the box's own space.</summary>
         public override bool Raycast(Ray ray, out RaycastHit hit, float maxDistance)
         {
             hit = default;
-            Vector3 o = transform.InverseTransformPoint(ray.origin) - center;
-            Vector3 p2 = transform.InverseTransformPoint(ray.origin + ray.direction) - center;
+            Vector3 o = transform.InverseTransformPoint(ray.origin);
+            Vector3 p2 = transform.InverseTransformPoint(ray.origin + ray.direction);
             Vector3 d = p2 - o;
             float tmin = float.NegativeInfinity, tmax = float.PositiveInfinity;
             for (int i = 0; i < 3; i++)
@@ -202,49 +179,26 @@ namespace UnityEngine
             if (tmax < Math.Max(tmin, 0)) return false;
             float t = Math.Max(tmin, 0);
             if (t > maxDistance) return false;
-            hit = new RaycastHit { point = ray.GetPoint(t), distance = t, collider = this, normal = -ray.direction };
+            hit = new RaycastHit { point = ray.GetPoint(t), distance = t, collider = this };
             return true;
         }
     }
-    public class SphereCollider : Collider
-    {
-        public Vector3 center { get; set; }
-        public float radius { get; set; } = 0.5f;
-    }
-    public class MeshCollider : Collider { }
 
-    public enum ForceMode { Force, Acceleration, Impulse, VelocityChange }
     public sealed class Rigidbody : Component
     {
         public Vector3 velocity { get; set; }
         public Vector3 angularVelocity { get; set; }
         public bool useGravity { get; set; } = true;
-        public bool isKinematic { get; set; }
-        public float mass { get; set; } = 1f;
-        public float drag { get; set; }
-        public Vector3 position { get => transform.position; set => transform.position = value; }
-        public void AddForce(Vector3 f, ForceMode mode = ForceMode.Force) => velocity += Change(f, mode);
-        public void AddForce(float x, float y, float z, ForceMode mode = ForceMode.Force) => AddForce(new Vector3(x, y, z), mode);
-        public void AddRelativeForce(Vector3 f, ForceMode mode = ForceMode.Force) => AddForce(transform.TransformDirection(f), mode);
-        public void AddTorque(Vector3 t, ForceMode mode = ForceMode.Force) => angularVelocity += Change(t, mode);
-        public void AddTorque(float x, float y, float z, ForceMode mode = ForceMode.Force) => AddTorque(new Vector3(x, y, z), mode);
-        public void AddExplosionForce(float force, Vector3 at, float radius, float upwards = 0f, ForceMode mode = ForceMode.Force)
+        public void AddForce(Vector3 f) => velocity += f * Time.fixedDeltaTime;
+        public void AddTorque(Vector3 t) => angularVelocity += t * Time.fixedDeltaTime;
+        public void AddExplosionForce(float force, Vector3 at, float radius)
         {
             var d = transform.position - at; var m = d.magnitude;
             if (radius > 0 && m > radius) return;
             float k = radius > 0 ? 1 - m / radius : 1;
-            AddForce((d.normalized + Vector3.up * upwards).normalized * force * k, mode);
+            AddForce(d.normalized * force * k);
         }
-        Vector3 Change(Vector3 f, ForceMode mode) => mode switch
-        {
-            ForceMode.VelocityChange => f,
-            ForceMode.Impulse => f / mass,
-            ForceMode.Acceleration => f * Time.fixedDeltaTime,
-            _ => f * Time.fixedDeltaTime / mass,
-        };
     }
-
-    public struct ContactPoint { public Vector3 point { get; set; } public Vector3 normal { get; set; } }
 
     /// <summary>A collision the host delivers with OnCollisionEnter.</summary>
     public class Collision
@@ -252,9 +206,5 @@ namespace UnityEngine
         public Collision(GameObject other, Vector3 relativeVelocity) { gameObject = other; this.relativeVelocity = relativeVelocity; }
         public GameObject gameObject { get; }
         public Vector3 relativeVelocity { get; }
-        public Transform transform => gameObject.transform;
-        public Collider collider => gameObject.GetComponent<Collider>();
-        public Rigidbody rigidbody => gameObject.GetComponent<Rigidbody>();
-        public ContactPoint[] contacts => new[] { new ContactPoint { point = gameObject.transform.position } };
     }
 }

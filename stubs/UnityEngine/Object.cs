@@ -4,13 +4,10 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 
 namespace UnityEngine
 {
     public enum SendMessageOptions { RequireReceiver, DontRequireReceiver }
-    public enum Space { World, Self }
-    public enum HideFlags { None }
 
     public class Object
     {
@@ -20,8 +17,6 @@ namespace UnityEngine
         string objName = "";
 
         public virtual string name { get => objName; set => objName = value; }
-        public HideFlags hideFlags { get; set; }
-        public int GetInstanceID() => id;
         public override string ToString() => name;
 
         public static bool operator ==(Object a, Object b)
@@ -36,11 +31,8 @@ namespace UnityEngine
         public override int GetHashCode() => id;
 
         public static void Destroy(Object obj) => Engine.Destroy(obj, 0f);
-        public static void Destroy(Object obj, float t) => Engine.Destroy(obj, t);
-        public static void DestroyImmediate(Object obj) => Engine.DestroyNow(obj);
         public static void DontDestroyOnLoad(Object obj) => Engine.KeepOnLoad(obj);
 
-        public static Object Instantiate(Object original) => Engine.Clone(original);
         public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
         {
             var o = Engine.Clone(original);
@@ -68,7 +60,6 @@ namespace UnityEngine
         public string tag { get; set; } = "Untagged";
         public int layer { get; set; }
 
-        public GameObject() : this("New Game Object") { }
         public GameObject(string name, params Type[] types)
         {
             this.name = name;
@@ -82,8 +73,7 @@ namespace UnityEngine
         public GameObject gameObject => this;
         public bool activeSelf => activeSelfFlag;
         public bool activeInHierarchy => !destroyed && activeSelfFlag && (transform.parent == null || transform.parent.gameObject.activeInHierarchy);
-        [Obsolete] public bool active { get => activeInHierarchy; set => SetActive(value); }
-        public bool CompareTag(string t) => tag == t;
+        [Obsolete] public bool active { get => activeInHierarchy; }
 
         public void SetActive(bool value)
         {
@@ -111,18 +101,15 @@ namespace UnityEngine
         public T GetComponent<T>() => (T)(object)components.FirstOrDefault(c => !c.destroyed && c is T);
         public Component GetComponent(string type) =>
             components.FirstOrDefault(c => !c.destroyed && Engine.TypeChain(c.GetType()).Any(t => t.Name == type));
-        public Component[] GetComponents(Type type) => components.Where(c => !c.destroyed && type.IsInstanceOfType(c)).ToArray();
         public T[] GetComponents<T>() => components.Where(c => !c.destroyed && c is T).Cast<T>().ToArray();
         public T GetComponentInChildren<T>() => GetComponentsInChildren<T>().FirstOrDefault();
-        public Component GetComponentInChildren(Type type) => GetComponentsInChildren<Component>().FirstOrDefault(type.IsInstanceOfType);
-        public T[] GetComponentsInChildren<T>(bool includeInactive = false) =>
-            Engine.Subtree(this).Where(g => includeInactive || g.activeInHierarchy).SelectMany(g => g.GetComponents<T>()).ToArray();
+        public T[] GetComponentsInChildren<T>() =>
+            Engine.Subtree(this).Where(g => g.activeInHierarchy).SelectMany(g => g.GetComponents<T>()).ToArray();
 
         public void SendMessage(string method) => Engine.Send(this, method, null, false, SendMessageOptions.RequireReceiver);
         public void SendMessage(string method, object value) => Engine.Send(this, method, value, true, SendMessageOptions.RequireReceiver);
         public void SendMessage(string method, SendMessageOptions options) => Engine.Send(this, method, null, false, options);
         public void SendMessage(string method, object value, SendMessageOptions options) => Engine.Send(this, method, value, true, options);
-        public void BroadcastMessage(string method) => BroadcastMessage(method, null, SendMessageOptions.RequireReceiver);
         public void BroadcastMessage(string method, SendMessageOptions options) => BroadcastMessage(method, null, options);
         public void BroadcastMessage(string method, object value, SendMessageOptions options = SendMessageOptions.RequireReceiver)
         {
@@ -145,8 +132,6 @@ namespace UnityEngine
             }
             return null;
         }
-        public static GameObject FindWithTag(string tag) => FindGameObjectsWithTag(tag).FirstOrDefault();
-        public static GameObject FindGameObjectWithTag(string tag) => FindWithTag(tag);
         public static GameObject[] FindGameObjectsWithTag(string tag) =>
             Engine.Objects.Where(g => g.activeInHierarchy && g.tag == tag).ToArray();
     }
@@ -160,25 +145,13 @@ namespace UnityEngine
         public GameObject gameObject => go;
         public Transform transform => go.transform;
         public override string name { get => go.name; set => go.name = value; }
-        public string tag { get => go.tag; set => go.tag = value; }
-        public bool CompareTag(string t) => go.tag == t;
 
         public Component GetComponent(Type type) => go.GetComponent(type);
         public T GetComponent<T>() => go.GetComponent<T>();
-        public Component GetComponent(string type) => go.GetComponent(type);
-        public Component[] GetComponents(Type type) => go.GetComponents(type);
-        public T[] GetComponents<T>() => go.GetComponents<T>();
         public T GetComponentInChildren<T>() => go.GetComponentInChildren<T>();
-        public T[] GetComponentsInChildren<T>(bool includeInactive = false) => go.GetComponentsInChildren<T>(includeInactive);
+        public T[] GetComponentsInChildren<T>() => go.GetComponentsInChildren<T>();
 
         public void SendMessage(string method) => go.SendMessage(method);
-        public void SendMessage(string method, object value) => go.SendMessage(method, value);
-        public void SendMessage(string method, SendMessageOptions options) => go.SendMessage(method, options);
-        public void SendMessage(string method, object value, SendMessageOptions options) => go.SendMessage(method, value, options);
-        public void BroadcastMessage(string method) => go.BroadcastMessage(method);
-        public void BroadcastMessage(string method, SendMessageOptions options) => go.BroadcastMessage(method, options);
-        public void BroadcastMessage(string method, object value, SendMessageOptions options = SendMessageOptions.RequireReceiver) =>
-            go.BroadcastMessage(method, value, options);
     }
 
     public class Behaviour : Component
@@ -194,13 +167,11 @@ namespace UnityEngine
                 if (awoken && go != null && go.activeInHierarchy) Engine.Call(this, value ? "OnEnable" : "OnDisable");
             }
         }
-        public bool isActiveAndEnabled => enabledFlag && go.activeInHierarchy;
     }
 
     public class MonoBehaviour : Behaviour
     {
         public static void print(object message) => Debug.Log(message);
-        public bool useGUILayout { get; set; } = true;
 
         public Coroutine StartCoroutine(IEnumerator routine) => Engine.StartCoroutine(this, routine, null);
         public Coroutine StartCoroutine(string methodName) => StartCoroutine(methodName, null);
@@ -212,15 +183,8 @@ namespace UnityEngine
             return Engine.StartCoroutine(this, r, methodName);
         }
         public void StopCoroutine(string methodName) => Engine.StopCoroutines(this, c => c.methodName == methodName);
-        public void StopCoroutine(IEnumerator routine) => Engine.StopCoroutines(this, c => c.root == routine);
-        public void StopCoroutine(Coroutine routine) => Engine.StopCoroutines(this, c => c == routine);
-        public void StopAllCoroutines() => Engine.StopCoroutines(this, c => true);
 
-        public void Invoke(string methodName, float time) => Engine.AddInvoke(this, methodName, time, -1f);
         public void InvokeRepeating(string methodName, float time, float repeatRate) => Engine.AddInvoke(this, methodName, time, repeatRate);
-        public void CancelInvoke() => Engine.Invokes.RemoveAll(i => i.owner == this);
-        public void CancelInvoke(string methodName) => Engine.Invokes.RemoveAll(i => i.owner == this && i.method == methodName);
-        public bool IsInvoking(string methodName) => Engine.Invokes.Any(i => i.owner == this && i.method == methodName);
     }
 
     public class Transform : Component, IEnumerable
@@ -232,7 +196,6 @@ namespace UnityEngine
         public Vector3 localScale { get; set; } = Vector3.one;
 
         public Transform parent { get => parentT; set => SetParent(value, true); }
-        public void SetParent(Transform p) => SetParent(p, true);
         public void SetParent(Transform p, bool worldPositionStays)
         {
             Vector3 pos = position; Quaternion rot = rotation;
@@ -244,17 +207,7 @@ namespace UnityEngine
             Engine.ActivationChanged(go, before);
         }
         public Transform root => parentT == null ? this : parentT.root;
-        public int childCount => children.Count;
-        public Transform GetChild(int i) => children[i];
-        public Transform Find(string n)
-        {
-            Transform t = this;
-            foreach (var part in n.Split('/')) { t = t?.children.FirstOrDefault(c => c.name == part); }
-            return t;
-        }
-        public Transform FindChild(string n) => Find(n);
         public IEnumerator GetEnumerator() => children.ToList().GetEnumerator();
-        public bool IsChildOf(Transform p) => this == p || (parentT != null && parentT.IsChildOf(p));
 
         public Vector3 position
         {
@@ -267,37 +220,28 @@ namespace UnityEngine
             set => localRotation = parentT == null ? value : Quaternion.Inverse(parentT.rotation) * value;
         }
         public Vector3 lossyScale => parentT == null ? localScale : Vector3.Scale(parentT.lossyScale, localScale);
-        public Vector3 eulerAngles { get => rotation.eulerAngles; set => rotation = Quaternion.Euler(value); }
-        public Vector3 localEulerAngles { get => localRotation.eulerAngles; set => localRotation = Quaternion.Euler(value); }
+        public Vector3 eulerAngles { get => rotation.eulerAngles; }
         public Vector3 forward => rotation * Vector3.forward;
         public Vector3 up => rotation * Vector3.up;
         public Vector3 right => rotation * Vector3.right;
 
         public Vector3 TransformPoint(Vector3 p) => position + rotation * Vector3.Scale(lossyScale, p);
-        public Vector3 TransformPoint(float x, float y, float z) => TransformPoint(new Vector3(x, y, z));
         public Vector3 InverseTransformPoint(Vector3 p)
         {
             var v = Quaternion.Inverse(rotation) * (p - position); var s = lossyScale;
             return new Vector3(s.x == 0 ? 0 : v.x / s.x, s.y == 0 ? 0 : v.y / s.y, s.z == 0 ? 0 : v.z / s.z);
         }
         public Vector3 InverseTransformPoint(float x, float y, float z) => InverseTransformPoint(new Vector3(x, y, z));
-        public Vector3 TransformDirection(Vector3 d) => rotation * d;
-        public Vector3 InverseTransformDirection(Vector3 d) => Quaternion.Inverse(rotation) * d;
 
-        public void Rotate(Vector3 eulers, Space relativeTo = Space.Self)
+        public void Rotate(Vector3 eulers)
         {
             var q = Quaternion.Euler(eulers);
-            if (relativeTo == Space.Self) localRotation = localRotation * q; else rotation = q * rotation;
+            localRotation = localRotation * q;
         }
-        public void Rotate(float x, float y, float z, Space relativeTo = Space.Self) => Rotate(new Vector3(x, y, z), relativeTo);
-        public void Rotate(Vector3 axis, float angle, Space relativeTo = Space.Self)
+        public void Rotate(Vector3 axis, float angle)
         {
-            var q = Quaternion.AngleAxis(angle, relativeTo == Space.Self ? axis : axis);
-            if (relativeTo == Space.Self) localRotation = localRotation * q; else rotation = q * rotation;
+            var q = Quaternion.AngleAxis(angle, axis);
+            localRotation = localRotation * q;
         }
-        public void Translate(Vector3 t, Space relativeTo = Space.Self) => position += relativeTo == Space.Self ? TransformDirection(t) : t;
-        public void Translate(float x, float y, float z, Space relativeTo = Space.Self) => Translate(new Vector3(x, y, z), relativeTo);
-        public void LookAt(Vector3 target) => rotation = Quaternion.LookRotation(target - position);
-        public void LookAt(Transform target) => LookAt(target.position);
     }
 }

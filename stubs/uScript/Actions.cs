@@ -54,7 +54,6 @@ public class uScriptAct_LoadLevel : uScriptLogic
 {
    public delegate void uScriptEventHandler(object sender, EventArgs args);
    public event uScriptEventHandler Loaded;
-   public bool Out { get { return true; } }
    string pending;
    int requestFrame;
 
@@ -137,7 +136,6 @@ public class uScriptAct_ToggleComponent : uScriptLogic
    public event EventHandler OnOut;
    public event EventHandler OffOut;
    public event EventHandler ToggleOut;
-   public bool Out { get { return true; } }
 
    public void TurnOn(GameObject[] Target, string[] ComponentName)
    {
@@ -235,7 +233,7 @@ public class uScriptAct_PlayAnimation : uScriptLogic
          if (anim == null) continue;
          if (StopOtherAnimations) anim.Stop();
          AnimationState state = anim[Animation];
-         if (state != null) { state.speed = SpeedFactor; state.wrapMode = AnimWrapMode; }
+         if (state != null) { state.speed = SpeedFactor; }
          anim.Play(Animation);
       }
       waiting = true;
@@ -265,7 +263,6 @@ public class uScriptAct_SetBool : uScriptLogic
 
 public class uScriptAct_InvertBool : uScriptLogic
 {
-   public bool Out { get { return true; } }
    public void In(bool Target, out bool Value) { Value = !Target; }
 }
 
@@ -346,7 +343,7 @@ public class uScriptAct_ConvertListToString : uScriptLogic
 /// (invariant when empty).</summary>
 public class uScriptAct_FloatToString : uScriptLogic
 {
-   public enum FormatType { General, Currency, Exponential, FixedPoint, Number, Percent, RoundTrip }
+   public enum FormatType { Number }
    public bool Out { get { return true; } }
 
    public void In(float Target, FormatType StandardFormat, string CustomFormat, string CustomCulture, out string Result)
@@ -356,7 +353,7 @@ public class uScriptAct_FloatToString : uScriptLogic
       {
          try { culture = CultureInfo.GetCultureInfo(CustomCulture); } catch (CultureNotFoundException) { }
       }
-      string format = !string.IsNullOrEmpty(CustomFormat) ? CustomFormat : "GCEFNPR".Substring((int)StandardFormat, 1);
+      string format = !string.IsNullOrEmpty(CustomFormat) ? CustomFormat : "N";
       Result = Target.ToString(format, culture);
    }
 }
@@ -395,7 +392,6 @@ public class uScriptAct_GetPreferenceKeyBool : uScriptLogic
 
 public class uScriptAct_SetPreferenceKeyBool : uScriptLogic
 {
-   public bool Out { get { return true; } }
    public void In(string KeyName, bool Value) { PlayerPrefs.SetInt(KeyName, Value ? 1 : 0); }
 }
 

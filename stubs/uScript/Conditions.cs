@@ -34,16 +34,12 @@ public class uScriptCon_CompareInt : uScriptLogic
 
 public class uScriptCon_CompareFloat : uScriptLogic
 {
-   public bool GreaterThan, GreaterThanOrEqualTo, EqualTo, NotEqualTo, LessThanOrEqualTo, LessThan;
+   public bool GreaterThanOrEqualTo, LessThanOrEqualTo;
 
    public void In(float A, float B)
    {
-      GreaterThan = A > B;
       GreaterThanOrEqualTo = A >= B;
-      EqualTo = A == B;
-      NotEqualTo = A != B;
       LessThanOrEqualTo = A <= B;
-      LessThan = A < B;
    }
 }
 
@@ -53,7 +49,6 @@ public class uScriptCon_TimedGate : uScriptLogic
 {
    public delegate void uScriptEventHandler(object sender, EventArgs args);
    public event uScriptEventHandler Out;
-   public bool TooSoon;
    bool started, open;
    float remaining;
 
@@ -65,7 +60,6 @@ public class uScriptCon_TimedGate : uScriptLogic
          open = StartOpen;
          remaining = Duration;
       }
-      TooSoon = !open;
       if (!open) return;
       open = false;
       remaining = Duration;

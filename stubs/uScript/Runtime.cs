@@ -84,14 +84,12 @@ public class NGUIuScript : MonoBehaviour
 [AttributeUsage(AttributeTargets.All, AllowMultiple = false)]
 public class NodePathAttribute : Attribute
 {
-   public string Value;
-   public NodePathAttribute(string path) { Value = path; }
+   public NodePathAttribute(string path) { }
 }
 
 /// <summary>Display name and description of a graph, node or socket.</summary>
 [AttributeUsage(AttributeTargets.All, AllowMultiple = false)]
 public class FriendlyNameAttribute : Attribute
 {
-   public string Name, Description;
-   public FriendlyNameAttribute(string name, string description) { Name = name; Description = description; }
+   public FriendlyNameAttribute(string name, string description) { }
 }
