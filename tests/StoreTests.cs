@@ -92,6 +92,14 @@ public class StoreTests : SceneTest
         Run("click FreeUpgrades", "wait 1");
         Assert.StartsWith("59:4", Label("DoubleXpTimer"));
         Assert.True(PlayerPrefs.HasKey("optionTwo"));
+        // Each way off the board saves the time for the board it comes back to.
+        foreach (var way in new[] { "click EightBit|wait 3|key Escape", "click GoodieList|wait 3|scene Game",
+                                    "click PauseButton|click MainMenu|click YesButton|wait 4|click Resume Game" })
+        {
+            Run(way.Split('|'));
+            Run("wait 3", "click FreeUpgrades", "wait 1");
+            Assert.StartsWith("59:", Label("DoubleXpTimer"));
+        }
     }
 
     [Theory]

@@ -482,7 +482,7 @@ public partial class Game : uScriptLogic
                 component.SendMessage( method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_methodName_184 );
             }
         }
-        this.Relay_In_9();
+        this.Relay_SendMessage_248();
         return;
     }
     
@@ -516,7 +516,7 @@ public partial class Game : uScriptLogic
                 component.SendMessage( method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_methodName_186 );
             }
         }
-        this.Relay_In_158();
+        this.Relay_SendMessage_250();
         return;
     }
     
@@ -566,7 +566,7 @@ public partial class Game : uScriptLogic
                 component.SendMessage( method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_methodName_189 );
             }
         }
-        this.Relay_In_157();
+        this.Relay_SendMessage_252();
         return;
     }
     
@@ -766,6 +766,44 @@ public partial class Game : uScriptLogic
                 component.SendMessage( method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_methodName_180 );
             }
         }
+        return;
+    }
+    
+    // ---------- free upgrade timers, saved on each way off the board ----------
+    
+    private System.String method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_methodName_248 = "quickSaveUpgrades";
+    
+    private void Relay_SendMessage_248()
+    {
+        if ( null != this.local_249_UnityEngine_GameObject )
+        {
+            this.local_249_UnityEngine_GameObject.SendMessage( method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_methodName_248 );
+        }
+        this.Relay_In_9();
+        return;
+    }
+    
+    private System.String method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_methodName_250 = "quickSaveUpgrades";
+    
+    private void Relay_SendMessage_250()
+    {
+        if ( null != this.local_251_UnityEngine_GameObject )
+        {
+            this.local_251_UnityEngine_GameObject.SendMessage( method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_methodName_250 );
+        }
+        this.Relay_In_158();
+        return;
+    }
+    
+    private System.String method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_methodName_252 = "quickSaveUpgrades";
+    
+    private void Relay_SendMessage_252()
+    {
+        if ( null != this.local_253_UnityEngine_GameObject )
+        {
+            this.local_253_UnityEngine_GameObject.SendMessage( method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_methodName_252 );
+        }
+        this.Relay_In_157();
         return;
     }
     
