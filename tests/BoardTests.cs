@@ -9,7 +9,7 @@ public class BoardTests : SceneTest
 {
     void Board(int score = 150)
     {
-        PokerChipWonSpawn.PokerChip_P = 0;
+        PokerChipWonSpawn.PokerChip_P = 0; PokerChipWonSpawn.pokerJackPot = false;
         Start("Game");
         scoreScript.score = score;
     }
@@ -94,6 +94,20 @@ public class BoardTests : SceneTest
         Assert.Equal(150 + coins, scoreScript.score);
         Assert.Equal(tokens, scoreScript.EightBitCoin);
         Assert.Equal(prefab == "Poker_P_Coin" ? 1 : 0, PokerChipWonSpawn.PokerChip_P);
+    }
+
+    [Fact]
+    public void FourPokerLettersStartNothingAndTheFifthStartsTheChipJackpot()
+    {
+        Board();
+        var pools = new[] { "Poker_P_Coin", "Poker_O_Coin", "Poker_K_Coin", "Poker_E_Coin", "Poker_R_Coin", "Poker_5_Coin", "Poker_100_Coin" };
+        int Chips() => pools.Sum(p => Money.prefabPools[p].spawned.Count);
+        var letters = pools.Take(5).Select(Spawn).ToArray();
+        foreach (var chip in letters.Take(4)) Run($"collide {chip.name} WinEdge 5");
+        Run("wait 12");
+        Assert.Equal(1, Chips());
+        Run($"collide {letters[4].name} WinEdge 5", "wait 12");
+        Assert.True(Chips() > 0);
     }
 
     [Fact]

@@ -44,6 +44,11 @@ public class PokerChipWonSpawn : MonoBehaviour {
 			float z = Random.Range(-360, 360);
 			Quaternion randRot = Quaternion.Euler( x, y, z );
 			
+			// All five letters won start the jackpot, and the letters start over.
+			if(PokerChip_P + PokerChip_O + PokerChip_K + PokerChip_E + PokerChip_R == 5){
+				pokerJackPot = true;
+				PokerChip_P = PokerChip_O = PokerChip_K = PokerChip_E = PokerChip_R = 0;
+			}
 			if(pokerJackPot == true){
 				
 				// The int overload of Random.Range leaves out Length, so every index is valid as
