@@ -1,5 +1,5 @@
-// The host's commands: scene, click, touch/drag/release, point, key, collide, trigger, move, wait,
-// frames, show, prefs, state, pause, resume, quit. Each command that acts runs one frame after it.
+// The host's commands: scene, click, touch/drag/release, point, key, slide, collide, trigger, move,
+// wait, frames, show, prefs, state, pause, resume, quit. Each command that acts runs one frame after it.
 using System;
 using System.Globalization;
 using System.Linq;
@@ -38,6 +38,7 @@ public class Host
             case "release": Touch(TouchPhase.Ended, Input.mousePosition.x, Input.mousePosition.y); break;
             case "point": Input.mousePosition = new Vector3(F(parts[1]), F(parts[2]), 0); EngineHost.Frame(Step); break;
             case "key": Input.PressKey(Input.Key(rest)); EngineHost.Frame(Step); break;
+            case "slide": Need(string.Join(" ", parts[1..^1])).GetComponent<UIScrollBar>().scrollValue = F(parts[^1]); EngineHost.Frame(Step); break;
             case "collide": Collide(parts[1], parts[2], parts.Length > 3 ? F(parts[3]) : 1f); break;
             case "trigger": Trigger(parts[1], parts[2]); break;
             case "move": Move(string.Join(" ", parts[1..^3]), F(parts[^3]), F(parts[^2]), F(parts[^1])); break;

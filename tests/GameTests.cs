@@ -124,9 +124,7 @@ public class GameTests : SceneTest
     public void ScrollBarsSetTheAudioVolumes()
     {
         NewGame();
-        Find("MusicScrollBar").GetComponent<UIScrollBar>().scrollValue = 0.25f;
-        Find("AudioScrollBar").GetComponent<UIScrollBar>().scrollValue = 0.5f;
-        Run("frames 1");
+        Run("slide MusicScrollBar 0.25", "slide AudioScrollBar 0.5");
         Assert.Equal(0.25f, AudioController.GetCategoryVolume("Music"));
         Assert.Equal(0.5f, AudioController.GetCategoryVolume("Effects"));
     }

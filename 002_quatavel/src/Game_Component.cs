@@ -1,46 +1,20 @@
 using UnityEngine;
 
 /// <summary>
-/// The start of the Game graph: Game is a plain uScriptLogic, so this component owns the instance
-/// and forwards the engine's calls to it.
+/// Starts the Game graph: the graph is a plain class, so this component hands it the
+/// engine's calls.
 /// </summary>
-public class Game_Component : uScriptCode
-{
-   public Game ExposedVariables = new Game( );
+[AddComponentMenu("uScript/Graphs/Game")]
+public class Game_Component : uScriptCode {
+	public Game ExposedVariables = new Game();
 
-   void Awake( )
-   {
-      ExposedVariables.SetParent( this.gameObject );
-      ExposedVariables.Awake( );
-   }
-
-   void Start( )
-   {
-      ExposedVariables.Start( );
-   }
-
-   void OnEnable( )
-   {
-      ExposedVariables.OnEnable( );
-   }
-
-   void OnDisable( )
-   {
-      ExposedVariables.OnDisable( );
-   }
-
-   void Update( )
-   {
-      ExposedVariables.Update( );
-   }
-
-   void OnDestroy( )
-   {
-      ExposedVariables.OnDestroy( );
-   }
-
-   void OnGUI( )
-   {
-      ExposedVariables.OnGUI( );
-   }
+	void Awake () {
+		ExposedVariables.SetParent(gameObject);
+		ExposedVariables.Awake();
+	}
+	void Start () { ExposedVariables.Start(); }
+	void OnEnable () { ExposedVariables.OnEnable(); }
+	void OnDisable () { ExposedVariables.OnDisable(); }
+	void Update () { ExposedVariables.Update(); }
+	void OnDestroy () { ExposedVariables.OnDestroy(); }
 }

@@ -3,9 +3,10 @@ using PathologicalGames;
 
 /// <summary>
 /// Sits on the main camera: a touch or click on the board drops a coin from the "Money" pool at
-/// that place, paid with one coin of the score. After the allowed drops (10; 30 with the Super
-/// Pusher, doubled by the free "optionOne" upgrade) ExpBar.counter starts the board's cool-down
-/// countdown, and goodieCoolDown, the drops left, holds the goodie spawners back until it ends.
+/// that place, paid with one coin of the score. After the allowed drops (10, or 30 with the Super
+/// Pusher; 30, or 60 with the Super Pusher, under the free "optionOne" upgrade) ExpBar.counter
+/// starts the board's cool-down countdown, and goodieCoolDown, the drops left, holds the goodie
+/// spawners back until it ends.
 /// The board's graph switches this component off while the game is paused or cooling down.
 /// </summary>
 public class TouchControl : MonoBehaviour {
