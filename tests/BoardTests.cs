@@ -1,5 +1,6 @@
 // Playing the board in scene "Game": drops, goodies, scoring, experience, saving the bed and
 // pop-ups, through the scripts as the example joins them.
+using System.Globalization;
 using System.Linq;
 using PathologicalGames;
 using UnityEngine;
@@ -167,17 +168,26 @@ public class BoardTests : SceneTest
         Assert.False(Find("TalkingCloude").GetComponent<UISprite>().enabled);
     }
 
-    [Fact]
-    public void ASavedBoardComesBackInPlace()
+    // Also on a device whose locale writes 1.5 as "1,5".
+    [Theory]
+    [InlineData("en-US")]
+    [InlineData("de-DE")]
+    public void ASavedBoardComesBackInPlace(string locale)
     {
-        Board();
-        var coin = Spawn("PusherCoin");
-        coin.transform.position = new Vector3(1.5f, 2, 0);
-        Spawn("GoldBar").transform.position = new Vector3(-2, 1, 0);
-        Run("click SaveGame");
-        Start("Game");
-        Assert.Equal(new Vector3(1.5f, 2, 0), Money.prefabPools["PusherCoin"].spawned.Single().position);
-        Assert.Equal(new Vector3(-2, 1, 0), Money.prefabPools["GoldBar"].spawned.Single().position);
+        var culture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = new CultureInfo(locale);
+        try
+        {
+            Board();
+            var coin = Spawn("PusherCoin");
+            coin.transform.position = new Vector3(1.5f, 2, 0);
+            Spawn("GoldBar").transform.position = new Vector3(-2, 1, 0);
+            Run("click SaveGame");
+            Start("Game");
+            Assert.Equal(new Vector3(1.5f, 2, 0), Money.prefabPools["PusherCoin"].spawned.Single().position);
+            Assert.Equal(new Vector3(-2, 1, 0), Money.prefabPools["GoldBar"].spawned.Single().position);
+        }
+        finally { CultureInfo.CurrentCulture = culture; }
     }
 
     [Fact]
@@ -191,5 +201,19 @@ public class BoardTests : SceneTest
         ScoreFlash.Pushed.Clear();
         Run($"collide {Spawn("Zippo").name} WinEdge 3");
         Assert.Empty(ScoreFlash.Pushed);
+    }
+
+    // The award renderer, as ScoreFlash's renderer: its copy fades in and is removed at the end.
+    [Fact]
+    public void TheAwardRendererDrivesItsOwnCopy()
+    {
+        Board();
+        Find("ScoreFlash").GetComponent<ScoreFlash>().scoreFlashRenderer = Find("AchievementAward").GetComponent<AchievementsCustomRendererNGUI>();
+        ScoreFlash.Push("Level 20!");
+        Run("frames 1");
+        var copy = Find("ScoreFlashParent").GetComponentInChildren<AchievementsCustomRendererNGUI>();
+        Assert.InRange(copy.background.color.a, 0.01f, 0.2f);
+        Run("wait 3");
+        Assert.Null(Find("ScoreFlashParent").GetComponentInChildren<AchievementsCustomRendererNGUI>());
     }
 }

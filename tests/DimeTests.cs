@@ -89,16 +89,16 @@ public class DimeTests : SceneTest
         Assert.Equal(50, scoreScript.score);
     }
 
-    // The tiers' bounds are strict: 500 or less, and exact thousands, pay nothing.
+    // 500 or less pays nothing; each tier starts at its thousand.
     [Theory]
     [InlineData(500, 0)]
     [InlineData(501, 50)]
-    [InlineData(1000, 0)]
+    [InlineData(1000, 100)]
     [InlineData(1001, 100)]
     [InlineData(2999, 200)]
     [InlineData(3001, 300)]
     [InlineData(4999, 400)]
-    [InlineData(5000, 0)]
+    [InlineData(5000, 500)]
     [InlineData(5001, 500)]
     public void TheGoldPaidFollowsTheScoreTiers(int score, int gold)
     {

@@ -34,6 +34,21 @@ public class HelpersTests : SceneTest
         Assert.InRange(FadeAlpha, 0.45f, 0.5f);
     }
 
+    // Oversize 200, halfway through: the untiled rect shrinks from twice the screen (2048 wide),
+    // the tiles grow to twice the texture (128); each scaled by the oversize once.
+    [Theory]
+    [InlineData(false, 1024f)]
+    [InlineData(true, 64f)]
+    public void ATexturedTransitionScalesByItsOversizeOnce(bool tiled, float width)
+    {
+        Start("Breakout");
+        var wipe = new GameObject("Wipe").AddComponent<ScreenTransition>();
+        wipe.customTexture = wipe.fillTexture = new Texture2D(64, 64);
+        wipe.oversizeTexture = new Vector2(200, 200); wipe.duration = 1; wipe.tiled = tiled; wipe.enableTransition = true;
+        Run("wait 0.5");
+        Assert.InRange(GUI.Drawn[0].width, width * 0.98f, width * 1.02f);
+    }
+
     [Fact]
     public void TheFpsTextShowsTheAverageFrameRateEachHalfSecond()
     {

@@ -33,21 +33,21 @@ public class SlotMachineTests : SceneTest
     }
 
     [Fact]
-    public void ThreeOfAKindPaysItsPrizeAndASpinAndThePairASpin()
+    public void ThreeOfAKindPaysItsPrizeAndASpin()
     {
         scoreScript.EightBitCoin = 1;
         Start("SlotMachine");
         SpinAndStop(5, 9, 9);
         Assert.Equal("icon0", Reel(3).name);
         Assert.Equal(30, scoreScript.score);
-        Assert.Equal(5, scoreScript.SpinsSaldo);
+        Assert.Equal(4, scoreScript.SpinsSaldo);
         Assert.Equal("Total Coins:30", Label("SlotCoins"));
-        Assert.Equal("Spins left:5", Label("SpinsSaldo"));
+        Assert.Equal("Spins left:4", Label("SpinsSaldo"));
     }
 
     // Only reels 1 and 2 decide a pair; icon 1 pays a token instead of coins.
     [Theory]
-    [InlineData(6, 9, 9, 0, 1, 4)]
+    [InlineData(6, 9, 9, 0, 1, 3)]
     [InlineData(5, 9, 10, 0, 0, 4)]
     [InlineData(5, 10, 8, 0, 0, 3)]
     public void PrizesFollowTheReels(int first, int second, int third, int coins, int tokens, int spins)

@@ -69,8 +69,8 @@ public class DTTDLogic : MonoBehaviour {
 		UILabel OneUpScore = (UILabel)GameObject.Find("1upScore").GetComponent(typeof(UILabel));
 		OneUpScore.text = string.Empty + scoreScript.EightBitCoin;
 
-		// Tier bounds are strict, so a score of exactly 1000, 2000, 3000, 4000 or 5000 matches no
-		// tier and keeps the previous interval; at 500 or below the Inspector values stay.
+		// Each tier starts at its thousand (the first above 500); at 500 or below the Inspector
+		// values stay.
 		if(highscore > 500 && highscore < 1000)
 		{
 			UILabel CoinScore = (UILabel)GameObject.Find("CoinsScore").GetComponent(typeof(UILabel));
@@ -78,35 +78,35 @@ public class DTTDLogic : MonoBehaviour {
 			intervalMin = 0.04f;
 			intervalMax = 1f;
 		}
-		if(highscore > 1000 && highscore < 2000)
+		if(highscore >= 1000 && highscore < 2000)
 		{
 			UILabel CoinScore = (UILabel)GameObject.Find("CoinsScore").GetComponent(typeof(UILabel));
 			CoinScore.text = "100";
 			intervalMin = 0.015f;
 			intervalMax = 0.5f;
 		}
-		if(highscore > 2000 && highscore < 3000)
+		if(highscore >= 2000 && highscore < 3000)
 		{
 			UILabel CoinScore = (UILabel)GameObject.Find("CoinsScore").GetComponent(typeof(UILabel));
 			CoinScore.text = "200";
 			intervalMin = 0.007f;
 			intervalMax = 0.3f;
 		}
-		if(highscore > 3000 && highscore < 4000)
+		if(highscore >= 3000 && highscore < 4000)
 		{
 			UILabel CoinScore = (UILabel)GameObject.Find("CoinsScore").GetComponent(typeof(UILabel));
 			CoinScore.text = "300";
 			intervalMin = 0.004f;
 			intervalMax = 0.2f;
 		}
-		if(highscore > 4000 && highscore < 5000)
+		if(highscore >= 4000 && highscore < 5000)
 		{
 			UILabel CoinScore = (UILabel)GameObject.Find("CoinsScore").GetComponent(typeof(UILabel));
 			CoinScore.text = "400";
 			intervalMin = 0.002f;
 			intervalMax = 0.08f;
 		}
-		if(highscore > 5000)
+		if(highscore >= 5000)
 		{
 			UILabel CoinScore = (UILabel)GameObject.Find("CoinsScore").GetComponent(typeof(UILabel));
 			CoinScore.text = "500";
@@ -139,8 +139,8 @@ public class DTTDLogic : MonoBehaviour {
 					UILabel GoldEarner = (UILabel)GameObject.Find("GoldEarner").GetComponent(typeof(UILabel));
 					GoldEarner.enabled = true;
 				
-					// These bounds match the spawn tiers, so an exact boundary score, or 500 or
-					// below, pays nothing and leaves CoinPayout true.
+					// These bounds match the spawn tiers, so 500 or below pays nothing and leaves
+					// CoinPayout true.
 					if(highscore > 500 && highscore < 1000)
 						{
 							UILabel GoldCoins = (UILabel)GameObject.Find("GoldEarner").GetComponent(typeof(UILabel));
@@ -148,35 +148,35 @@ public class DTTDLogic : MonoBehaviour {
 							scoreScript.score += 50;
 							CoinPayout = false;
 						}
-					if(highscore > 1000 && highscore < 2000)
+					if(highscore >= 1000 && highscore < 2000)
 						{
 							UILabel GoldCoins = (UILabel)GameObject.Find("GoldEarner").GetComponent(typeof(UILabel));
 							GoldCoins.text = "100";
 							scoreScript.score += 100;
 							CoinPayout = false;
 						}
-					if(highscore > 2000 && highscore < 3000)
+					if(highscore >= 2000 && highscore < 3000)
 						{
 							UILabel GoldCoins = (UILabel)GameObject.Find("GoldEarner").GetComponent(typeof(UILabel));
 							GoldCoins.text = "200";
 							scoreScript.score += 200;
 							CoinPayout = false;
 						}
-					if(highscore > 3000 && highscore < 4000)
+					if(highscore >= 3000 && highscore < 4000)
 						{
 							UILabel GoldCoins = (UILabel)GameObject.Find("GoldEarner").GetComponent(typeof(UILabel));
 							GoldCoins.text = "300";
 							scoreScript.score += 300;
 							CoinPayout = false;
 						}
-					if(highscore > 4000 && highscore < 5000)
+					if(highscore >= 4000 && highscore < 5000)
 						{
 							UILabel GoldCoins = (UILabel)GameObject.Find("GoldEarner").GetComponent(typeof(UILabel));
 							GoldCoins.text = "400";
 							scoreScript.score += 400;
 							CoinPayout = false;
 						}
-					if(highscore > 5000)
+					if(highscore >= 5000)
 						{
 							UILabel GoldCoins = (UILabel)GameObject.Find("GoldEarner").GetComponent(typeof(UILabel));
 							GoldCoins.text = "500";

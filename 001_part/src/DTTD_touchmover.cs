@@ -67,7 +67,7 @@ public class DTTD_touchmover : MonoBehaviour
                         v = Camera.main.transform.InverseTransformPoint(0, 0, 0);
                         // Offset 100 pixels up the screen keeps the marker above the fingertip;
                         // depth is set just in front of the world origin.
-                        @object.transform.position = Camera.main.ScreenToWorldPoint(new Vector3(fick[i].position.x, fick[i].position.y + 100, v.z - .5f));
+                        @object.transform.position = Camera.main.ScreenToWorldPoint(new Vector3(fick[0].position.x, fick[0].position.y + 100, v.z - .5f));
                     }
         }
     }

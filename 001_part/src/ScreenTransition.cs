@@ -122,15 +122,16 @@ public class ScreenTransition : UnityEngine.MonoBehaviour
                     }
                     else
                     {
+                        // Start already scaled startSizeRect by the oversize.
                         if (this.transitionInOrOut == inOrOut.TransitionOut)
                         {
-                            this.sizeRect.width = this.Map(this.durationValue, 0, this.duration, (this.startSizeRect.width * (this.oversizeTexture.x / 100)), 0);
-                            this.sizeRect.height = this.Map(this.durationValue, 0, this.duration, (this.startSizeRect.height * (this.oversizeTexture.y / 100)), 0);
+                            this.sizeRect.width = this.Map(this.durationValue, 0, this.duration, this.startSizeRect.width, 0);
+                            this.sizeRect.height = this.Map(this.durationValue, 0, this.duration, this.startSizeRect.height, 0);
                         }
                         else
                         {
-                            this.sizeRect.width = this.Map(this.durationValue, 0, this.duration, 0, (this.startSizeRect.width * (this.oversizeTexture.x / 100)));
-                            this.sizeRect.height = this.Map(this.durationValue, 0, this.duration, 0, (this.startSizeRect.height * (this.oversizeTexture.y / 100)));
+                            this.sizeRect.width = this.Map(this.durationValue, 0, this.duration, 0, this.startSizeRect.width);
+                            this.sizeRect.height = this.Map(this.durationValue, 0, this.duration, 0, this.startSizeRect.height);
                         }
                         if (this.centered)
                         {
@@ -213,8 +214,9 @@ public class ScreenTransition : UnityEngine.MonoBehaviour
                             for (; j <= ((Screen.height / this.startSizeRect.height) + (this.startSizeRect.height / 2)); j++)
                             {
                                 // Every tile shifts back by the current size and is drawn at that
-                                // size, so the grid grows or shrinks together.
-                                GUI.DrawTexture(new Rect((i * this.startSizeRect.width - this.sizeRect.width), (j * this.startSizeRect.height - this.sizeRect.height), (this.sizeRect.width * (this.oversizeTexture.x / 100)), (this.sizeRect.height * (this.oversizeTexture.y / 100))), this.customTexture);
+                                // size (which already holds the oversize), so the grid grows or
+                                // shrinks together.
+                                GUI.DrawTexture(new Rect((i * this.startSizeRect.width - this.sizeRect.width), (j * this.startSizeRect.height - this.sizeRect.height), this.sizeRect.width, this.sizeRect.height), this.customTexture);
                             }
                         }
                     }

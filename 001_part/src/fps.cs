@@ -28,8 +28,9 @@ public class fps : MonoBehaviour
 	public virtual void Update()
 	{
 		timeleft -= Time.deltaTime;
-		// Adds this frame's rate scaled by timeScale, so a paused or slowed game reads lower.
-		accum += Time.timeScale / Time.deltaTime;
+		// Adds this frame's rate scaled by timeScale, so a paused or slowed game reads lower; a
+		// paused frame (no time passed) adds nothing.
+		accum += Time.deltaTime > 0 ? Time.timeScale / Time.deltaTime : 0;
 		frames++;
 		// Writes the average once per interval; 60 frames of 60 over 0.5 seconds shows "60.00".
 		if ( !( timeleft > 0 ) )

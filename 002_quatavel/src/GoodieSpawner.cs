@@ -13,11 +13,11 @@ public class GoodieSpawner : MonoBehaviour {
 	
 	void Awake () {
 		xform = transform;
-		StartCoroutine("Spawner");
 		if(specialGoodie == true){
 			intervalMin = specialIntervalMin;
 			intervalMax = specialIntervalMax;
 		}
+		StartCoroutine("Spawner");
 	}
 	
 	IEnumerator Spawner () {

@@ -9,7 +9,8 @@ public class MissedTargetCounter : MonoBehaviour
 	public float explosiveRadius = 10.0f;
 	/// <summary>
 	/// Tracks which buzzer is still due: 2 for losing down to 2 lives, 1 for down to 1, and 0 for
-	/// game over. Each buzzer plays once, then the value advances.
+	/// game over. Each buzzer plays once, then the value advances, past any state that lives
+	/// skipped.
 	/// </summary>
 	public int buzzerSound = 3;
 
@@ -48,7 +49,7 @@ public class MissedTargetCounter : MonoBehaviour
 		{
 			livesleft = GameObject.Find("lives").GetComponent<UISprite>();
 			livesleft.spriteName = "lives_1";
-			if (buzzerSound == 1) { AudioController.Play("Buzzer"); buzzerSound = 0; }
+			if (buzzerSound == 1 || buzzerSound == 2) { AudioController.Play("Buzzer"); buzzerSound = 0; }
 		}
 		
 		if (controller.lives == 0)
@@ -58,7 +59,7 @@ public class MissedTargetCounter : MonoBehaviour
 			// Zero lives ends the game. The value then becomes 3, which no branch plays on, so the
 			// buzzer does not repeat.
 			controller.gameEnd = true;
-			if (buzzerSound == 0) { AudioController.Play("Buzzer"); buzzerSound = 3; }
+			if (buzzerSound < 3) { AudioController.Play("Buzzer"); buzzerSound = 3; }
 		}
 	}
 }

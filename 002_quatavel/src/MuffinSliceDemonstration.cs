@@ -78,6 +78,7 @@ public class MuffinSliceDemonstration : MonoBehaviour
 	void startNewGame() {
 		_lives = maxLives;
 		_successfullyCut = 0;
+		gameMayRestartAt = null;
 	}
 	
 	

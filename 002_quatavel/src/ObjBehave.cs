@@ -353,6 +353,9 @@ public class ObjBehave : MonoBehaviour {
 			if(WhatGoodie == "windmill"){
 				scoreScript.windmillLost += 1;
 			}
+			if(WhatGoodie == "Teddybear"){
+				scoreScript.TeddybearLost += 1;
+			}
 			
 			PoolManager.Pools["Money"].Despawn(transform);
 	    }

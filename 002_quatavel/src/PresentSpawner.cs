@@ -22,20 +22,23 @@ public class PresentSpawner : MonoBehaviour {
      
   void Awake () {
     xform = transform;
-    StartCoroutine( "Spawner" );
     
     if(specialGoodie){
 		intervalMin = specialIntervalMin;
 		intervalMax = specialIntervalMax;
 	}
+    StartCoroutine( "Spawner" );
 	
   }
   
   /// <summary>
-  /// This runs every frame and overwrites the intervals, including the special ones set in Awake,
-  /// so only 125–250 s or 200–400 s are ever used.
+  /// This runs every frame and sets the intervals to 125–250 s or 200–400 s, unless the special
+  /// ones set in Awake hold.
   /// </summary>
   void Update () {
+		if (specialGoodie) {
+			return;
+		}
 		if (PlayerPrefs.HasKey("optionThree")) {
 			intervalMin = 125;
 			intervalMax = 250; 

@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.Globalization;
 
 /// <summary>
 /// Saves every object tagged Savable as name, position and rotation text in PlayerPrefs and
@@ -65,18 +66,18 @@ public class SaveCoinBed : MonoBehaviour {
 		{
 			// Record format: name,x|y|z|,x|y|z|w|; with a trailing bar in each group and a
 			// semicolon per object. Names must not contain commas or semicolons, or the split on
-			// load misaligns.
+			// load misaligns; numbers are written with a dot whatever the device's locale.
 			SaveString += Objects[i].name +  "," +
-							Objects[i].transform.position.x + "|" +
-							Objects[i].transform.position.y + "|" +
-							Objects[i].transform.position.z + "|" + ",";
+							Objects[i].transform.position.x.ToString(CultureInfo.InvariantCulture) + "|" +
+							Objects[i].transform.position.y.ToString(CultureInfo.InvariantCulture) + "|" +
+							Objects[i].transform.position.z.ToString(CultureInfo.InvariantCulture) + "|" + ",";
 			
 			// Quaternion components are stored raw, so all four are needed to rebuild the
 			// rotation.
-			SaveString += Objects[i].transform.rotation.x + "|" +
-						Objects[i].transform.rotation.y + "|" +
-							Objects[i].transform.rotation.z + "|" +
-							Objects[i].transform.rotation.w +	"|" + ";";
+			SaveString += Objects[i].transform.rotation.x.ToString(CultureInfo.InvariantCulture) + "|" +
+						Objects[i].transform.rotation.y.ToString(CultureInfo.InvariantCulture) + "|" +
+							Objects[i].transform.rotation.z.ToString(CultureInfo.InvariantCulture) + "|" +
+							Objects[i].transform.rotation.w.ToString(CultureInfo.InvariantCulture) +	"|" + ";";
 		}
 		// Overwrites any earlier save; an empty scene stores an empty string.
 		PlayerPrefs.SetString("CoinBed",SaveString);
@@ -107,14 +108,14 @@ public class SaveCoinBed : MonoBehaviour {
 			Vector3 tempPosition;
 			Quaternion tempRotation;
 			//position
-			tempPosition.x = System.Convert.ToSingle(PositionValues[0]);
-			tempPosition.y = System.Convert.ToSingle(PositionValues[1]);
-			tempPosition.z = System.Convert.ToSingle(PositionValues[2]);
+			tempPosition.x = System.Convert.ToSingle(PositionValues[0], CultureInfo.InvariantCulture);
+			tempPosition.y = System.Convert.ToSingle(PositionValues[1], CultureInfo.InvariantCulture);
+			tempPosition.z = System.Convert.ToSingle(PositionValues[2], CultureInfo.InvariantCulture);
 			//rotation
-			tempRotation.x = System.Convert.ToSingle(RotationValues[0]);
-			tempRotation.y = System.Convert.ToSingle(RotationValues[1]);
-			tempRotation.z = System.Convert.ToSingle(RotationValues[2]);
-			tempRotation.w = System.Convert.ToSingle(RotationValues[3]);
+			tempRotation.x = System.Convert.ToSingle(RotationValues[0], CultureInfo.InvariantCulture);
+			tempRotation.y = System.Convert.ToSingle(RotationValues[1], CultureInfo.InvariantCulture);
+			tempRotation.z = System.Convert.ToSingle(RotationValues[2], CultureInfo.InvariantCulture);
+			tempRotation.w = System.Convert.ToSingle(RotationValues[3], CultureInfo.InvariantCulture);
 			// Matching is by substring and every check runs, so a name containing two keys spawns
 			// two objects; e.g. Coin_5 also matches Poker_5_Coin-free names only, but Coin_10 and
 			// Coin_100 would both match Coin_10.

@@ -466,13 +466,12 @@ public class SlotMachineProgram : MonoBehaviour
 				GetComponent<AudioSource> ().Play ();
 			}
 			// Two of a kind means reels 1 and 2 match; reels 1 and 3 alone give NoLuck. On three
-			// of a kind, FreeGame starts first and runs to its first yield while _jackPot is still
-			// false, so it acts as for two of a kind before Jackpot begins.
+			// of a kind, Jackpot starts first and sets _jackPot, so FreeGame does nothing.
 			if (mat1.mainTexture.name == mat2.mainTexture.name) {
-			StartCoroutine (FreeGame ());
 			if (mat2.mainTexture.name == mat3.mainTexture.name) {
 				StartCoroutine (Jackpot ());
 			}
+			StartCoroutine (FreeGame ());
 			} else {
 				StartCoroutine (NoLuck ());
 			}

@@ -382,6 +382,7 @@ namespace UnityEngine
             }
             Each("LateUpdate");
             Visibility();
+            GUI.Drawn.Clear();
             Each("OnGUI");
             foreach (var d in pendingDestroy.Where(d => d.at <= Time.time + 1e-6f).ToList())
             {

@@ -111,11 +111,12 @@ namespace UnityEngine
         public Rect pixelInset { get; set; }
     }
 
-    /// <summary>Immediate-mode GUI: draws nothing.</summary>
+    /// <summary>Immediate-mode GUI: draws nothing, but keeps the rects that this frame's OnGUI drew.</summary>
     public static class GUI
     {
         public static Color color { get; set; } = Color.white;
-        public static void DrawTexture(Rect r, Texture t) { }
+        public static readonly List<Rect> Drawn = new List<Rect>();
+        public static void DrawTexture(Rect r, Texture t) => Drawn.Add(r);
     }
 
     public static class Resources
