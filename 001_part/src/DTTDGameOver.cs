@@ -1,5 +1,4 @@
 using System;
-using UnityScript.Lang;
 using UnityEngine;
 
 [Serializable]
@@ -12,8 +11,7 @@ public class DTTDGameOver : MonoBehaviour
     /// </summary>
     public void Update()
     {
-        bool check = true;
-        if (GameOver == check)
+        if (GameOver)
         {
             GetComponent<Rigidbody>().velocity = new Vector3(0, 0, 0);
         }

@@ -1,5 +1,4 @@
 using System;
-using UnityScript.Lang;
 using UnityEngine;
 
 /// <summary>
@@ -65,28 +64,25 @@ public class ScreenTransition : UnityEngine.MonoBehaviour
     /// </summary>
     public void Start()
     {
+        if (this.transitionStyle == Transition.Textured)
         {
-            Transition _switch4 = this.transitionStyle;
-            if (_switch4 == Transition.Textured)
+            if (this.tiled)
             {
-                if (this.tiled)
-                {
-                    this.startSizeRect = this.sizeRect = new Rect(0, 0, this.customTexture.width, this.customTexture.height);
-                }
-                else
-                {
-                    // Example: oversize (100, 100) on an 800x600 screen gives an 800x600 rect.
-                    this.startSizeRect = this.sizeRect = new Rect(0, 0, (Screen.width * (this.oversizeTexture.x / 100)), (Screen.height * (this.oversizeTexture.y / 100)));
-                }
+                this.startSizeRect = this.sizeRect = new Rect(0, 0, this.customTexture.width, this.customTexture.height);
             }
-            else if (_switch4 == Transition.SwipeLeft)
+            else
             {
-                this.startSizeRect = this.sizeRect = new Rect(Screen.width, 0, this.customTexture.width, this.customTexture.height);
+                // Example: oversize (100, 100) on an 800x600 screen gives an 800x600 rect.
+                this.startSizeRect = this.sizeRect = new Rect(0, 0, (Screen.width * (this.oversizeTexture.x / 100)), (Screen.height * (this.oversizeTexture.y / 100)));
             }
-            else if (_switch4 == Transition.SwipeRight)
-            {
-                this.startSizeRect = this.sizeRect = new Rect((-this.customTexture.width), 0, this.customTexture.width, this.customTexture.height);
-            }
+        }
+        else if (this.transitionStyle == Transition.SwipeLeft)
+        {
+            this.startSizeRect = this.sizeRect = new Rect(Screen.width, 0, this.customTexture.width, this.customTexture.height);
+        }
+        else if (this.transitionStyle == Transition.SwipeRight)
+        {
+            this.startSizeRect = this.sizeRect = new Rect((-this.customTexture.width), 0, this.customTexture.width, this.customTexture.height);
         }
     }
 
@@ -100,8 +96,7 @@ public class ScreenTransition : UnityEngine.MonoBehaviour
             if (!(this.durationValue > this.duration))
             {
                 this.durationValue += Time.deltaTime;
-                Transition _switch5 = this.transitionStyle;
-                if (_switch5 == Transition.Textured)
+                if (this.transitionStyle == Transition.Textured)
                 {
                     // Tiled and untiled run in opposite directions. Tiled TransitionOut grows from
                     // 0, while untiled TransitionOut shrinks to 0.
@@ -143,7 +138,7 @@ public class ScreenTransition : UnityEngine.MonoBehaviour
                     }
 
                 }
-                else if (_switch5 == Transition.Fade)
+                else if (this.transitionStyle == Transition.Fade)
                 {
                     if (this.transitionInOrOut == inOrOut.TransitionOut)
                     {
@@ -154,7 +149,7 @@ public class ScreenTransition : UnityEngine.MonoBehaviour
                         this.sizeRect.x = this.Map(this.durationValue, 0, this.duration, 0.5f, 0);
                     }
                 }
-                else if (_switch5 == Transition.SwipeLeft)
+                else if (this.transitionStyle == Transition.SwipeLeft)
                 {
                     if (this.transitionInOrOut == inOrOut.TransitionOut)
                     {
@@ -167,7 +162,7 @@ public class ScreenTransition : UnityEngine.MonoBehaviour
                         this.sizeRect.x = this.Map(this.durationValue, 0, this.duration, (Screen.width + this.sizeRect.width), (-this.sizeRect.width));
                     }
                 }
-                else if (_switch5 == Transition.SwipeRight)
+                else if (this.transitionStyle == Transition.SwipeRight)
                 {
                     if (this.transitionInOrOut == inOrOut.TransitionOut)
                     {
@@ -199,99 +194,92 @@ public class ScreenTransition : UnityEngine.MonoBehaviour
         {
             var i = 0;
             var j = 0;
+            if (this.transitionStyle == Transition.Textured)
             {
-                Transition _switch6 = this.transitionStyle;
-                if (_switch6 == Transition.Textured)
+                if (this.tiled)
                 {
-                    if (this.tiled)
+                    i = 0;
+                    // Enough columns to cover the screen. Example: 800 / 64 + 64 / 2 = 44.5,
+                    // so i runs from 0 to 44.
+                    for (; i <= ((Screen.width / this.startSizeRect.width) + (this.startSizeRect.width / 2)); i++)
                     {
-                        i = 0;
-                        // Enough columns to cover the screen. Example: 800 / 64 + 64 / 2 = 44.5,
-                        // so i runs from 0 to 44.
-                        for (; i <= ((Screen.width / this.startSizeRect.width) + (this.startSizeRect.width / 2)); i++)
+                        j = 0;
+                        for (; j <= ((Screen.height / this.startSizeRect.height) + (this.startSizeRect.height / 2)); j++)
                         {
-                            j = 0;
-                            for (; j <= ((Screen.height / this.startSizeRect.height) + (this.startSizeRect.height / 2)); j++)
-                            {
-                                // Every tile shifts back by the current size and is drawn at that
-                                // size (which already holds the oversize), so the grid grows or
-                                // shrinks together.
-                                GUI.DrawTexture(new Rect((i * this.startSizeRect.width - this.sizeRect.width), (j * this.startSizeRect.height - this.sizeRect.height), this.sizeRect.width, this.sizeRect.height), this.customTexture);
-                            }
+                            // Every tile shifts back by the current size and is drawn at that
+                            // size (which already holds the oversize), so the grid grows or
+                            // shrinks together.
+                            GUI.DrawTexture(new Rect((i * this.startSizeRect.width - this.sizeRect.width), (j * this.startSizeRect.height - this.sizeRect.height), this.sizeRect.width, this.sizeRect.height), this.customTexture);
                         }
                     }
-                    else
-                    {
-                        // The four fillTexture strips cover above, below, left and right of the
-                        // texture rect. The -1 and +2 padding overlaps edges by a pixel so no gap
-                        // shows.
-                        GUI.DrawTexture(this.sizeRect, this.customTexture);
-                        GUI.DrawTexture(new Rect((-1), (-1), (Screen.width + 2), (this.sizeRect.y + 1)), this.fillTexture);
-                        GUI.DrawTexture(new Rect((-1), (this.sizeRect.y + this.sizeRect.height), (Screen.width + 2), (Screen.height + 1)), this.fillTexture);
-                        GUI.DrawTexture(new Rect((-1), this.sizeRect.y, (this.sizeRect.x + 1), (this.sizeRect.y + this.sizeRect.height + 1)), this.fillTexture);
-                        GUI.DrawTexture(new Rect((this.sizeRect.x + this.sizeRect.width), this.sizeRect.y, (Screen.width + 2), (this.sizeRect.y + this.sizeRect.height)), this.fillTexture);
-                    }
+                }
+                else
+                {
+                    // The four fillTexture strips cover above, below, left and right of the
+                    // texture rect. The -1 and +2 padding overlaps edges by a pixel so no gap
+                    // shows.
+                    GUI.DrawTexture(this.sizeRect, this.customTexture);
+                    GUI.DrawTexture(new Rect((-1), (-1), (Screen.width + 2), (this.sizeRect.y + 1)), this.fillTexture);
+                    GUI.DrawTexture(new Rect((-1), (this.sizeRect.y + this.sizeRect.height), (Screen.width + 2), (Screen.height + 1)), this.fillTexture);
+                    GUI.DrawTexture(new Rect((-1), this.sizeRect.y, (this.sizeRect.x + 1), (this.sizeRect.y + this.sizeRect.height + 1)), this.fillTexture);
+                    GUI.DrawTexture(new Rect((this.sizeRect.x + this.sizeRect.width), this.sizeRect.y, (Screen.width + 2), (this.sizeRect.y + this.sizeRect.height)), this.fillTexture);
+                }
 
-                }
-                else if (_switch6 == Transition.Fade)
+            }
+            else if (this.transitionStyle == Transition.Fade)
+            {
+                // pixelInset and color return struct copies, so each is read, changed and
+                // assigned back. Setting a field in place would not compile.
+                // fadeTexture must be assigned when the style is Fade.
+                var frect = this.fadeTexture.pixelInset;
+                frect.x = -(Screen.width / 2);
+                this.fadeTexture.pixelInset = frect;
+                var frect2 = this.fadeTexture.pixelInset;
+                frect2.y = -(Screen.height / 2);
+                this.fadeTexture.pixelInset = frect2;
+                var frect3 = this.fadeTexture.pixelInset;
+                frect3.width = Screen.width + 2;
+                this.fadeTexture.pixelInset = frect3;
+                var frect4 = this.fadeTexture.pixelInset;
+                frect4.height = Screen.height + 2;
+                this.fadeTexture.pixelInset = frect4;
+                // Update keeps this between 0 and 0.5.
+                var alpha = this.sizeRect.x;
+                var col = this.fadeTexture.color;
+                col.a = alpha;
+                this.fadeTexture.color = col;
+            }
+            else if (this.transitionStyle == Transition.SwipeLeft)
+            {
+                if (this.tiled)
                 {
-                    // pixelInset and color return struct copies, so each is read, changed and
-                    // assigned back. Setting a field in place would not compile.
-                    var x = -(Screen.width / 2);
-                    // fadeTexture must be assigned when the style is Fade.
-                    var frect = this.fadeTexture.pixelInset;
-                    frect.x = x;
-                    this.fadeTexture.pixelInset = frect;
-                    var y = -(Screen.height / 2);
-                    var frect2 = this.fadeTexture.pixelInset;
-                    frect2.y = y;
-                    this.fadeTexture.pixelInset = frect2;
-                    var widthv = Screen.width + 2;
-                    var frect3 = this.fadeTexture.pixelInset;
-                    frect3.width = widthv;
-                    this.fadeTexture.pixelInset = frect3;
-                    var heightv = Screen.height + 2;
-                    var frect4 = this.fadeTexture.pixelInset;
-                    frect4.height = heightv;
-                    this.fadeTexture.pixelInset = frect4;
-                    // Update keeps this between 0 and 0.5.
-                    var alpha = this.sizeRect.x;
-                    var col = this.fadeTexture.color;
-                    col.a = alpha;
-                    this.fadeTexture.color = col;
+                    for (j = 0; j <= ((Screen.height / this.startSizeRect.height) + (this.startSizeRect.height / 2)); j++)
+                        GUI.DrawTexture(new Rect(this.sizeRect.x, (j * this.startSizeRect.height - this.sizeRect.height),
+                        (this.startSizeRect.width * (this.oversizeTexture.x / 100) + 1), (this.startSizeRect.height * (this.oversizeTexture.y / 100))), this.customTexture);
                 }
-                else if (_switch6 == Transition.SwipeLeft)
+                else
                 {
-                    if (this.tiled)
-                    {
-                        for (j = 0; j <= ((Screen.height / this.startSizeRect.height) + (this.startSizeRect.height / 2)); j++)
-                            GUI.DrawTexture(new Rect(this.sizeRect.x, (j * this.startSizeRect.height - this.sizeRect.height),
-                            (this.startSizeRect.width * (this.oversizeTexture.x / 100) + 1), (this.startSizeRect.height * (this.oversizeTexture.y / 100))), this.customTexture);
-                    }
-                    else
-                    {
-                        GUI.DrawTexture(new Rect(this.sizeRect.x, 0, (this.sizeRect.width * (this.oversizeTexture.x / 100) + 1),
-                        (Screen.height * (this.oversizeTexture.y / 100))), this.customTexture);
-                    }
-                    // The fill covers the screen to the right of the texture.
-                    GUI.DrawTexture(new Rect((this.sizeRect.x + this.sizeRect.width), 0, (Screen.width + 2), Screen.height), this.fillTexture);
+                    GUI.DrawTexture(new Rect(this.sizeRect.x, 0, (this.sizeRect.width * (this.oversizeTexture.x / 100) + 1),
+                    (Screen.height * (this.oversizeTexture.y / 100))), this.customTexture);
                 }
-                else if (_switch6 == Transition.SwipeRight)
+                // The fill covers the screen to the right of the texture.
+                GUI.DrawTexture(new Rect((this.sizeRect.x + this.sizeRect.width), 0, (Screen.width + 2), Screen.height), this.fillTexture);
+            }
+            else if (this.transitionStyle == Transition.SwipeRight)
+            {
+                if (this.tiled)
                 {
-                    if (this.tiled)
-                    {
-                        for (j = 0; j <= ((Screen.height / this.startSizeRect.height) + (this.startSizeRect.height / 2)); j++)
-                            GUI.DrawTexture(new Rect((this.sizeRect.x - 1), (j * this.startSizeRect.height - this.sizeRect.height),
-                            (this.startSizeRect.width * (this.oversizeTexture.x / 100) + 1), (this.startSizeRect.height * (this.oversizeTexture.y / 100))), this.customTexture);
-                    }
-                    else
-                    {
-                        GUI.DrawTexture(new Rect((this.sizeRect.x - 1), 0, ((this.sizeRect.width * (this.oversizeTexture.x / 100)) + 1),
-                        (Screen.height * (this.oversizeTexture.y / 100))), this.customTexture);
-                    }
-                    // The fill covers from the left edge up to the texture.
-                    GUI.DrawTexture(new Rect(0, 0, this.sizeRect.x, Screen.height), this.fillTexture);
+                    for (j = 0; j <= ((Screen.height / this.startSizeRect.height) + (this.startSizeRect.height / 2)); j++)
+                        GUI.DrawTexture(new Rect((this.sizeRect.x - 1), (j * this.startSizeRect.height - this.sizeRect.height),
+                        (this.startSizeRect.width * (this.oversizeTexture.x / 100) + 1), (this.startSizeRect.height * (this.oversizeTexture.y / 100))), this.customTexture);
                 }
+                else
+                {
+                    GUI.DrawTexture(new Rect((this.sizeRect.x - 1), 0, ((this.sizeRect.width * (this.oversizeTexture.x / 100)) + 1),
+                    (Screen.height * (this.oversizeTexture.y / 100))), this.customTexture);
+                }
+                // The fill covers from the left edge up to the texture.
+                GUI.DrawTexture(new Rect(0, 0, this.sizeRect.x, Screen.height), this.fillTexture);
             }
         }
     }
