@@ -16,8 +16,8 @@ public class DTTD_touchmover : MonoBehaviour
         if (Input.touchCount > 0)
             if (Input.GetTouch(0).phase == TouchPhase.Began && DTTDGameOver.GameOver == false)
             {
-                Touch phase = Input.GetTouch(0);
-                Ray ray = Camera.main.ScreenPointToRay(phase.position);
+                Touch touch = Input.GetTouch(0);
+                Ray ray = Camera.main.ScreenPointToRay(touch.position);
                 RaycastHit info;
                 if (Physics.Raycast(ray, out info, 100))
                 {
@@ -32,7 +32,7 @@ public class DTTD_touchmover : MonoBehaviour
 
         // Runs every physics step; it only moves something while a touch is held on a
         // Finger-tagged object.
-        somemethod();
+        DragFinger();
 
         if (Input.touchCount == 0)
         {
@@ -50,16 +50,14 @@ public class DTTD_touchmover : MonoBehaviour
 
     }
 
-    public virtual void somemethod()
+    public virtual void DragFinger()
     {
-        bool @bool = true;
-        if (demo == @bool)
+        if (demo)
         {
             Vector3 v;
             int i = 0;
-            Touch[] fick = Input.touches;
-            int lengthXD = fick.Length;
-            for (; i < lengthXD; i++)
+            Touch[] touches = Input.touches;
+            for (; i < touches.Length; i++)
                 if (@object && Input.touchCount > 0)
                     if (Input.GetTouch(0).phase == TouchPhase.Moved && @object.gameObject.tag == "Finger" &&
                         DTTDGameOver.GameOver == false)
@@ -67,7 +65,7 @@ public class DTTD_touchmover : MonoBehaviour
                         v = Camera.main.transform.InverseTransformPoint(0, 0, 0);
                         // Offset 100 pixels up the screen keeps the marker above the fingertip;
                         // depth is set just in front of the world origin.
-                        @object.transform.position = Camera.main.ScreenToWorldPoint(new Vector3(fick[0].position.x, fick[0].position.y + 100, v.z - .5f));
+                        @object.transform.position = Camera.main.ScreenToWorldPoint(new Vector3(touches[0].position.x, touches[0].position.y + 100, v.z - .5f));
                     }
         }
     }

@@ -70,7 +70,7 @@ public class AchievementsCustomRendererNGUI : ScoreFlashRendererBase
         {
             nguiLabelDescription.gameObject.layer = parent.gameObject.layer;
         }
-        ScoreFlashRendererBase copy = NGUITools.AddChild(parent.gameObject, base.gameObject).GetComponent<AchievementsCustomRendererNGUI>() as ScoreFlashRendererBase;
+        ScoreFlashRendererBase copy = NGUITools.AddChild(parent.gameObject, gameObject).GetComponent<AchievementsCustomRendererNGUI>();
         
         
         return copy;

@@ -33,8 +33,8 @@ public class ObjBehave : MonoBehaviour {
 	}
 	
 	void Start () {
-		coinManager = GameObject.Find("CoinManager") as GameObject;
-		silverCoinSpawner = GameObject.Find("SilverCoinSpawner") as GameObject;
+		coinManager = GameObject.Find("CoinManager");
+		silverCoinSpawner = GameObject.Find("SilverCoinSpawner");
 	}
 	
 	/// <summary>
@@ -282,9 +282,9 @@ public class ObjBehave : MonoBehaviour {
 			// 40 give 60 / 2 = 30, so curexp becomes 70.
 			if(WhatGoodie == "Star"){
 				
-				float one = ExpBar.expneeded - ExpBar.curexp;
-				float two = one / 2;
-				ExpBar.curexp += (int)two;
+				float toNextLevel = ExpBar.expneeded - ExpBar.curexp;
+				float half = toNextLevel / 2;
+				ExpBar.curexp += (int)half;
 			}
 			if(WhatGoodie == "Slot"){
 				GameObject.Find("SlotM_Wall_Black_prefab_Game").SendMessage("Luck", SendMessageOptions.DontRequireReceiver);

@@ -6,7 +6,7 @@ using UnityEngine;
 /// </summary>
 public class QuickGoodieCheck : MonoBehaviour {
 
-	private GameObject googdieSprite;
+	private GameObject goodieSprite;
 	
 	private int rubiks = 15;
 	private int zippo = 10;
@@ -51,7 +51,7 @@ public class QuickGoodieCheck : MonoBehaviour {
 	}
 	
 	void Start () {
-		googdieSprite = GameObject.Find("QuickGoodieSprite");
+		goodieSprite = GameObject.Find("QuickGoodieSprite");
 		
 		if(
 			scoreScript.card10pWon>0||
@@ -73,12 +73,12 @@ public class QuickGoodieCheck : MonoBehaviour {
 			scoreScript.TeddybearWon>0
 		){
 			gameObject.GetComponent<Collider>().enabled = true;
-			googdieSprite.GetComponent<UIWidget>().color = Color.white;
+			goodieSprite.GetComponent<UIWidget>().color = Color.white;
 				
 		}
 		else{
 			gameObject.GetComponent<Collider>().enabled = false;
-			googdieSprite.GetComponent<UIWidget>().color = Color.grey;
+			goodieSprite.GetComponent<UIWidget>().color = Color.grey;
 				
 		}
 		// Rechecks once a second after a 5 s delay, so the button follows prizes won or sold
@@ -108,12 +108,12 @@ public class QuickGoodieCheck : MonoBehaviour {
 			scoreScript.TeddybearWon>0
 		){
 			gameObject.GetComponent<Collider>().enabled = true;
-			googdieSprite.GetComponent<UIWidget>().color = Color.white;
+			goodieSprite.GetComponent<UIWidget>().color = Color.white;
 				
 		}
 		else{
 			gameObject.GetComponent<Collider>().enabled = false;
-			googdieSprite.GetComponent<UIWidget>().color = Color.grey;
+			goodieSprite.GetComponent<UIWidget>().color = Color.grey;
 				
 		}
 	}

@@ -52,7 +52,7 @@ public class ScoreFlashRendererNGUI : ScoreFlashRendererBase
             nguiLabel.gameObject.layer = parent.gameObject.layer;
         }
 		// The layer is copied onto the template before AddChild so the clone inherits it.
-		ScoreFlashRendererBase copy = NGUITools.AddChild(parent.gameObject, gameObject).GetComponent<ScoreFlashRendererNGUI>() as ScoreFlashRendererBase;
+		ScoreFlashRendererBase copy = NGUITools.AddChild(parent.gameObject, gameObject).GetComponent<ScoreFlashRendererNGUI>();
 		return copy;
 	}
 	
