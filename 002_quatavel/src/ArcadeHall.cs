@@ -56,10 +56,10 @@ public class ArcadeHall : uScriptLogic
     private UnityEngine.GameObject local_27_UnityEngine_GameObject = (UnityEngine.GameObject)null;
     private UnityEngine.GameObject local_27_UnityEngine_GameObject_previous = null;
     private UnityEngine.GameObject local_28_UnityEngine_GameObject = (UnityEngine.GameObject)null;
+    private UnityEngine.GameObject local_28_UnityEngine_GameObject_previous = null;
     /// <summary>
     /// Arcade number 2, matched in node 10. It leads to the "slicer" load.
     /// </summary>
-    private UnityEngine.GameObject local_28_UnityEngine_GameObject_previous = null;
     private int local_29_System_Int32 = (int)2;
     private UnityEngine.GameObject local_31_UnityEngine_GameObject = (UnityEngine.GameObject)null;
     private UnityEngine.GameObject local_31_UnityEngine_GameObject_previous = null;
@@ -101,26 +101,26 @@ public class ArcadeHall : uScriptLogic
     private UnityEngine.GameObject local_54_UnityEngine_GameObject_previous = null;
     private UnityEngine.GameObject local_55_UnityEngine_GameObject = (UnityEngine.GameObject)null;
     private UnityEngine.GameObject local_55_UnityEngine_GameObject_previous = null;
+    private UnityEngine.GameObject local_58_UnityEngine_GameObject = (UnityEngine.GameObject)null;
+    private UnityEngine.GameObject local_58_UnityEngine_GameObject_previous = null;
     /// <summary>
     /// Last member of the seven-object shop set that is shown and hidden together.
     /// </summary>
-    private UnityEngine.GameObject local_58_UnityEngine_GameObject = (UnityEngine.GameObject)null;
+    private UnityEngine.GameObject local_59_UnityEngine_GameObject = (UnityEngine.GameObject)null;
+    private UnityEngine.GameObject local_59_UnityEngine_GameObject_previous = null;
     /// <summary>
     /// Purchase component enabled at TokenShopManager by the Tokens5 button.
     /// </summary>
-    private UnityEngine.GameObject local_58_UnityEngine_GameObject_previous = null;
-    /// <summary>
-    /// Purchase component enabled at TokenShopManager by the Tokens10 button.
-    /// </summary>
-    private UnityEngine.GameObject local_59_UnityEngine_GameObject = (UnityEngine.GameObject)null;
-    private UnityEngine.GameObject local_59_UnityEngine_GameObject_previous = null;
     private string local_60_System_String = "TokenShopBuyFiveTokens";
     /// <summary>
-    /// Purchase component enabled at TokenShopManager by the Token1 button.
+    /// Purchase component enabled at TokenShopManager by the Tokens10 button.
     /// </summary>
     private string local_61_System_String = "TokenShopBuyTenTokens";
     private UnityEngine.GameObject local_62_UnityEngine_GameObject = (UnityEngine.GameObject)null;
     private UnityEngine.GameObject local_62_UnityEngine_GameObject_previous = null;
+    /// <summary>
+    /// Purchase component enabled at TokenShopManager by the Token1 button.
+    /// </summary>
     private string local_64_System_String = "TokenShopBuyOneToken";
     private UnityEngine.GameObject local_65_UnityEngine_GameObject = (UnityEngine.GameObject)null;
     private UnityEngine.GameObject local_65_UnityEngine_GameObject_previous = null;
@@ -490,7 +490,7 @@ public class ArcadeHall : uScriptLogic
         // the only caller of this method.
         if (null == local_8_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
-            local_8_UnityEngine_GameObject = (UnityEngine.GameObject)UnityEngine.GameObject.Find("Main Camera");;
+            local_8_UnityEngine_GameObject = UnityEngine.GameObject.Find("Main Camera");
         }
         
         // The camera carries no listener, so only the previous copy is kept in step.
@@ -501,7 +501,7 @@ public class ArcadeHall : uScriptLogic
         
         if (null == local_19_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
-            local_19_UnityEngine_GameObject = (UnityEngine.GameObject)UnityEngine.GameObject.Find("ExitButton");;
+            local_19_UnityEngine_GameObject = UnityEngine.GameObject.Find("ExitButton");
         }
         
         // Rebinds when the object changed or a full rebind is forced. It detaches from the old
@@ -529,7 +529,7 @@ public class ArcadeHall : uScriptLogic
                 // subscription always has a component to attach to.
                 if (null == eventListener)
                 {
-                    eventListener = (NGUIuScript)local_19_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+                    eventListener = local_19_UnityEngine_GameObject.AddComponent<NGUIuScript>();
                 }
                 if (null != eventListener)
                 {
@@ -540,7 +540,7 @@ public class ArcadeHall : uScriptLogic
         
         if (null == local_27_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
-            local_27_UnityEngine_GameObject = (UnityEngine.GameObject)UnityEngine.GameObject.Find("Main Camera");;
+            local_27_UnityEngine_GameObject = UnityEngine.GameObject.Find("Main Camera");
         }
         
         if (local_27_UnityEngine_GameObject_previous != local_27_UnityEngine_GameObject || m_RegisteredForEvents == false)
@@ -551,7 +551,7 @@ public class ArcadeHall : uScriptLogic
         if (null == local_28_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
             // Play button. Its click runs all five arcade comparisons.
-            local_28_UnityEngine_GameObject = (UnityEngine.GameObject)UnityEngine.GameObject.Find("PlayButton");;
+            local_28_UnityEngine_GameObject = UnityEngine.GameObject.Find("PlayButton");
         }
         
         if (local_28_UnityEngine_GameObject_previous != local_28_UnityEngine_GameObject || m_RegisteredForEvents == false)
@@ -572,7 +572,7 @@ public class ArcadeHall : uScriptLogic
                 NGUIuScript eventListener = local_28_UnityEngine_GameObject.GetComponent<NGUIuScript>();
                 if (null == eventListener)
                 {
-                    eventListener = (NGUIuScript)local_28_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+                    eventListener = local_28_UnityEngine_GameObject.AddComponent<NGUIuScript>();
                 }
                 if (null != eventListener)
                 {
@@ -585,7 +585,7 @@ public class ArcadeHall : uScriptLogic
         {
             // Buy-ten button. The same object is cached again in local_34 as part of the shop show
             // and hide set.
-            local_31_UnityEngine_GameObject = (UnityEngine.GameObject)UnityEngine.GameObject.Find("Tokens10");;
+            local_31_UnityEngine_GameObject = UnityEngine.GameObject.Find("Tokens10");
         }
         
         if (local_31_UnityEngine_GameObject_previous != local_31_UnityEngine_GameObject || m_RegisteredForEvents == false)
@@ -606,7 +606,7 @@ public class ArcadeHall : uScriptLogic
                 NGUIuScript eventListener = local_31_UnityEngine_GameObject.GetComponent<NGUIuScript>();
                 if (null == eventListener)
                 {
-                    eventListener = (NGUIuScript)local_31_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+                    eventListener = local_31_UnityEngine_GameObject.AddComponent<NGUIuScript>();
                 }
                 if (null != eventListener)
                 {
@@ -619,7 +619,7 @@ public class ArcadeHall : uScriptLogic
         {
             // Tokens10 again, this time as a member of the seven-object shop set rather than as a
             // click source.
-            local_34_UnityEngine_GameObject = (UnityEngine.GameObject)UnityEngine.GameObject.Find("Tokens10");;
+            local_34_UnityEngine_GameObject = UnityEngine.GameObject.Find("Tokens10");
         }
         
         if (local_34_UnityEngine_GameObject_previous != local_34_UnityEngine_GameObject || m_RegisteredForEvents == false)
@@ -629,7 +629,7 @@ public class ArcadeHall : uScriptLogic
         
         if (null == local_36_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
-            local_36_UnityEngine_GameObject = (UnityEngine.GameObject)UnityEngine.GameObject.Find("TotalCoins");;
+            local_36_UnityEngine_GameObject = UnityEngine.GameObject.Find("TotalCoins");
         }
         
         if (local_36_UnityEngine_GameObject_previous != local_36_UnityEngine_GameObject || m_RegisteredForEvents == false)
@@ -639,7 +639,7 @@ public class ArcadeHall : uScriptLogic
         
         if (null == local_38_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
-            local_38_UnityEngine_GameObject = (UnityEngine.GameObject)UnityEngine.GameObject.Find("CoinSaldo");;
+            local_38_UnityEngine_GameObject = UnityEngine.GameObject.Find("CoinSaldo");
         }
         
         if (local_38_UnityEngine_GameObject_previous != local_38_UnityEngine_GameObject || m_RegisteredForEvents == false)
@@ -650,7 +650,7 @@ public class ArcadeHall : uScriptLogic
         // Buy-five button. It is cached again in local_58 for the shop set.
         if (null == local_40_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
-            local_40_UnityEngine_GameObject = (UnityEngine.GameObject)UnityEngine.GameObject.Find("Tokens5");;
+            local_40_UnityEngine_GameObject = UnityEngine.GameObject.Find("Tokens5");
         }
         
         if (local_40_UnityEngine_GameObject_previous != local_40_UnityEngine_GameObject || m_RegisteredForEvents == false)
@@ -671,7 +671,7 @@ public class ArcadeHall : uScriptLogic
                 NGUIuScript eventListener = local_40_UnityEngine_GameObject.GetComponent<NGUIuScript>();
                 if (null == eventListener)
                 {
-                    eventListener = (NGUIuScript)local_40_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+                    eventListener = local_40_UnityEngine_GameObject.AddComponent<NGUIuScript>();
                 }
                 if (null != eventListener)
                 {
@@ -684,7 +684,7 @@ public class ArcadeHall : uScriptLogic
         {
             // TokenShopManager is cached three times (local_42, local_43, local_52), once per
             // purchase component it switches on.
-            local_42_UnityEngine_GameObject = (UnityEngine.GameObject)UnityEngine.GameObject.Find("TokenShopManager");;
+            local_42_UnityEngine_GameObject = UnityEngine.GameObject.Find("TokenShopManager");
         }
         
         if (local_42_UnityEngine_GameObject_previous != local_42_UnityEngine_GameObject || m_RegisteredForEvents == false)
@@ -694,7 +694,7 @@ public class ArcadeHall : uScriptLogic
         
         if (null == local_43_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
-            local_43_UnityEngine_GameObject = (UnityEngine.GameObject)UnityEngine.GameObject.Find("TokenShopManager");;
+            local_43_UnityEngine_GameObject = UnityEngine.GameObject.Find("TokenShopManager");
         }
         
         if (local_43_UnityEngine_GameObject_previous != local_43_UnityEngine_GameObject || m_RegisteredForEvents == false)
@@ -704,7 +704,7 @@ public class ArcadeHall : uScriptLogic
         
         if (null == local_45_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
-            local_45_UnityEngine_GameObject = (UnityEngine.GameObject)UnityEngine.GameObject.Find("TokenSaldo");;
+            local_45_UnityEngine_GameObject = UnityEngine.GameObject.Find("TokenSaldo");
         }
         
         if (local_45_UnityEngine_GameObject_previous != local_45_UnityEngine_GameObject || m_RegisteredForEvents == false)
@@ -714,7 +714,7 @@ public class ArcadeHall : uScriptLogic
         
         if (null == local_49_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
-            local_49_UnityEngine_GameObject = (UnityEngine.GameObject)UnityEngine.GameObject.Find("Token1");;
+            local_49_UnityEngine_GameObject = UnityEngine.GameObject.Find("Token1");
         }
         
         if (local_49_UnityEngine_GameObject_previous != local_49_UnityEngine_GameObject || m_RegisteredForEvents == false)
@@ -724,7 +724,7 @@ public class ArcadeHall : uScriptLogic
         
         if (null == local_51_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
-            local_51_UnityEngine_GameObject = (UnityEngine.GameObject)UnityEngine.GameObject.Find("Text");;
+            local_51_UnityEngine_GameObject = UnityEngine.GameObject.Find("Text");
         }
         
         if (local_51_UnityEngine_GameObject_previous != local_51_UnityEngine_GameObject || m_RegisteredForEvents == false)
@@ -734,7 +734,7 @@ public class ArcadeHall : uScriptLogic
         
         if (null == local_52_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
-            local_52_UnityEngine_GameObject = (UnityEngine.GameObject)UnityEngine.GameObject.Find("TokenShopManager");;
+            local_52_UnityEngine_GameObject = UnityEngine.GameObject.Find("TokenShopManager");
         }
         
         if (local_52_UnityEngine_GameObject_previous != local_52_UnityEngine_GameObject || m_RegisteredForEvents == false)
@@ -744,7 +744,7 @@ public class ArcadeHall : uScriptLogic
         
         if (null == local_54_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
-            local_54_UnityEngine_GameObject = (UnityEngine.GameObject)UnityEngine.GameObject.Find("TotalTokens");;
+            local_54_UnityEngine_GameObject = UnityEngine.GameObject.Find("TotalTokens");
         }
         
         if (local_54_UnityEngine_GameObject_previous != local_54_UnityEngine_GameObject || m_RegisteredForEvents == false)
@@ -755,7 +755,7 @@ public class ArcadeHall : uScriptLogic
         if (null == local_55_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
             // Clicking the TokenShop object opens or closes the shop through Relay_In_63.
-            local_55_UnityEngine_GameObject = (UnityEngine.GameObject)UnityEngine.GameObject.Find("TokenShop");;
+            local_55_UnityEngine_GameObject = UnityEngine.GameObject.Find("TokenShop");
         }
         
         if (local_55_UnityEngine_GameObject_previous != local_55_UnityEngine_GameObject || m_RegisteredForEvents == false)
@@ -776,7 +776,7 @@ public class ArcadeHall : uScriptLogic
                 NGUIuScript eventListener = local_55_UnityEngine_GameObject.GetComponent<NGUIuScript>();
                 if (null == eventListener)
                 {
-                    eventListener = (NGUIuScript)local_55_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+                    eventListener = local_55_UnityEngine_GameObject.AddComponent<NGUIuScript>();
                 }
                 if (null != eventListener)
                 {
@@ -787,7 +787,7 @@ public class ArcadeHall : uScriptLogic
         
         if (null == local_58_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
-            local_58_UnityEngine_GameObject = (UnityEngine.GameObject)UnityEngine.GameObject.Find("Tokens5");;
+            local_58_UnityEngine_GameObject = UnityEngine.GameObject.Find("Tokens5");
         }
         
         if (local_58_UnityEngine_GameObject_previous != local_58_UnityEngine_GameObject || m_RegisteredForEvents == false)
@@ -797,7 +797,7 @@ public class ArcadeHall : uScriptLogic
         
         if (null == local_59_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
-            local_59_UnityEngine_GameObject = (UnityEngine.GameObject)UnityEngine.GameObject.Find("TokenShopMenu");;
+            local_59_UnityEngine_GameObject = UnityEngine.GameObject.Find("TokenShopMenu");
         }
         
         if (local_59_UnityEngine_GameObject_previous != local_59_UnityEngine_GameObject || m_RegisteredForEvents == false)
@@ -808,7 +808,7 @@ public class ArcadeHall : uScriptLogic
         // Buy-one button. It is cached again in local_49 for the shop set.
         if (null == local_62_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
-            local_62_UnityEngine_GameObject = (UnityEngine.GameObject)UnityEngine.GameObject.Find("Token1");;
+            local_62_UnityEngine_GameObject = UnityEngine.GameObject.Find("Token1");
         }
         
         if (local_62_UnityEngine_GameObject_previous != local_62_UnityEngine_GameObject || m_RegisteredForEvents == false)
@@ -829,7 +829,7 @@ public class ArcadeHall : uScriptLogic
                 NGUIuScript eventListener = local_62_UnityEngine_GameObject.GetComponent<NGUIuScript>();
                 if (null == eventListener)
                 {
-                    eventListener = (NGUIuScript)local_62_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+                    eventListener = local_62_UnityEngine_GameObject.AddComponent<NGUIuScript>();
                 }
                 if (null != eventListener)
                 {
@@ -840,7 +840,7 @@ public class ArcadeHall : uScriptLogic
         
         if (null == local_65_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
-            local_65_UnityEngine_GameObject = (UnityEngine.GameObject)UnityEngine.GameObject.Find("Main Camera");;
+            local_65_UnityEngine_GameObject = UnityEngine.GameObject.Find("Main Camera");
         }
         
         if (local_65_UnityEngine_GameObject_previous != local_65_UnityEngine_GameObject || m_RegisteredForEvents == false)
@@ -850,7 +850,7 @@ public class ArcadeHall : uScriptLogic
         
         if (null == local_70_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
-            local_70_UnityEngine_GameObject = (UnityEngine.GameObject)UnityEngine.GameObject.Find("Main Camera");;
+            local_70_UnityEngine_GameObject = UnityEngine.GameObject.Find("Main Camera");
         }
         
         if (local_70_UnityEngine_GameObject_previous != local_70_UnityEngine_GameObject || m_RegisteredForEvents == false)
@@ -860,7 +860,7 @@ public class ArcadeHall : uScriptLogic
         
         if (null == local_72_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
-            local_72_UnityEngine_GameObject = (UnityEngine.GameObject)UnityEngine.GameObject.Find("Main Camera");;
+            local_72_UnityEngine_GameObject = UnityEngine.GameObject.Find("Main Camera");
         }
         
         if (local_72_UnityEngine_GameObject_previous != local_72_UnityEngine_GameObject || m_RegisteredForEvents == false)
@@ -870,7 +870,7 @@ public class ArcadeHall : uScriptLogic
         
         if (null == local_74_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
-            local_74_UnityEngine_GameObject = (UnityEngine.GameObject)UnityEngine.GameObject.Find("Main Camera");;
+            local_74_UnityEngine_GameObject = UnityEngine.GameObject.Find("Main Camera");
         }
         
         if (local_74_UnityEngine_GameObject_previous != local_74_UnityEngine_GameObject || m_RegisteredForEvents == false)
@@ -880,7 +880,7 @@ public class ArcadeHall : uScriptLogic
         
         if (null == local_76_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
-            local_76_UnityEngine_GameObject = (UnityEngine.GameObject)UnityEngine.GameObject.Find("Main Camera");;
+            local_76_UnityEngine_GameObject = UnityEngine.GameObject.Find("Main Camera");
         }
         
         if (local_76_UnityEngine_GameObject_previous != local_76_UnityEngine_GameObject || m_RegisteredForEvents == false)
@@ -890,7 +890,7 @@ public class ArcadeHall : uScriptLogic
         
         if (null == local_82_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
-            local_82_UnityEngine_GameObject = (UnityEngine.GameObject)UnityEngine.GameObject.Find("Main Camera");;
+            local_82_UnityEngine_GameObject = UnityEngine.GameObject.Find("Main Camera");
         }
         
         if (local_82_UnityEngine_GameObject_previous != local_82_UnityEngine_GameObject || m_RegisteredForEvents == false)
@@ -900,7 +900,7 @@ public class ArcadeHall : uScriptLogic
         
         if (null == local_84_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
-            local_84_UnityEngine_GameObject = (UnityEngine.GameObject)UnityEngine.GameObject.Find("Main Camera");;
+            local_84_UnityEngine_GameObject = UnityEngine.GameObject.Find("Main Camera");
         }
         
         if (local_84_UnityEngine_GameObject_previous != local_84_UnityEngine_GameObject || m_RegisteredForEvents == false)
@@ -910,7 +910,7 @@ public class ArcadeHall : uScriptLogic
         
         if (null == local_92_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
-            local_92_UnityEngine_GameObject = (UnityEngine.GameObject)UnityEngine.GameObject.Find("Main Camera");;
+            local_92_UnityEngine_GameObject = UnityEngine.GameObject.Find("Main Camera");
         }
         
         if (local_92_UnityEngine_GameObject_previous != local_92_UnityEngine_GameObject || m_RegisteredForEvents == false)
@@ -920,7 +920,7 @@ public class ArcadeHall : uScriptLogic
         
         if (null == local_93_UnityEngine_GameObject || m_RegisteredForEvents == false)
         {
-            local_93_UnityEngine_GameObject = (UnityEngine.GameObject)UnityEngine.GameObject.Find("Main Camera");;
+            local_93_UnityEngine_GameObject = UnityEngine.GameObject.Find("Main Camera");
         }
         
         if (local_93_UnityEngine_GameObject_previous != local_93_UnityEngine_GameObject || m_RegisteredForEvents == false)
@@ -948,7 +948,7 @@ public class ArcadeHall : uScriptLogic
         {
             if (null != local_19_UnityEngine_GameObject_previous)
             {
-                NGUIuScript eventListener = (NGUIuScript)local_19_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                NGUIuScript eventListener = local_19_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
                 if (null != eventListener)
                 {
                     eventListener.onClick -= new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_16);
@@ -959,10 +959,10 @@ public class ArcadeHall : uScriptLogic
             
             if (null != local_19_UnityEngine_GameObject)
             {
-                NGUIuScript eventListener = (NGUIuScript)local_19_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+                NGUIuScript eventListener = local_19_UnityEngine_GameObject.GetComponent<NGUIuScript>();
                 if (null == eventListener)
                 {
-                    eventListener = (NGUIuScript)local_19_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+                    eventListener = local_19_UnityEngine_GameObject.AddComponent<NGUIuScript>();
                 }
                 if (null != eventListener)
                 {
@@ -980,7 +980,7 @@ public class ArcadeHall : uScriptLogic
         {
             if (null != local_28_UnityEngine_GameObject_previous)
             {
-                NGUIuScript eventListener = (NGUIuScript)local_28_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                NGUIuScript eventListener = local_28_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
                 if (null != eventListener)
                 {
                     eventListener.onClick -= new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_20);
@@ -991,10 +991,10 @@ public class ArcadeHall : uScriptLogic
             
             if (null != local_28_UnityEngine_GameObject)
             {
-                NGUIuScript eventListener = (NGUIuScript)local_28_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+                NGUIuScript eventListener = local_28_UnityEngine_GameObject.GetComponent<NGUIuScript>();
                 if (null == eventListener)
                 {
-                    eventListener = (NGUIuScript)local_28_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+                    eventListener = local_28_UnityEngine_GameObject.AddComponent<NGUIuScript>();
                 }
                 if (null != eventListener)
                 {
@@ -1007,7 +1007,7 @@ public class ArcadeHall : uScriptLogic
         {
             if (null != local_31_UnityEngine_GameObject_previous)
             {
-                NGUIuScript eventListener = (NGUIuScript)local_31_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                NGUIuScript eventListener = local_31_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
                 if (null != eventListener)
                 {
                     eventListener.onClick -= new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_35);
@@ -1018,10 +1018,10 @@ public class ArcadeHall : uScriptLogic
             
             if (null != local_31_UnityEngine_GameObject)
             {
-                NGUIuScript eventListener = (NGUIuScript)local_31_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+                NGUIuScript eventListener = local_31_UnityEngine_GameObject.GetComponent<NGUIuScript>();
                 if (null == eventListener)
                 {
-                    eventListener = (NGUIuScript)local_31_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+                    eventListener = local_31_UnityEngine_GameObject.AddComponent<NGUIuScript>();
                 }
                 if (null != eventListener)
                 {
@@ -1049,7 +1049,7 @@ public class ArcadeHall : uScriptLogic
         {
             if (null != local_40_UnityEngine_GameObject_previous)
             {
-                NGUIuScript eventListener = (NGUIuScript)local_40_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                NGUIuScript eventListener = local_40_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
                 if (null != eventListener)
                 {
                     eventListener.onClick -= new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_50);
@@ -1060,10 +1060,10 @@ public class ArcadeHall : uScriptLogic
             
             if (null != local_40_UnityEngine_GameObject)
             {
-                NGUIuScript eventListener = (NGUIuScript)local_40_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+                NGUIuScript eventListener = local_40_UnityEngine_GameObject.GetComponent<NGUIuScript>();
                 if (null == eventListener)
                 {
-                    eventListener = (NGUIuScript)local_40_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+                    eventListener = local_40_UnityEngine_GameObject.AddComponent<NGUIuScript>();
                 }
                 if (null != eventListener)
                 {
@@ -1111,7 +1111,7 @@ public class ArcadeHall : uScriptLogic
         {
             if (null != local_55_UnityEngine_GameObject_previous)
             {
-                NGUIuScript eventListener = (NGUIuScript)local_55_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                NGUIuScript eventListener = local_55_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
                 if (null != eventListener)
                 {
                     eventListener.onClick -= new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_37);
@@ -1122,10 +1122,10 @@ public class ArcadeHall : uScriptLogic
             
             if (null != local_55_UnityEngine_GameObject)
             {
-                NGUIuScript eventListener = (NGUIuScript)local_55_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+                NGUIuScript eventListener = local_55_UnityEngine_GameObject.GetComponent<NGUIuScript>();
                 if (null == eventListener)
                 {
-                    eventListener = (NGUIuScript)local_55_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+                    eventListener = local_55_UnityEngine_GameObject.AddComponent<NGUIuScript>();
                 }
                 if (null != eventListener)
                 {
@@ -1148,7 +1148,7 @@ public class ArcadeHall : uScriptLogic
         {
             if (null != local_62_UnityEngine_GameObject_previous)
             {
-                NGUIuScript eventListener = (NGUIuScript)local_62_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                NGUIuScript eventListener = local_62_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
                 if (null != eventListener)
                 {
                     eventListener.onClick -= new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_56);
@@ -1159,10 +1159,10 @@ public class ArcadeHall : uScriptLogic
             
             if (null != local_62_UnityEngine_GameObject)
             {
-                NGUIuScript eventListener = (NGUIuScript)local_62_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+                NGUIuScript eventListener = local_62_UnityEngine_GameObject.GetComponent<NGUIuScript>();
                 if (null == eventListener)
                 {
-                    eventListener = (NGUIuScript)local_62_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+                    eventListener = local_62_UnityEngine_GameObject.AddComponent<NGUIuScript>();
                 }
                 if (null != eventListener)
                 {
@@ -1232,14 +1232,14 @@ public class ArcadeHall : uScriptLogic
         {
             // If no master exists yet, the reference stays null and the next Update call tries
             // again.
-            event_UnityEngine_GameObject_Instance_53 = (UnityEngine.GameObject)uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_53 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_53)
             {
-                uScript_Global eventListener = (uScript_Global)event_UnityEngine_GameObject_Instance_53.GetComponent<uScript_Global>();
+                uScript_Global eventListener = event_UnityEngine_GameObject_Instance_53.GetComponent<uScript_Global>();
                 if (null == eventListener)
                 {
                     // Adds uScript_Global when the master lacks it, so uScriptStart has a source.
-                    eventListener = (uScript_Global)event_UnityEngine_GameObject_Instance_53.AddComponent<uScript_Global>();
+                    eventListener = event_UnityEngine_GameObject_Instance_53.AddComponent<uScript_Global>();
                 }
                 if (null != eventListener)
                 {
@@ -1252,13 +1252,13 @@ public class ArcadeHall : uScriptLogic
         // Update source for node 88, which drives the Escape check in Relay_In_85 each frame.
         if (null == event_UnityEngine_GameObject_Instance_88 || m_RegisteredForEvents == false)
         {
-            event_UnityEngine_GameObject_Instance_88 = (UnityEngine.GameObject)uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_88 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_88)
             {
-                uScript_Update eventListener = (uScript_Update)event_UnityEngine_GameObject_Instance_88.GetComponent<uScript_Update>();
+                uScript_Update eventListener = event_UnityEngine_GameObject_Instance_88.GetComponent<uScript_Update>();
                 if (null == eventListener)
                 {
-                    eventListener = (uScript_Update)event_UnityEngine_GameObject_Instance_88.AddComponent<uScript_Update>();
+                    eventListener = event_UnityEngine_GameObject_Instance_88.AddComponent<uScript_Update>();
                 }
                 if (null != eventListener)
                 {
@@ -1273,13 +1273,13 @@ public class ArcadeHall : uScriptLogic
         // node 88. Its Escape check therefore runs on the same frames as node 85's.
         if (null == event_UnityEngine_GameObject_Instance_195 || m_RegisteredForEvents == false)
         {
-            event_UnityEngine_GameObject_Instance_195 = (UnityEngine.GameObject)uScript_MasterComponent.LatestMaster;
+            event_UnityEngine_GameObject_Instance_195 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_195)
             {
-                uScript_Update eventListener = (uScript_Update)event_UnityEngine_GameObject_Instance_195.GetComponent<uScript_Update>();
+                uScript_Update eventListener = event_UnityEngine_GameObject_Instance_195.GetComponent<uScript_Update>();
                 if (null == eventListener)
                 {
-                    eventListener = (uScript_Update)event_UnityEngine_GameObject_Instance_195.AddComponent<uScript_Update>();
+                    eventListener = event_UnityEngine_GameObject_Instance_195.AddComponent<uScript_Update>();
                 }
                 if (null != eventListener)
                 {
@@ -1301,7 +1301,7 @@ public class ArcadeHall : uScriptLogic
     {
         if (null != local_19_UnityEngine_GameObject)
         {
-            NGUIuScript eventListener = (NGUIuScript)local_19_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            NGUIuScript eventListener = local_19_UnityEngine_GameObject.GetComponent<NGUIuScript>();
             if (null != eventListener)
             {
                 eventListener.onClick -= new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_16);
@@ -1310,7 +1310,7 @@ public class ArcadeHall : uScriptLogic
         
         if (null != local_28_UnityEngine_GameObject)
         {
-            NGUIuScript eventListener = (NGUIuScript)local_28_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            NGUIuScript eventListener = local_28_UnityEngine_GameObject.GetComponent<NGUIuScript>();
             if (null != eventListener)
             {
                 eventListener.onClick -= new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_20);
@@ -1319,7 +1319,7 @@ public class ArcadeHall : uScriptLogic
         
         if (null != local_31_UnityEngine_GameObject)
         {
-            NGUIuScript eventListener = (NGUIuScript)local_31_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            NGUIuScript eventListener = local_31_UnityEngine_GameObject.GetComponent<NGUIuScript>();
             if (null != eventListener)
             {
                 eventListener.onClick -= new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_35);
@@ -1328,7 +1328,7 @@ public class ArcadeHall : uScriptLogic
         
         if (null != local_40_UnityEngine_GameObject)
         {
-            NGUIuScript eventListener = (NGUIuScript)local_40_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            NGUIuScript eventListener = local_40_UnityEngine_GameObject.GetComponent<NGUIuScript>();
             if (null != eventListener)
             {
                 eventListener.onClick -= new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_50);
@@ -1337,7 +1337,7 @@ public class ArcadeHall : uScriptLogic
         
         if (null != local_55_UnityEngine_GameObject)
         {
-            NGUIuScript eventListener = (NGUIuScript)local_55_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            NGUIuScript eventListener = local_55_UnityEngine_GameObject.GetComponent<NGUIuScript>();
             if (null != eventListener)
             {
                 eventListener.onClick -= new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_37);
@@ -1346,7 +1346,7 @@ public class ArcadeHall : uScriptLogic
         
         if (null != local_62_UnityEngine_GameObject)
         {
-            NGUIuScript eventListener = (NGUIuScript)local_62_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            NGUIuScript eventListener = local_62_UnityEngine_GameObject.GetComponent<NGUIuScript>();
             if (null != eventListener)
             {
                 eventListener.onClick -= new NGUIuScript.uScriptEventHandlerVoid(Instance_onClick_56);
@@ -1355,7 +1355,7 @@ public class ArcadeHall : uScriptLogic
         
         if (null != event_UnityEngine_GameObject_Instance_53)
         {
-            uScript_Global eventListener = (uScript_Global)event_UnityEngine_GameObject_Instance_53.GetComponent<uScript_Global>();
+            uScript_Global eventListener = event_UnityEngine_GameObject_Instance_53.GetComponent<uScript_Global>();
             if (null != eventListener)
             {
                 eventListener.uScriptStart -= new uScript_Global.uScriptEventHandler(Instance_uScriptStart_53);
@@ -1365,7 +1365,7 @@ public class ArcadeHall : uScriptLogic
         
         if (null != event_UnityEngine_GameObject_Instance_88)
         {
-            uScript_Update eventListener = (uScript_Update)event_UnityEngine_GameObject_Instance_88.GetComponent<uScript_Update>();
+            uScript_Update eventListener = event_UnityEngine_GameObject_Instance_88.GetComponent<uScript_Update>();
             if (null != eventListener)
             {
                 eventListener.OnUpdate -= new uScript_Update.uScriptEventHandler(Instance_OnUpdate_88);
@@ -1376,7 +1376,7 @@ public class ArcadeHall : uScriptLogic
         
         if (null != event_UnityEngine_GameObject_Instance_195)
         {
-            uScript_Update eventListener = (uScript_Update)event_UnityEngine_GameObject_Instance_195.GetComponent<uScript_Update>();
+            uScript_Update eventListener = event_UnityEngine_GameObject_Instance_195.GetComponent<uScript_Update>();
             if (null != eventListener)
             {
                 eventListener.OnUpdate -= new uScript_Update.uScriptEventHandler(Instance_OnUpdate_195);

@@ -688,15 +688,15 @@ public class Menu_Ngui : uScriptLogic
    {
       this.SyncEventListeners();
       
-      // The cast to UnityEngine.Object makes the comparison use Unity's equality, so a destroyed
-      // object counts as null and triggers a fresh Find by name. Otherwise a lookup runs only
-      // before the first registration, so GameObject.Find is not paid on every call.
-      if ( ( null == (UnityEngine.Object)this.local_7_UnityEngine_GameObject )
+      // Unity's equality counts a destroyed object as null, so it triggers a fresh Find by name.
+      // Otherwise a lookup runs only before the first registration, so GameObject.Find is not paid
+      // on every call.
+      if ( ( null == this.local_7_UnityEngine_GameObject )
          || (this.m_RegisteredForEvents == false) )
       {
          // The name must match the scene object exactly. If no object has it, the field stays null
          // and New Game gets no handler.
-         this.local_7_UnityEngine_GameObject = UnityEngine.GameObject.Find( (System.String)("New Game") );
+         this.local_7_UnityEngine_GameObject = UnityEngine.GameObject.Find( "New Game" );
       }
       // Resubscribes when the found object changed, and always while m_RegisteredForEvents is
       // false. OnDisable removes every handler and clears that flag, so the forced pass is what
@@ -740,11 +740,11 @@ public class Menu_Ngui : uScriptLogic
       
       
       
-      if ( ( null == (UnityEngine.Object)this.local_35_UnityEngine_GameObject )
+      if ( ( null == this.local_35_UnityEngine_GameObject )
          || (this.m_RegisteredForEvents == false) )
       {
          // Resume Game button; same find-and-subscribe pattern as New Game.
-         this.local_35_UnityEngine_GameObject = UnityEngine.GameObject.Find( (System.String)("Resume Game") );
+         this.local_35_UnityEngine_GameObject = UnityEngine.GameObject.Find( "Resume Game" );
       }
       if ( ( this.local_35_UnityEngine_GameObject_previous != this.local_35_UnityEngine_GameObject )
          || (this.m_RegisteredForEvents == false) )
@@ -779,32 +779,32 @@ public class Menu_Ngui : uScriptLogic
       
       
       
-      if ( ( null == (UnityEngine.Object)this.local_41_UnityEngine_GameObject )
+      if ( ( null == this.local_41_UnityEngine_GameObject )
          || (this.m_RegisteredForEvents == false) )
       {
          // The machine and background objects are found here only as rotation targets; they take
          // no click handler.
-         this.local_41_UnityEngine_GameObject = UnityEngine.GameObject.Find( (System.String)("Quatavel_Menu_Machine") );
+         this.local_41_UnityEngine_GameObject = UnityEngine.GameObject.Find( "Quatavel_Menu_Machine" );
       }
       if ( ( this.local_41_UnityEngine_GameObject_previous != this.local_41_UnityEngine_GameObject )
          || (this.m_RegisteredForEvents == false) )
       {
          this.local_41_UnityEngine_GameObject_previous = this.local_41_UnityEngine_GameObject;
       }
-      if ( ( null == (UnityEngine.Object)this.local_43_UnityEngine_GameObject )
+      if ( ( null == this.local_43_UnityEngine_GameObject )
          || (this.m_RegisteredForEvents == false) )
       {
-         this.local_43_UnityEngine_GameObject = UnityEngine.GameObject.Find( (System.String)("BackGround") );
+         this.local_43_UnityEngine_GameObject = UnityEngine.GameObject.Find( "BackGround" );
       }
       if ( ( this.local_43_UnityEngine_GameObject_previous != this.local_43_UnityEngine_GameObject )
          || (this.m_RegisteredForEvents == false) )
       {
          this.local_43_UnityEngine_GameObject_previous = this.local_43_UnityEngine_GameObject;
       }
-      if ( ( null == (UnityEngine.Object)this.local_48_UnityEngine_GameObject )
+      if ( ( null == this.local_48_UnityEngine_GameObject )
          || (this.m_RegisteredForEvents == false) )
       {
-         this.local_48_UnityEngine_GameObject = UnityEngine.GameObject.Find( (System.String)("Tellera") );
+         this.local_48_UnityEngine_GameObject = UnityEngine.GameObject.Find( "Tellera" );
       }
       if ( ( this.local_48_UnityEngine_GameObject_previous != this.local_48_UnityEngine_GameObject )
          || (this.m_RegisteredForEvents == false) )
@@ -834,10 +834,10 @@ public class Menu_Ngui : uScriptLogic
       
       
       
-      if ( ( null == (UnityEngine.Object)this.local_50_UnityEngine_GameObject )
+      if ( ( null == this.local_50_UnityEngine_GameObject )
          || (this.m_RegisteredForEvents == false) )
       {
-         this.local_50_UnityEngine_GameObject = UnityEngine.GameObject.Find( (System.String)("Wish List") );
+         this.local_50_UnityEngine_GameObject = UnityEngine.GameObject.Find( "Wish List" );
       }
       if ( ( this.local_50_UnityEngine_GameObject_previous != this.local_50_UnityEngine_GameObject )
          || (this.m_RegisteredForEvents == false) )
@@ -867,10 +867,10 @@ public class Menu_Ngui : uScriptLogic
       
       
       
-      if ( ( null == (UnityEngine.Object)this.local_54_UnityEngine_GameObject )
+      if ( ( null == this.local_54_UnityEngine_GameObject )
          || (this.m_RegisteredForEvents == false) )
       {
-         this.local_54_UnityEngine_GameObject = UnityEngine.GameObject.Find( (System.String)("Twitter") );
+         this.local_54_UnityEngine_GameObject = UnityEngine.GameObject.Find( "Twitter" );
       }
       if ( ( this.local_54_UnityEngine_GameObject_previous != this.local_54_UnityEngine_GameObject )
          || (this.m_RegisteredForEvents == false) )
@@ -900,10 +900,10 @@ public class Menu_Ngui : uScriptLogic
       
       
       
-      if ( ( null == (UnityEngine.Object)this.local_58_UnityEngine_GameObject )
+      if ( ( null == this.local_58_UnityEngine_GameObject )
          || (this.m_RegisteredForEvents == false) )
       {
-         this.local_58_UnityEngine_GameObject = UnityEngine.GameObject.Find( (System.String)("Facebook") );
+         this.local_58_UnityEngine_GameObject = UnityEngine.GameObject.Find( "Facebook" );
       }
       if ( ( this.local_58_UnityEngine_GameObject_previous != this.local_58_UnityEngine_GameObject )
          || (this.m_RegisteredForEvents == false) )
@@ -934,57 +934,57 @@ public class Menu_Ngui : uScriptLogic
       
       
       
-      if ( ( null == (UnityEngine.Object)this.local_71_UnityEngine_GameObject )
+      if ( ( null == this.local_71_UnityEngine_GameObject )
          || (this.m_RegisteredForEvents == false) )
       {
          // Found only for the resume chain, which sends IcloudLoad to its iCloudLoadGame
          // component.
-         this.local_71_UnityEngine_GameObject = UnityEngine.GameObject.Find( (System.String)("iCloudLoad") );
+         this.local_71_UnityEngine_GameObject = UnityEngine.GameObject.Find( "iCloudLoad" );
       }
       if ( ( this.local_71_UnityEngine_GameObject_previous != this.local_71_UnityEngine_GameObject )
          || (this.m_RegisteredForEvents == false) )
       {
          this.local_71_UnityEngine_GameObject_previous = this.local_71_UnityEngine_GameObject;
       }
-      if ( ( null == (UnityEngine.Object)this.local_73_UnityEngine_GameObject )
+      if ( ( null == this.local_73_UnityEngine_GameObject )
          || (this.m_RegisteredForEvents == false) )
       {
          // This lookup and the next both find the same Main Camera; Resume fades it through
          // local_73 and New Game through local_74.
-         this.local_73_UnityEngine_GameObject = UnityEngine.GameObject.Find( (System.String)("Main Camera") );
+         this.local_73_UnityEngine_GameObject = UnityEngine.GameObject.Find( "Main Camera" );
       }
       if ( ( this.local_73_UnityEngine_GameObject_previous != this.local_73_UnityEngine_GameObject )
          || (this.m_RegisteredForEvents == false) )
       {
          this.local_73_UnityEngine_GameObject_previous = this.local_73_UnityEngine_GameObject;
       }
-      if ( ( null == (UnityEngine.Object)this.local_74_UnityEngine_GameObject )
+      if ( ( null == this.local_74_UnityEngine_GameObject )
          || (this.m_RegisteredForEvents == false) )
       {
-         this.local_74_UnityEngine_GameObject = UnityEngine.GameObject.Find( (System.String)("Main Camera") );
+         this.local_74_UnityEngine_GameObject = UnityEngine.GameObject.Find( "Main Camera" );
       }
       if ( ( this.local_74_UnityEngine_GameObject_previous != this.local_74_UnityEngine_GameObject )
          || (this.m_RegisteredForEvents == false) )
       {
          this.local_74_UnityEngine_GameObject_previous = this.local_74_UnityEngine_GameObject;
       }
-      if ( ( null == (UnityEngine.Object)this.local_89_UnityEngine_GameObject )
+      if ( ( null == this.local_89_UnityEngine_GameObject )
          || (this.m_RegisteredForEvents == false) )
       {
          // The single target of both wish-list show/hide nodes.
-         this.local_89_UnityEngine_GameObject = UnityEngine.GameObject.Find( (System.String)("WishList_Panel") );
+         this.local_89_UnityEngine_GameObject = UnityEngine.GameObject.Find( "WishList_Panel" );
       }
       if ( ( this.local_89_UnityEngine_GameObject_previous != this.local_89_UnityEngine_GameObject )
          || (this.m_RegisteredForEvents == false) )
       {
          this.local_89_UnityEngine_GameObject_previous = this.local_89_UnityEngine_GameObject;
       }
-      if ( ( null == (UnityEngine.Object)this.local_94_UnityEngine_GameObject )
+      if ( ( null == this.local_94_UnityEngine_GameObject )
          || (this.m_RegisteredForEvents == false) )
       {
          // The object named QuitButton gets a click handler that runs the wish-list flip, not the
          // quit node.
-         this.local_94_UnityEngine_GameObject = UnityEngine.GameObject.Find( (System.String)("QuitButton") );
+         this.local_94_UnityEngine_GameObject = UnityEngine.GameObject.Find( "QuitButton" );
       }
       if ( ( this.local_94_UnityEngine_GameObject_previous != this.local_94_UnityEngine_GameObject )
          || (this.m_RegisteredForEvents == false) )
@@ -1266,7 +1266,7 @@ public class Menu_Ngui : uScriptLogic
    /// </summary>
    private void SyncEventListeners()
    {
-      if ( ( null == (UnityEngine.Object)this.event_UnityEngine_GameObject_Instance_66 )
+      if ( ( null == this.event_UnityEngine_GameObject_Instance_66 )
          || (this.m_RegisteredForEvents == false) )
       {
          // All four event sources read the same LatestMaster. The three uScript_Global bindings
@@ -1275,77 +1275,77 @@ public class Menu_Ngui : uScriptLogic
          this.event_UnityEngine_GameObject_Instance_66 = uScript_MasterComponent.LatestMaster;
          if ( null != this.event_UnityEngine_GameObject_Instance_66 )
          {
-            uScript_Global temp = this.event_UnityEngine_GameObject_Instance_66.GetComponent<uScript_Global>();
-            if ( null == temp )
+            uScript_Global component = this.event_UnityEngine_GameObject_Instance_66.GetComponent<uScript_Global>();
+            if ( null == component )
             {
                // Adding the component when it is missing gives the master a uScriptStart event to
                // bind to.
-               temp = this.event_UnityEngine_GameObject_Instance_66.AddComponent<uScript_Global>();
+               component = this.event_UnityEngine_GameObject_Instance_66.AddComponent<uScript_Global>();
             }
-            if ( null != temp )
+            if ( null != component )
             {
-               temp.uScriptStart += Instance_uScriptStart_66;
-               temp.uScriptLateStart += Instance_uScriptLateStart_66;
+               component.uScriptStart += Instance_uScriptStart_66;
+               component.uScriptLateStart += Instance_uScriptLateStart_66;
             }
          }
       }
 
-      if ( ( null == (UnityEngine.Object)this.event_UnityEngine_GameObject_Instance_67 )
+      if ( ( null == this.event_UnityEngine_GameObject_Instance_67 )
          || (this.m_RegisteredForEvents == false) )
       {
          this.event_UnityEngine_GameObject_Instance_67 = uScript_MasterComponent.LatestMaster;
          if ( null != this.event_UnityEngine_GameObject_Instance_67 )
          {
-            uScript_Global temp = this.event_UnityEngine_GameObject_Instance_67.GetComponent<uScript_Global>();
-            if ( null == temp )
+            uScript_Global component = this.event_UnityEngine_GameObject_Instance_67.GetComponent<uScript_Global>();
+            if ( null == component )
             {
-               temp = this.event_UnityEngine_GameObject_Instance_67.AddComponent<uScript_Global>();
+               component = this.event_UnityEngine_GameObject_Instance_67.AddComponent<uScript_Global>();
             }
-            if ( null != temp )
+            if ( null != component )
             {
-               temp.uScriptStart += Instance_uScriptStart_67;
-               temp.uScriptLateStart += Instance_uScriptLateStart_67;
+               component.uScriptStart += Instance_uScriptStart_67;
+               component.uScriptLateStart += Instance_uScriptLateStart_67;
             }
          }
       }
 
-      if ( ( null == (UnityEngine.Object)this.event_UnityEngine_GameObject_Instance_68 )
+      if ( ( null == this.event_UnityEngine_GameObject_Instance_68 )
          || (this.m_RegisteredForEvents == false) )
       {
          this.event_UnityEngine_GameObject_Instance_68 = uScript_MasterComponent.LatestMaster;
          if ( null != this.event_UnityEngine_GameObject_Instance_68 )
          {
-            uScript_Global temp = this.event_UnityEngine_GameObject_Instance_68.GetComponent<uScript_Global>();
-            if ( null == temp )
+            uScript_Global component = this.event_UnityEngine_GameObject_Instance_68.GetComponent<uScript_Global>();
+            if ( null == component )
             {
-               temp = this.event_UnityEngine_GameObject_Instance_68.AddComponent<uScript_Global>();
+               component = this.event_UnityEngine_GameObject_Instance_68.AddComponent<uScript_Global>();
             }
-            if ( null != temp )
+            if ( null != component )
             {
-               temp.uScriptStart += Instance_uScriptStart_68;
-               temp.uScriptLateStart += Instance_uScriptLateStart_68;
+               component.uScriptStart += Instance_uScriptStart_68;
+               component.uScriptLateStart += Instance_uScriptLateStart_68;
             }
          }
       }
 
-      if ( ( null == (UnityEngine.Object)this.event_UnityEngine_GameObject_Instance_99 )
+      if ( ( null == this.event_UnityEngine_GameObject_Instance_99 )
          || (this.m_RegisteredForEvents == false) )
       {
          this.event_UnityEngine_GameObject_Instance_99 = uScript_MasterComponent.LatestMaster;
          if ( null != this.event_UnityEngine_GameObject_Instance_99 )
          {
-            uScript_Update temp = this.event_UnityEngine_GameObject_Instance_99.GetComponent<uScript_Update>();
-            if ( null == temp )
+            uScript_Update component = this.event_UnityEngine_GameObject_Instance_99.GetComponent<uScript_Update>();
+            if ( null == component )
             {
                // Only OnUpdate does any work, the Escape check; the late and fixed update handlers
                // are empty.
-               temp = this.event_UnityEngine_GameObject_Instance_99.AddComponent<uScript_Update>();
+               component = this.event_UnityEngine_GameObject_Instance_99.AddComponent<uScript_Update>();
             }
-            if ( null != temp )
+            if ( null != component )
             {
-               temp.OnUpdate += Instance_OnUpdate_99;
-               temp.OnLateUpdate += Instance_OnLateUpdate_99;
-               temp.OnFixedUpdate += Instance_OnFixedUpdate_99;
+               component.OnUpdate += Instance_OnUpdate_99;
+               component.OnLateUpdate += Instance_OnLateUpdate_99;
+               component.OnFixedUpdate += Instance_OnFixedUpdate_99;
             }
          }
       }
@@ -1415,39 +1415,39 @@ public class Menu_Ngui : uScriptLogic
       }
       if ( null != this.event_UnityEngine_GameObject_Instance_66 )
       {
-         uScript_Global temp = this.event_UnityEngine_GameObject_Instance_66.GetComponent<uScript_Global>();
-         if ( null != temp )
+         uScript_Global component = this.event_UnityEngine_GameObject_Instance_66.GetComponent<uScript_Global>();
+         if ( null != component )
          {
-            temp.uScriptStart -= Instance_uScriptStart_66;
-            temp.uScriptLateStart -= Instance_uScriptLateStart_66;
+            component.uScriptStart -= Instance_uScriptStart_66;
+            component.uScriptLateStart -= Instance_uScriptLateStart_66;
          }
       }
       if ( null != this.event_UnityEngine_GameObject_Instance_67 )
       {
-         uScript_Global temp = this.event_UnityEngine_GameObject_Instance_67.GetComponent<uScript_Global>();
-         if ( null != temp )
+         uScript_Global component = this.event_UnityEngine_GameObject_Instance_67.GetComponent<uScript_Global>();
+         if ( null != component )
          {
-            temp.uScriptStart -= Instance_uScriptStart_67;
-            temp.uScriptLateStart -= Instance_uScriptLateStart_67;
+            component.uScriptStart -= Instance_uScriptStart_67;
+            component.uScriptLateStart -= Instance_uScriptLateStart_67;
          }
       }
       if ( null != this.event_UnityEngine_GameObject_Instance_68 )
       {
-         uScript_Global temp = this.event_UnityEngine_GameObject_Instance_68.GetComponent<uScript_Global>();
-         if ( null != temp )
+         uScript_Global component = this.event_UnityEngine_GameObject_Instance_68.GetComponent<uScript_Global>();
+         if ( null != component )
          {
-            temp.uScriptStart -= Instance_uScriptStart_68;
-            temp.uScriptLateStart -= Instance_uScriptLateStart_68;
+            component.uScriptStart -= Instance_uScriptStart_68;
+            component.uScriptLateStart -= Instance_uScriptLateStart_68;
          }
       }
       if ( null != this.event_UnityEngine_GameObject_Instance_99 )
       {
-         uScript_Update temp = this.event_UnityEngine_GameObject_Instance_99.GetComponent<uScript_Update>();
-         if ( null != temp )
+         uScript_Update component = this.event_UnityEngine_GameObject_Instance_99.GetComponent<uScript_Update>();
+         if ( null != component )
          {
-            temp.OnUpdate -= Instance_OnUpdate_99;
-            temp.OnLateUpdate -= Instance_OnLateUpdate_99;
-            temp.OnFixedUpdate -= Instance_OnFixedUpdate_99;
+            component.OnUpdate -= Instance_OnUpdate_99;
+            component.OnLateUpdate -= Instance_OnLateUpdate_99;
+            component.OnFixedUpdate -= Instance_OnFixedUpdate_99;
          }
       }
    }
@@ -2404,11 +2404,10 @@ public class Menu_Ngui : uScriptLogic
    /// </summary>
    void Relay_SendMessage_70()
    {
-      iCloudLoadGame tempGetComponent;
-      tempGetComponent = this.local_71_UnityEngine_GameObject.GetComponent<iCloudLoadGame>() as iCloudLoadGame;
-      if ( null != (UnityEngine.Object)tempGetComponent )
+      iCloudLoadGame component = this.local_71_UnityEngine_GameObject.GetComponent<iCloudLoadGame>();
+      if ( null != component )
       {
-         tempGetComponent.SendMessage((System.String)(this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_methodName_70));
+         component.SendMessage(this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_methodName_70);
       }
       Relay_StopMusic_64();
    }
@@ -2419,11 +2418,10 @@ public class Menu_Ngui : uScriptLogic
    /// </summary>
    void Relay_SendMessage_72()
    {
-      FadeInOut tempGetComponent;
-      tempGetComponent = this.local_73_UnityEngine_GameObject.GetComponent<FadeInOut>() as FadeInOut;
-      if ( null != (UnityEngine.Object)tempGetComponent )
+      FadeInOut component = this.local_73_UnityEngine_GameObject.GetComponent<FadeInOut>();
+      if ( null != component )
       {
-         tempGetComponent.SendMessage((System.String)(this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_methodName_72));
+         component.SendMessage(this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_methodName_72);
       }
       Relay_In_39();
    }
@@ -2434,11 +2432,10 @@ public class Menu_Ngui : uScriptLogic
    /// </summary>
    void Relay_SendMessage_75()
    {
-      FadeInOut tempGetComponent;
-      tempGetComponent = this.local_74_UnityEngine_GameObject.GetComponent<FadeInOut>() as FadeInOut;
-      if ( null != (UnityEngine.Object)tempGetComponent )
+      FadeInOut component = this.local_74_UnityEngine_GameObject.GetComponent<FadeInOut>();
+      if ( null != component )
       {
-         tempGetComponent.SendMessage((System.String)(this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_methodName_75));
+         component.SendMessage(this.method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_methodName_75);
       }
       Relay_In_5();
    }
