@@ -270,7 +270,7 @@ public partial class Game : uScriptLogic
     {
         
         {
-            int index = (int)0;
+            int index = 0;
             if (index >= this.logic_uScriptAct_Concatenate_A_173.Length)
             {
                 System.Array.Resize<System.Object>(ref this.logic_uScriptAct_Concatenate_A_173, index + 1);
@@ -278,7 +278,7 @@ public partial class Game : uScriptLogic
             this.logic_uScriptAct_Concatenate_A_173[index++] = this.local_175_System_String;
         }
         {
-            int index = (int)0;
+            int index = 0;
             if (index >= this.logic_uScriptAct_Concatenate_B_173.Length)
             {
                 System.Array.Resize<System.Object>(ref this.logic_uScriptAct_Concatenate_B_173, index + 1);

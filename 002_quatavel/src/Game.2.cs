@@ -9,9 +9,9 @@ public partial class Game : uScriptLogic
 	/// </summary>
 	private string local_114_System_String = string.Empty;
 	/// <summary>
-	/// The same "ProVersion" text appears in fields 10, 11 and 258 and is used as a preference key.
-	/// All of them must change together or the pro-version check will read a different key from the
-	/// one that was written.
+	/// The same "ProVersion" text appears in local_144, local_148 and KeyName_167 and is used as a
+	/// preference key. All of them must change together or the pro-version check will read a
+	/// different key from the one that was written.
 	/// </summary>
 	private string local_144_System_String = "ProVersion";
 	private string local_148_System_String = "ProVersion";
@@ -23,14 +23,14 @@ public partial class Game : uScriptLogic
 	private string local_181_System_String = "SellGoodie";
 	private string local_22_System_String = string.Empty;
 	/// <summary>
-	/// The method name sent to reporting objects at two points in the graph, once from field 19 and
-	/// once from field 26. Both must match the receiving method's name exactly, since the message
+	/// The method name sent to reporting objects at two points in the graph, once from here and
+	/// once from local_60. Both must match the receiving method's name exactly, since the message
 	/// is matched by its string.
 	/// </summary>
 	private string local_223_System_String = "updateScoreToGamecenter";
 	/// <summary>
-	/// The method name used to ask for a save; field 362 carries the same name. The text "Your game
-	/// has been saved!" in field 25 is the notice shown after that call.
+	/// The method name used to ask for a save; methodName_190 carries the same name. The text "Your
+	/// game has been saved!" in local_55 is the notice shown after that call.
 	/// </summary>
 	private string local_226_System_String = "IcloudSave";
 	private string local_24_System_String = string.Empty;
@@ -53,8 +53,9 @@ public partial class Game : uScriptLogic
 	private string local_83_System_String = string.Empty;
 	private string local_89_System_String = string.Empty;
 	/// <summary>
-	/// Seconds left on the countdown, which starts at 15. Field 184 resets it to the same 15, so
-	/// changing one without the other makes the first round a different length from later rounds.
+	/// Seconds left on the countdown, which starts at 15. SetFloat_Value_119 resets it to the same
+	/// 15, so changing one without the other makes the first round a different length from later
+	/// rounds.
 	/// </summary>
 	private float local_timeRemaning_System_Single = 15f;
 	/// <summary>
@@ -213,7 +214,7 @@ public partial class Game : uScriptLogic
 	private Boolean logic_uScriptAct_SetBool_SetTrue_108 = (bool)true;
 	private Boolean logic_uScriptAct_SetBool_SetFalse_108 = (bool)true;
 	/// <summary>
-	/// Each frame's delta time is taken here and field 166 subtracts it from the countdown. That
+	/// Each frame's delta time is taken here and node 110 subtracts it from the countdown. That
 	/// keeps the timer in seconds whatever the frame rate: at 60 frames per second the countdown
 	/// loses about 0.0167 each frame.
 	/// </summary>
@@ -222,8 +223,8 @@ public partial class Game : uScriptLogic
 	private uScriptAct_SubtractFloat logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_110 = new uScriptAct_SubtractFloat( );
 	private Boolean logic_uScriptAct_SubtractFloat_Out_110 = (bool)true;
 	/// <summary>
-	/// The format type is Number, while field 170 also carries a custom "0" pattern. The text the
-	/// player sees depends on which of the two the FloatToString node uses.
+	/// The format type is Number, while CustomFormat_113 also carries a custom "0" pattern. The
+	/// text the player sees depends on which of the two the FloatToString node uses.
 	/// </summary>
 	private uScriptAct_FloatToString logic_uScriptAct_FloatToString_uScriptAct_FloatToString_113 = new uScriptAct_FloatToString( );
 	private uScriptAct_FloatToString.FormatType logic_uScriptAct_FloatToString_StandardFormat_113 = uScriptAct_FloatToString.FormatType.Number;
@@ -246,9 +247,9 @@ public partial class Game : uScriptLogic
 	private Boolean logic_uScriptAct_SetString_Out_117 = (bool)true;
 	private uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_119 = new uScriptAct_SetFloat( );
 	/// <summary>
-	/// The reset value for the countdown, kept equal to the 15 in field 36. For example, after a
-	/// round that ran down from 15 to 0, this value sets the timer back to 15 before the next
-	/// round.
+	/// The reset value for the countdown, kept equal to the 15 that local_timeRemaning starts at.
+	/// For example, after a round that ran down from 15 to 0, this value sets the timer back to 15
+	/// before the next round.
 	/// </summary>
 	private System.Single logic_uScriptAct_SetFloat_Value_119 = (float)15;
 	private Boolean logic_uScriptAct_SetFloat_Out_119 = true;
@@ -256,7 +257,7 @@ public partial class Game : uScriptLogic
 	private System.String logic_uScriptAct_SetString_Value_120 = string.Empty;
 	private Boolean logic_uScriptAct_SetString_Out_120 = (bool)true;
 	/// <summary>
-	/// A 3-second delay. Fields 122 and 152 both wait 3 seconds, the length the save notice and the
+	/// A 3-second delay. Nodes 122 and 152 both wait 3 seconds, the length the save notice and the
 	/// timer cue stay up before the graph goes on.
 	/// </summary>
 	private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_122 = new uScriptAct_Delay( );
@@ -300,7 +301,7 @@ public partial class Game : uScriptLogic
 	private Boolean logic_uScriptAct_DoesPreferenceKeyExist_False_143 = true;
 	private uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_147 = new uScriptAct_SetFloat( );
 	/// <summary>
-	/// The value 10 is written at two points, in fields 147 and 153, after the preference checks.
+	/// The value 10 is written at two points, in nodes 147 and 153, after the preference checks.
 	/// Both must be changed together to keep the two paths consistent.
 	/// </summary>
 	private System.Single logic_uScriptAct_SetFloat_Value_147 = (float)10;
@@ -321,8 +322,7 @@ public partial class Game : uScriptLogic
 	private System.String logic_uScriptAct_SetString_Value_154 = string.Empty;
 	private Boolean logic_uScriptAct_SetString_Out_154 = (bool)true;
 	/// <summary>
-	/// Loads "ArcadeHall" and blocks until the load is done, unlike the Menu and Goodies loads,
-	/// which do not set blockUntilLoaded.
+	/// Loads "ArcadeHall" and blocks until the load is done, as the Menu and Goodies loads do.
 	/// </summary>
 	private uScriptAct_LoadLevel logic_uScriptAct_LoadLevel_uScriptAct_LoadLevel_155 = new uScriptAct_LoadLevel( );
 	private System.String logic_uScriptAct_LoadLevel_name_155 = "ArcadeHall";
@@ -392,8 +392,8 @@ public partial class Game : uScriptLogic
 	private Boolean logic_uScriptAct_SetString_Out_199 = (bool)true;
 	private uScriptAct_SetPreferenceKeyBool logic_uScriptAct_SetPreferenceKeyBool_uScriptAct_SetPreferenceKeyBool_200 = new uScriptAct_SetPreferenceKeyBool( );
 	/// <summary>
-	/// Fields 290, 294 and 297 must name the same preference key so that the message toggle writes
-	/// the same key it reads.
+	/// KeyName_200, KeyName_201 and KeyName_203 must name the same preference key so that the
+	/// message toggle writes the same key it reads.
 	/// </summary>
 	private System.String logic_uScriptAct_SetPreferenceKeyBool_KeyName_200 = "Messages";
 	/// <summary>
@@ -437,7 +437,7 @@ public partial class Game : uScriptLogic
 	private veldaNo_InputGetKey logic_veldaNo_InputGetKey_veldaNo_InputGetKey_254 = new veldaNo_InputGetKey( );
 	private System.String logic_veldaNo_InputGetKey_name_254 = string.Empty;
 	/// <summary>
-	/// The key name in field 318 is empty, so the key is picked by this KeyCode only.
+	/// The key name in name_254 is empty, so the key is picked by this KeyCode only.
 	/// </summary>
 	private UnityEngine.KeyCode logic_veldaNo_InputGetKey_code_254 = (UnityEngine.KeyCode)(KeyCode.Escape);
 	private Boolean logic_veldaNo_InputGetKey_Out_254 = true;
@@ -478,9 +478,9 @@ public partial class Game : uScriptLogic
 	private System.String method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_audioID_67 = string.Empty;
 	private System.Single method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_volume_67 = (System.Single)1f;
 	/// <summary>
-	/// Fade-out lengths in seconds: 3 for one object and 2 for the others, including field 353
-	/// before the load of the arcade hall. Scene loads are delayed to match, so shortening a fade
-	/// while keeping its delay leaves silence before the switch.
+	/// Fade-out lengths in seconds: 3 for StopMusic_68 and 2 for the others, including
+	/// StopMusic_156 before the load of the arcade hall. Scene loads are delayed to match, so
+	/// shortening a fade while keeping its delay leaves silence before the switch.
 	/// </summary>
 	private System.Single method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_fadeOut_68 = (System.Single)3f;
 	private System.Single method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_fadeOut_69 = (System.Single)2f;
@@ -500,8 +500,8 @@ public partial class Game : uScriptLogic
 	private System.String method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_audioID_178 = "coinsinhand";
 	private System.String method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_methodName_180 = string.Empty;
 	/// <summary>
-	/// Fields 359, 360 and 361 send the same "fadeOut" call, once for each place the graph moves
-	/// away from this scene.
+	/// methodName_184, 186 and 189 send the same "fadeOut" call, once for each place the graph
+	/// moves away from this scene.
 	/// </summary>
 	private System.String method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_methodName_184 = "fadeOut";
 	private System.String method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_methodName_186 = "fadeOut";

@@ -11,10 +11,9 @@ public partial class Game : uScriptLogic
    /// </summary>
    private void SyncUnityHooks()
    {
-      // The casts to UnityEngine.Object make this compare use Unity's overloaded equality. That
-      // equality also treats a destroyed but still referenced GameObject as null, so a label that
-      // was replaced in the scene gets looked up again instead of being kept stale.
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.property_text_Detox_ScriptEditor_Parameter_Instance_19 || !this.m_RegisteredForEvents)
+      // Unity's overloaded equality treats a destroyed but still referenced GameObject as null, so
+      // a label that was replaced in the scene gets looked up again instead of being kept stale.
+      if (null == this.property_text_Detox_ScriptEditor_Parameter_Instance_19 || !this.m_RegisteredForEvents)
       {
          // GameObject.Find returns only active objects and returns null when none matches. An
          // inactive or missing "CoinsSaldo" leaves this field null, and the lookup is retried on
@@ -28,7 +27,7 @@ public partial class Game : uScriptLogic
       {
          this.property_text_Detox_ScriptEditor_Parameter_Instance_19_previous = this.property_text_Detox_ScriptEditor_Parameter_Instance_19;
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.property_text_Detox_ScriptEditor_Parameter_Instance_21 || !this.m_RegisteredForEvents)
+      if (null == this.property_text_Detox_ScriptEditor_Parameter_Instance_21 || !this.m_RegisteredForEvents)
       {
          this.property_text_Detox_ScriptEditor_Parameter_Instance_21 =  UnityEngine.GameObject.Find("LevelCurrent");
       }
@@ -36,7 +35,7 @@ public partial class Game : uScriptLogic
       {
          this.property_text_Detox_ScriptEditor_Parameter_Instance_21_previous = this.property_text_Detox_ScriptEditor_Parameter_Instance_21;
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.property_scrollValue_Detox_ScriptEditor_Parameter_Instance_31 || !this.m_RegisteredForEvents)
+      if (null == this.property_scrollValue_Detox_ScriptEditor_Parameter_Instance_31 || !this.m_RegisteredForEvents)
       {
          this.property_scrollValue_Detox_ScriptEditor_Parameter_Instance_31 =  UnityEngine.GameObject.Find("AudioScrollBar");
       }
@@ -44,7 +43,7 @@ public partial class Game : uScriptLogic
       {
          this.property_scrollValue_Detox_ScriptEditor_Parameter_Instance_31_previous = this.property_scrollValue_Detox_ScriptEditor_Parameter_Instance_31;
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.property_scrollValue_Detox_ScriptEditor_Parameter_Instance_34 || !this.m_RegisteredForEvents)
+      if (null == this.property_scrollValue_Detox_ScriptEditor_Parameter_Instance_34 || !this.m_RegisteredForEvents)
       {
          this.property_scrollValue_Detox_ScriptEditor_Parameter_Instance_34 =  UnityEngine.GameObject.Find("MusicScrollBar");
       }
@@ -52,7 +51,7 @@ public partial class Game : uScriptLogic
       {
          this.property_scrollValue_Detox_ScriptEditor_Parameter_Instance_34_previous = this.property_scrollValue_Detox_ScriptEditor_Parameter_Instance_34;
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.property_spriteName_Detox_ScriptEditor_Parameter_Instance_40 || !this.m_RegisteredForEvents)
+      if (null == this.property_spriteName_Detox_ScriptEditor_Parameter_Instance_40 || !this.m_RegisteredForEvents)
       {
          this.property_spriteName_Detox_ScriptEditor_Parameter_Instance_40 =  UnityEngine.GameObject.Find("PausePlay");
       }
@@ -63,7 +62,7 @@ public partial class Game : uScriptLogic
       // This looks up the same name as the block above it. Both fields end up holding whichever
       // active "PausePlay" object Find returns first, so a scene with two objects of that name
       // gives no control over which one is bound.
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.property_spriteName_Detox_ScriptEditor_Parameter_Instance_48 || !this.m_RegisteredForEvents)
+      if (null == this.property_spriteName_Detox_ScriptEditor_Parameter_Instance_48 || !this.m_RegisteredForEvents)
       {
          this.property_spriteName_Detox_ScriptEditor_Parameter_Instance_48 =  UnityEngine.GameObject.Find("PausePlay");
       }
@@ -71,7 +70,7 @@ public partial class Game : uScriptLogic
       {
          this.property_spriteName_Detox_ScriptEditor_Parameter_Instance_48_previous = this.property_spriteName_Detox_ScriptEditor_Parameter_Instance_48;
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.property_text_Detox_ScriptEditor_Parameter_Instance_75 || !this.m_RegisteredForEvents)
+      if (null == this.property_text_Detox_ScriptEditor_Parameter_Instance_75 || !this.m_RegisteredForEvents)
       {
          this.property_text_Detox_ScriptEditor_Parameter_Instance_75 =  UnityEngine.GameObject.Find("XPNeeded");
       }
@@ -79,7 +78,7 @@ public partial class Game : uScriptLogic
       {
          this.property_text_Detox_ScriptEditor_Parameter_Instance_75_previous = this.property_text_Detox_ScriptEditor_Parameter_Instance_75;
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.property_text_Detox_ScriptEditor_Parameter_Instance_91 || !this.m_RegisteredForEvents)
+      if (null == this.property_text_Detox_ScriptEditor_Parameter_Instance_91 || !this.m_RegisteredForEvents)
       {
          this.property_text_Detox_ScriptEditor_Parameter_Instance_91 =  UnityEngine.GameObject.Find("8bitLabel");
       }
@@ -87,7 +86,7 @@ public partial class Game : uScriptLogic
       {
          this.property_text_Detox_ScriptEditor_Parameter_Instance_91_previous = this.property_text_Detox_ScriptEditor_Parameter_Instance_91;
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.property_text_Detox_ScriptEditor_Parameter_Instance_104 || !this.m_RegisteredForEvents)
+      if (null == this.property_text_Detox_ScriptEditor_Parameter_Instance_104 || !this.m_RegisteredForEvents)
       {
          // "counter" is looked up into four separate fields. Each field is checked and refreshed
          // on its own, so one field may be re-found while the others still hold an earlier object
@@ -98,7 +97,7 @@ public partial class Game : uScriptLogic
       {
          this.property_text_Detox_ScriptEditor_Parameter_Instance_104_previous = this.property_text_Detox_ScriptEditor_Parameter_Instance_104;
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.property_text_Detox_ScriptEditor_Parameter_Instance_106 || !this.m_RegisteredForEvents)
+      if (null == this.property_text_Detox_ScriptEditor_Parameter_Instance_106 || !this.m_RegisteredForEvents)
       {
          this.property_text_Detox_ScriptEditor_Parameter_Instance_106 =  UnityEngine.GameObject.Find("counter");
       }
@@ -106,7 +105,7 @@ public partial class Game : uScriptLogic
       {
          this.property_text_Detox_ScriptEditor_Parameter_Instance_106_previous = this.property_text_Detox_ScriptEditor_Parameter_Instance_106;
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.property_text_Detox_ScriptEditor_Parameter_Instance_121 || !this.m_RegisteredForEvents)
+      if (null == this.property_text_Detox_ScriptEditor_Parameter_Instance_121 || !this.m_RegisteredForEvents)
       {
          this.property_text_Detox_ScriptEditor_Parameter_Instance_121 =  UnityEngine.GameObject.Find("counter");
       }
@@ -114,7 +113,7 @@ public partial class Game : uScriptLogic
       {
          this.property_text_Detox_ScriptEditor_Parameter_Instance_121_previous = this.property_text_Detox_ScriptEditor_Parameter_Instance_121;
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.property_text_Detox_ScriptEditor_Parameter_Instance_150 || !this.m_RegisteredForEvents)
+      if (null == this.property_text_Detox_ScriptEditor_Parameter_Instance_150 || !this.m_RegisteredForEvents)
       {
          this.property_text_Detox_ScriptEditor_Parameter_Instance_150 =  UnityEngine.GameObject.Find("counter");
       }
@@ -122,7 +121,7 @@ public partial class Game : uScriptLogic
       {
          this.property_text_Detox_ScriptEditor_Parameter_Instance_150_previous = this.property_text_Detox_ScriptEditor_Parameter_Instance_150;
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.property_spriteName_Detox_ScriptEditor_Parameter_Instance_196 || !this.m_RegisteredForEvents)
+      if (null == this.property_spriteName_Detox_ScriptEditor_Parameter_Instance_196 || !this.m_RegisteredForEvents)
       {
          this.property_spriteName_Detox_ScriptEditor_Parameter_Instance_196 =  UnityEngine.GameObject.Find("MessageSwitchBackground");
       }
@@ -139,23 +138,21 @@ public partial class Game : uScriptLogic
       // The button binding pattern starts here and repeats for every clickable control. Find the
       // object, then, if it differs from the one last bound, detach the handler from the old
       // object and attach it to the new one.
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_2_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_2_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          this.local_2_UnityEngine_GameObject =  UnityEngine.GameObject.Find("MainMenu");
       }
-      // This compare uses C#'s plain reference equality, because _previous is not cast. A
-      // destroyed object that was swapped for a new one with the same name therefore counts as a
-      // change and is rebound. While not registered, the block always runs, so the handler is
-      // re-attached on each such pass.
+      // A destroyed object that was swapped for a new one with the same name counts as a change
+      // and is rebound. While not registered, the block always runs, so the handler is re-attached
+      // on each such pass.
       if (this.local_2_UnityEngine_GameObject_previous != this.local_2_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
-         // This is a plain reference null check on the old object. If the old object was
-         // destroyed, GetComponent on it may fail or return nothing, so the unhook below is
-         // guarded a second time on the component.
+         // Unity's equality counts a destroyed old object as null, so nothing is unhooked from
+         // it; a missing component is skipped by the second guard below.
          if (null != this.local_2_UnityEngine_GameObject_previous)
          {
-            NGUIuScript component = (NGUIuScript)this.local_2_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
-            if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+            NGUIuScript component = this.local_2_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+            if (null != component)
             {
                // The unhook removes a new delegate built from the same method. This works because
                // delegates on the same target and method compare equal. Removing a handler that
@@ -168,14 +165,14 @@ public partial class Game : uScriptLogic
          this.local_2_UnityEngine_GameObject_previous = this.local_2_UnityEngine_GameObject;
          if (null != this.local_2_UnityEngine_GameObject)
          {
-            NGUIuScript component = (NGUIuScript)this.local_2_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            NGUIuScript component = this.local_2_UnityEngine_GameObject.GetComponent<NGUIuScript>();
             // A button with no NGUIuScript gets one added. This makes sure every object found here
             // can raise onClick into this graph, even if the scene did not set up the component.
-            if ((UnityEngine.Object)null == (UnityEngine.Object)component)
+            if (null == component)
             {
-               component = (NGUIuScript)this.local_2_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+               component = this.local_2_UnityEngine_GameObject.AddComponent<NGUIuScript>();
             }
-            if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+            if (null != component)
             {
                // The handler is added only when the object reference changes, or while
                // unregistered. Once registered, an unchanged button gets no second subscription.
@@ -185,7 +182,7 @@ public partial class Game : uScriptLogic
             }
          }
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_4_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_4_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          this.local_4_UnityEngine_GameObject =  UnityEngine.GameObject.Find("NoButton");
       }
@@ -193,8 +190,8 @@ public partial class Game : uScriptLogic
       {
          if (null != this.local_4_UnityEngine_GameObject_previous)
          {
-            NGUIuScript component = (NGUIuScript)this.local_4_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
-            if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+            NGUIuScript component = this.local_4_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+            if (null != component)
             {
                component.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_6);
             }
@@ -202,12 +199,12 @@ public partial class Game : uScriptLogic
          this.local_4_UnityEngine_GameObject_previous = this.local_4_UnityEngine_GameObject;
          if (null != this.local_4_UnityEngine_GameObject)
          {
-            NGUIuScript component = (NGUIuScript)this.local_4_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-            if ((UnityEngine.Object)null == (UnityEngine.Object)component)
+            NGUIuScript component = this.local_4_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            if (null == component)
             {
-               component = (NGUIuScript)this.local_4_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+               component = this.local_4_UnityEngine_GameObject.AddComponent<NGUIuScript>();
             }
-            if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+            if (null != component)
             {
                component.onClick += new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_6);
             }
@@ -215,7 +212,7 @@ public partial class Game : uScriptLogic
       }
       // "NoButton" and "YesButton" each get their own handler. That way the two choices of the
       // same prompt are handled apart.
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_5_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_5_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          this.local_5_UnityEngine_GameObject =  UnityEngine.GameObject.Find("YesButton");
       }
@@ -223,8 +220,8 @@ public partial class Game : uScriptLogic
       {
          if (null != this.local_5_UnityEngine_GameObject_previous)
          {
-            NGUIuScript component = (NGUIuScript)this.local_5_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
-            if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+            NGUIuScript component = this.local_5_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+            if (null != component)
             {
                component.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_7);
             }
@@ -232,18 +229,18 @@ public partial class Game : uScriptLogic
          this.local_5_UnityEngine_GameObject_previous = this.local_5_UnityEngine_GameObject;
          if (null != this.local_5_UnityEngine_GameObject)
          {
-            NGUIuScript component = (NGUIuScript)this.local_5_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-            if ((UnityEngine.Object)null == (UnityEngine.Object)component)
+            NGUIuScript component = this.local_5_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            if (null == component)
             {
-               component = (NGUIuScript)this.local_5_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+               component = this.local_5_UnityEngine_GameObject.AddComponent<NGUIuScript>();
             }
-            if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+            if (null != component)
             {
                component.onClick += new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_7);
             }
          }
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_29_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_29_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          this.local_29_UnityEngine_GameObject =  UnityEngine.GameObject.Find("EightBit");
       }
@@ -251,8 +248,8 @@ public partial class Game : uScriptLogic
       {
          if (null != this.local_29_UnityEngine_GameObject_previous)
          {
-            NGUIuScript component = (NGUIuScript)this.local_29_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
-            if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+            NGUIuScript component = this.local_29_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+            if (null != component)
             {
                component.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_27);
             }
@@ -260,18 +257,18 @@ public partial class Game : uScriptLogic
          this.local_29_UnityEngine_GameObject_previous = this.local_29_UnityEngine_GameObject;
          if (null != this.local_29_UnityEngine_GameObject)
          {
-            NGUIuScript component = (NGUIuScript)this.local_29_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-            if ((UnityEngine.Object)null == (UnityEngine.Object)component)
+            NGUIuScript component = this.local_29_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            if (null == component)
             {
-               component = (NGUIuScript)this.local_29_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+               component = this.local_29_UnityEngine_GameObject.AddComponent<NGUIuScript>();
             }
-            if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+            if (null != component)
             {
                component.onClick += new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_27);
             }
          }
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_45_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_45_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          this.local_45_UnityEngine_GameObject =  UnityEngine.GameObject.Find("PauseButton");
       }
@@ -279,8 +276,8 @@ public partial class Game : uScriptLogic
       {
          if (null != this.local_45_UnityEngine_GameObject_previous)
          {
-            NGUIuScript component = (NGUIuScript)this.local_45_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
-            if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+            NGUIuScript component = this.local_45_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+            if (null != component)
             {
                component.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_46);
             }
@@ -288,12 +285,12 @@ public partial class Game : uScriptLogic
          this.local_45_UnityEngine_GameObject_previous = this.local_45_UnityEngine_GameObject;
          if (null != this.local_45_UnityEngine_GameObject)
          {
-            NGUIuScript component = (NGUIuScript)this.local_45_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-            if ((UnityEngine.Object)null == (UnityEngine.Object)component)
+            NGUIuScript component = this.local_45_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            if (null == component)
             {
-               component = (NGUIuScript)this.local_45_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+               component = this.local_45_UnityEngine_GameObject.AddComponent<NGUIuScript>();
             }
-            if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+            if (null != component)
             {
                component.onClick += new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_46);
             }
@@ -301,7 +298,7 @@ public partial class Game : uScriptLogic
       }
       // "Main Camera" is found here and again into local_185, local_187 and local_188. Each copy
       // is refreshed on its own, as with "counter".
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_54_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_54_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          this.local_54_UnityEngine_GameObject =  UnityEngine.GameObject.Find("Main Camera");
       }
@@ -309,7 +306,7 @@ public partial class Game : uScriptLogic
       {
          this.local_54_UnityEngine_GameObject_previous = this.local_54_UnityEngine_GameObject;
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_56_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_56_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          // The CoinManager, panels and managers below are only found and recorded, never wired to
          // a click handler. A change of object only updates their _previous copy.
@@ -319,7 +316,7 @@ public partial class Game : uScriptLogic
       {
          this.local_56_UnityEngine_GameObject_previous = this.local_56_UnityEngine_GameObject;
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_61_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_61_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          this.local_61_UnityEngine_GameObject =  UnityEngine.GameObject.Find("SaveGame");
       }
@@ -327,8 +324,8 @@ public partial class Game : uScriptLogic
       {
          if (null != this.local_61_UnityEngine_GameObject_previous)
          {
-            NGUIuScript component = (NGUIuScript)this.local_61_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
-            if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+            NGUIuScript component = this.local_61_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+            if (null != component)
             {
                component.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_58);
             }
@@ -336,18 +333,18 @@ public partial class Game : uScriptLogic
          this.local_61_UnityEngine_GameObject_previous = this.local_61_UnityEngine_GameObject;
          if (null != this.local_61_UnityEngine_GameObject)
          {
-            NGUIuScript component = (NGUIuScript)this.local_61_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-            if ((UnityEngine.Object)null == (UnityEngine.Object)component)
+            NGUIuScript component = this.local_61_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            if (null == component)
             {
-               component = (NGUIuScript)this.local_61_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+               component = this.local_61_UnityEngine_GameObject.AddComponent<NGUIuScript>();
             }
-            if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+            if (null != component)
             {
                component.onClick += new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_58);
             }
          }
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_65_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_65_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          this.local_65_UnityEngine_GameObject =  UnityEngine.GameObject.Find("SellGoodies");
       }
@@ -355,8 +352,8 @@ public partial class Game : uScriptLogic
       {
          if (null != this.local_65_UnityEngine_GameObject_previous)
          {
-            NGUIuScript component = (NGUIuScript)this.local_65_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
-            if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+            NGUIuScript component = this.local_65_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+            if (null != component)
             {
                component.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_63);
             }
@@ -364,18 +361,18 @@ public partial class Game : uScriptLogic
          this.local_65_UnityEngine_GameObject_previous = this.local_65_UnityEngine_GameObject;
          if (null != this.local_65_UnityEngine_GameObject)
          {
-            NGUIuScript component = (NGUIuScript)this.local_65_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-            if ((UnityEngine.Object)null == (UnityEngine.Object)component)
+            NGUIuScript component = this.local_65_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            if (null == component)
             {
-               component = (NGUIuScript)this.local_65_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+               component = this.local_65_UnityEngine_GameObject.AddComponent<NGUIuScript>();
             }
-            if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+            if (null != component)
             {
                component.onClick += new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_63);
             }
          }
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_131_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_131_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          this.local_131_UnityEngine_GameObject =  UnityEngine.GameObject.Find("GoodieList");
       }
@@ -383,8 +380,8 @@ public partial class Game : uScriptLogic
       {
          if (null != this.local_131_UnityEngine_GameObject_previous)
          {
-            NGUIuScript component = (NGUIuScript)this.local_131_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
-            if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+            NGUIuScript component = this.local_131_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+            if (null != component)
             {
                component.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_129);
             }
@@ -392,18 +389,18 @@ public partial class Game : uScriptLogic
          this.local_131_UnityEngine_GameObject_previous = this.local_131_UnityEngine_GameObject;
          if (null != this.local_131_UnityEngine_GameObject)
          {
-            NGUIuScript component = (NGUIuScript)this.local_131_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-            if ((UnityEngine.Object)null == (UnityEngine.Object)component)
+            NGUIuScript component = this.local_131_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            if (null == component)
             {
-               component = (NGUIuScript)this.local_131_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+               component = this.local_131_UnityEngine_GameObject.AddComponent<NGUIuScript>();
             }
-            if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+            if (null != component)
             {
                component.onClick += new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_129);
             }
          }
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_133_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_133_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          this.local_133_UnityEngine_GameObject =  UnityEngine.GameObject.Find("Upgrade");
       }
@@ -411,8 +408,8 @@ public partial class Game : uScriptLogic
       {
          if (null != this.local_133_UnityEngine_GameObject_previous)
          {
-            NGUIuScript component = (NGUIuScript)this.local_133_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
-            if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+            NGUIuScript component = this.local_133_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+            if (null != component)
             {
                component.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_134);
             }
@@ -420,18 +417,18 @@ public partial class Game : uScriptLogic
          this.local_133_UnityEngine_GameObject_previous = this.local_133_UnityEngine_GameObject;
          if (null != this.local_133_UnityEngine_GameObject)
          {
-            NGUIuScript component = (NGUIuScript)this.local_133_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-            if ((UnityEngine.Object)null == (UnityEngine.Object)component)
+            NGUIuScript component = this.local_133_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            if (null == component)
             {
-               component = (NGUIuScript)this.local_133_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+               component = this.local_133_UnityEngine_GameObject.AddComponent<NGUIuScript>();
             }
-            if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+            if (null != component)
             {
                component.onClick += new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_134);
             }
          }
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_136_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_136_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          this.local_136_UnityEngine_GameObject =  UnityEngine.GameObject.Find("Exit_iAp_Button");
       }
@@ -439,8 +436,8 @@ public partial class Game : uScriptLogic
       {
          if (null != this.local_136_UnityEngine_GameObject_previous)
          {
-            NGUIuScript component = (NGUIuScript)this.local_136_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
-            if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+            NGUIuScript component = this.local_136_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+            if (null != component)
             {
                component.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_137);
             }
@@ -448,18 +445,18 @@ public partial class Game : uScriptLogic
          this.local_136_UnityEngine_GameObject_previous = this.local_136_UnityEngine_GameObject;
          if (null != this.local_136_UnityEngine_GameObject)
          {
-            NGUIuScript component = (NGUIuScript)this.local_136_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-            if ((UnityEngine.Object)null == (UnityEngine.Object)component)
+            NGUIuScript component = this.local_136_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            if (null == component)
             {
-               component = (NGUIuScript)this.local_136_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+               component = this.local_136_UnityEngine_GameObject.AddComponent<NGUIuScript>();
             }
-            if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+            if (null != component)
             {
                component.onClick += new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_137);
             }
          }
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_142_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_142_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          this.local_142_UnityEngine_GameObject =  UnityEngine.GameObject.Find("UpgradePro_BG");
       }
@@ -467,7 +464,7 @@ public partial class Game : uScriptLogic
       {
          this.local_142_UnityEngine_GameObject_previous = this.local_142_UnityEngine_GameObject;
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_161_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_161_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          this.local_161_UnityEngine_GameObject =  UnityEngine.GameObject.Find("GCAchieve");
       }
@@ -475,7 +472,7 @@ public partial class Game : uScriptLogic
       {
          this.local_161_UnityEngine_GameObject_previous = this.local_161_UnityEngine_GameObject;
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_164_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_164_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          this.local_164_UnityEngine_GameObject =  UnityEngine.GameObject.Find("SuperPusher_BG");
       }
@@ -483,7 +480,7 @@ public partial class Game : uScriptLogic
       {
          this.local_164_UnityEngine_GameObject_previous = this.local_164_UnityEngine_GameObject;
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_165_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_165_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          this.local_165_UnityEngine_GameObject =  UnityEngine.GameObject.Find("SuperPusher_Button");
       }
@@ -491,7 +488,7 @@ public partial class Game : uScriptLogic
       {
          this.local_165_UnityEngine_GameObject_previous = this.local_165_UnityEngine_GameObject;
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_166_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_166_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          this.local_166_UnityEngine_GameObject =  UnityEngine.GameObject.Find("NoAds_Button");
       }
@@ -499,7 +496,7 @@ public partial class Game : uScriptLogic
       {
          this.local_166_UnityEngine_GameObject_previous = this.local_166_UnityEngine_GameObject;
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_179_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_179_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          // "QuickSell" is found twice. local_179 only holds the reference, while local_183 also
          // carries the click handler. The two fields can hold different objects after a
@@ -510,7 +507,7 @@ public partial class Game : uScriptLogic
       {
          this.local_179_UnityEngine_GameObject_previous = this.local_179_UnityEngine_GameObject;
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_183_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_183_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          this.local_183_UnityEngine_GameObject =  UnityEngine.GameObject.Find("QuickSell");
       }
@@ -518,8 +515,8 @@ public partial class Game : uScriptLogic
       {
          if (null != this.local_183_UnityEngine_GameObject_previous)
          {
-            NGUIuScript component = (NGUIuScript)this.local_183_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
-            if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+            NGUIuScript component = this.local_183_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+            if (null != component)
             {
                component.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_182);
             }
@@ -527,18 +524,18 @@ public partial class Game : uScriptLogic
          this.local_183_UnityEngine_GameObject_previous = this.local_183_UnityEngine_GameObject;
          if (null != this.local_183_UnityEngine_GameObject)
          {
-            NGUIuScript component = (NGUIuScript)this.local_183_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-            if ((UnityEngine.Object)null == (UnityEngine.Object)component)
+            NGUIuScript component = this.local_183_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            if (null == component)
             {
-               component = (NGUIuScript)this.local_183_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+               component = this.local_183_UnityEngine_GameObject.AddComponent<NGUIuScript>();
             }
-            if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+            if (null != component)
             {
                component.onClick += new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_182);
             }
          }
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_185_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_185_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          this.local_185_UnityEngine_GameObject =  UnityEngine.GameObject.Find("Main Camera");
       }
@@ -546,7 +543,7 @@ public partial class Game : uScriptLogic
       {
          this.local_185_UnityEngine_GameObject_previous = this.local_185_UnityEngine_GameObject;
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_187_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_187_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          this.local_187_UnityEngine_GameObject =  UnityEngine.GameObject.Find("Main Camera");
       }
@@ -554,7 +551,7 @@ public partial class Game : uScriptLogic
       {
          this.local_187_UnityEngine_GameObject_previous = this.local_187_UnityEngine_GameObject;
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_188_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_188_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          this.local_188_UnityEngine_GameObject =  UnityEngine.GameObject.Find("Main Camera");
       }
@@ -562,7 +559,7 @@ public partial class Game : uScriptLogic
       {
          this.local_188_UnityEngine_GameObject_previous = this.local_188_UnityEngine_GameObject;
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_191_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_191_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          this.local_191_UnityEngine_GameObject =  UnityEngine.GameObject.Find("iCloud");
       }
@@ -570,7 +567,7 @@ public partial class Game : uScriptLogic
       {
          this.local_191_UnityEngine_GameObject_previous = this.local_191_UnityEngine_GameObject;
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_193_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_193_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          this.local_193_UnityEngine_GameObject =  UnityEngine.GameObject.Find("MessageSwitch");
       }
@@ -578,8 +575,8 @@ public partial class Game : uScriptLogic
       {
          if (null != this.local_193_UnityEngine_GameObject_previous)
          {
-            NGUIuScript component = (NGUIuScript)this.local_193_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
-            if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+            NGUIuScript component = this.local_193_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+            if (null != component)
             {
                component.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_192);
             }
@@ -587,12 +584,12 @@ public partial class Game : uScriptLogic
          this.local_193_UnityEngine_GameObject_previous = this.local_193_UnityEngine_GameObject;
          if (null != this.local_193_UnityEngine_GameObject)
          {
-            NGUIuScript component = (NGUIuScript)this.local_193_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-            if ((UnityEngine.Object)null == (UnityEngine.Object)component)
+            NGUIuScript component = this.local_193_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            if (null == component)
             {
-               component = (NGUIuScript)this.local_193_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+               component = this.local_193_UnityEngine_GameObject.AddComponent<NGUIuScript>();
             }
-            if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+            if (null != component)
             {
                component.onClick += new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_192);
             }
@@ -601,7 +598,7 @@ public partial class Game : uScriptLogic
       // These panels are looked up by name each time their field is null. Because Find skips
       // inactive objects, a panel that starts hidden stays null here until it is active when this
       // runs.
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_205_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_205_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          this.local_205_UnityEngine_GameObject =  UnityEngine.GameObject.Find("Upgrades_Panel");
       }
@@ -609,7 +606,7 @@ public partial class Game : uScriptLogic
       {
          this.local_205_UnityEngine_GameObject_previous = this.local_205_UnityEngine_GameObject;
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_206_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_206_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          this.local_206_UnityEngine_GameObject =  UnityEngine.GameObject.Find("SaveExit_Panel");
       }
@@ -617,7 +614,7 @@ public partial class Game : uScriptLogic
       {
          this.local_206_UnityEngine_GameObject_previous = this.local_206_UnityEngine_GameObject;
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_207_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_207_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          this.local_207_UnityEngine_GameObject =  UnityEngine.GameObject.Find("MainMenu_Panel");
       }
@@ -625,7 +622,7 @@ public partial class Game : uScriptLogic
       {
          this.local_207_UnityEngine_GameObject_previous = this.local_207_UnityEngine_GameObject;
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_208_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_208_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          this.local_208_UnityEngine_GameObject =  UnityEngine.GameObject.Find("SellGoodies_Panel");
       }
@@ -633,7 +630,7 @@ public partial class Game : uScriptLogic
       {
          this.local_208_UnityEngine_GameObject_previous = this.local_208_UnityEngine_GameObject;
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_209_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_209_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          this.local_209_UnityEngine_GameObject =  UnityEngine.GameObject.Find("Exit_Goodies_Button");
       }
@@ -641,8 +638,8 @@ public partial class Game : uScriptLogic
       {
          if (null != this.local_209_UnityEngine_GameObject_previous)
          {
-            NGUIuScript component = (NGUIuScript)this.local_209_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
-            if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+            NGUIuScript component = this.local_209_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+            if (null != component)
             {
                component.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_210);
             }
@@ -650,12 +647,12 @@ public partial class Game : uScriptLogic
          this.local_209_UnityEngine_GameObject_previous = this.local_209_UnityEngine_GameObject;
          if (null != this.local_209_UnityEngine_GameObject)
          {
-            NGUIuScript component = (NGUIuScript)this.local_209_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-            if ((UnityEngine.Object)null == (UnityEngine.Object)component)
+            NGUIuScript component = this.local_209_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            if (null == component)
             {
-               component = (NGUIuScript)this.local_209_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+               component = this.local_209_UnityEngine_GameObject.AddComponent<NGUIuScript>();
             }
-            if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+            if (null != component)
             {
                component.onClick += new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_210);
             }
@@ -663,7 +660,7 @@ public partial class Game : uScriptLogic
       }
       // "closeButton" is matched by name across the whole scene. If several panels share that
       // name, only the first active match found gets Instance_onClick_211.
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_212_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_212_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          this.local_212_UnityEngine_GameObject =  UnityEngine.GameObject.Find("closeButton");
       }
@@ -671,8 +668,8 @@ public partial class Game : uScriptLogic
       {
          if (null != this.local_212_UnityEngine_GameObject_previous)
          {
-            NGUIuScript component = (NGUIuScript)this.local_212_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
-            if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+            NGUIuScript component = this.local_212_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+            if (null != component)
             {
                component.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_211);
             }
@@ -680,18 +677,18 @@ public partial class Game : uScriptLogic
          this.local_212_UnityEngine_GameObject_previous = this.local_212_UnityEngine_GameObject;
          if (null != this.local_212_UnityEngine_GameObject)
          {
-            NGUIuScript component = (NGUIuScript)this.local_212_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-            if ((UnityEngine.Object)null == (UnityEngine.Object)component)
+            NGUIuScript component = this.local_212_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            if (null == component)
             {
-               component = (NGUIuScript)this.local_212_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+               component = this.local_212_UnityEngine_GameObject.AddComponent<NGUIuScript>();
             }
-            if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+            if (null != component)
             {
                component.onClick += new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_211);
             }
          }
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_213_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_213_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          // "SaveExit_Panel" is stored in local_206, local_213 and local_216. All three are kept up
          // to date separately by the same rule.
@@ -701,7 +698,7 @@ public partial class Game : uScriptLogic
       {
          this.local_213_UnityEngine_GameObject_previous = this.local_213_UnityEngine_GameObject;
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_215_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_215_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          this.local_215_UnityEngine_GameObject =  UnityEngine.GameObject.Find("Exit_Save_Button");
       }
@@ -709,8 +706,8 @@ public partial class Game : uScriptLogic
       {
          if (null != this.local_215_UnityEngine_GameObject_previous)
          {
-            NGUIuScript component = (NGUIuScript)this.local_215_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
-            if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+            NGUIuScript component = this.local_215_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+            if (null != component)
             {
                component.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_214);
             }
@@ -718,18 +715,18 @@ public partial class Game : uScriptLogic
          this.local_215_UnityEngine_GameObject_previous = this.local_215_UnityEngine_GameObject;
          if (null != this.local_215_UnityEngine_GameObject)
          {
-            NGUIuScript component = (NGUIuScript)this.local_215_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-            if ((UnityEngine.Object)null == (UnityEngine.Object)component)
+            NGUIuScript component = this.local_215_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            if (null == component)
             {
-               component = (NGUIuScript)this.local_215_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+               component = this.local_215_UnityEngine_GameObject.AddComponent<NGUIuScript>();
             }
-            if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+            if (null != component)
             {
                component.onClick += new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_214);
             }
          }
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_216_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_216_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          this.local_216_UnityEngine_GameObject =  UnityEngine.GameObject.Find("SaveExit_Panel");
       }
@@ -737,7 +734,7 @@ public partial class Game : uScriptLogic
       {
          this.local_216_UnityEngine_GameObject_previous = this.local_216_UnityEngine_GameObject;
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_222_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_222_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          this.local_222_UnityEngine_GameObject =  UnityEngine.GameObject.Find("CoinManager");
       }
@@ -745,7 +742,7 @@ public partial class Game : uScriptLogic
       {
          this.local_222_UnityEngine_GameObject_previous = this.local_222_UnityEngine_GameObject;
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_225_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_225_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          this.local_225_UnityEngine_GameObject =  UnityEngine.GameObject.Find("iCloud");
       }
@@ -753,7 +750,7 @@ public partial class Game : uScriptLogic
       {
          this.local_225_UnityEngine_GameObject_previous = this.local_225_UnityEngine_GameObject;
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_230_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_230_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          // "_SaveCoinBedManager" is held in four fields, each refreshed on its own. These are
          // reference-only, so no handler is ever moved between them.
@@ -763,7 +760,7 @@ public partial class Game : uScriptLogic
       {
          this.local_230_UnityEngine_GameObject_previous = this.local_230_UnityEngine_GameObject;
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_232_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_232_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          this.local_232_UnityEngine_GameObject =  UnityEngine.GameObject.Find("_SaveCoinBedManager");
       }
@@ -771,7 +768,7 @@ public partial class Game : uScriptLogic
       {
          this.local_232_UnityEngine_GameObject_previous = this.local_232_UnityEngine_GameObject;
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_234_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_234_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          this.local_234_UnityEngine_GameObject =  UnityEngine.GameObject.Find("_SaveCoinBedManager");
       }
@@ -779,7 +776,7 @@ public partial class Game : uScriptLogic
       {
          this.local_234_UnityEngine_GameObject_previous = this.local_234_UnityEngine_GameObject;
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_236_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_236_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          this.local_236_UnityEngine_GameObject =  UnityEngine.GameObject.Find("_SaveCoinBedManager");
       }
@@ -787,7 +784,7 @@ public partial class Game : uScriptLogic
       {
          this.local_236_UnityEngine_GameObject_previous = this.local_236_UnityEngine_GameObject;
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_239_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_239_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          this.local_239_UnityEngine_GameObject =  UnityEngine.GameObject.Find("FreeUpgrades");
       }
@@ -795,8 +792,8 @@ public partial class Game : uScriptLogic
       {
          if (null != this.local_239_UnityEngine_GameObject_previous)
          {
-            NGUIuScript component = (NGUIuScript)this.local_239_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
-            if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+            NGUIuScript component = this.local_239_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+            if (null != component)
             {
                component.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_237);
             }
@@ -804,12 +801,12 @@ public partial class Game : uScriptLogic
          this.local_239_UnityEngine_GameObject_previous = this.local_239_UnityEngine_GameObject;
          if (null != this.local_239_UnityEngine_GameObject)
          {
-            NGUIuScript component = (NGUIuScript)this.local_239_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-            if ((UnityEngine.Object)null == (UnityEngine.Object)component)
+            NGUIuScript component = this.local_239_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            if (null == component)
             {
-               component = (NGUIuScript)this.local_239_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+               component = this.local_239_UnityEngine_GameObject.AddComponent<NGUIuScript>();
             }
-            if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+            if (null != component)
             {
                component.onClick += new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_237);
             }
@@ -817,7 +814,7 @@ public partial class Game : uScriptLogic
       }
       // "closeButton_FreeUp" has its own name, apart from "closeButton". That keeps the
       // free-upgrades close handler from binding to the same object as Instance_onClick_211.
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_245_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_245_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          this.local_245_UnityEngine_GameObject =  UnityEngine.GameObject.Find("closeButton_FreeUp");
       }
@@ -825,8 +822,8 @@ public partial class Game : uScriptLogic
       {
          if (null != this.local_245_UnityEngine_GameObject_previous)
          {
-            NGUIuScript component = (NGUIuScript)this.local_245_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
-            if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+            NGUIuScript component = this.local_245_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+            if (null != component)
             {
                component.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_241);
             }
@@ -834,18 +831,18 @@ public partial class Game : uScriptLogic
          this.local_245_UnityEngine_GameObject_previous = this.local_245_UnityEngine_GameObject;
          if (null != this.local_245_UnityEngine_GameObject)
          {
-            NGUIuScript component = (NGUIuScript)this.local_245_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-            if ((UnityEngine.Object)null == (UnityEngine.Object)component)
+            NGUIuScript component = this.local_245_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            if (null == component)
             {
-               component = (NGUIuScript)this.local_245_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+               component = this.local_245_UnityEngine_GameObject.AddComponent<NGUIuScript>();
             }
-            if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+            if (null != component)
             {
                component.onClick += new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_241);
             }
          }
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_246_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_246_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          this.local_246_UnityEngine_GameObject =  UnityEngine.GameObject.Find("FreeUpgrades_Menu");
       }
@@ -853,7 +850,7 @@ public partial class Game : uScriptLogic
       {
          this.local_246_UnityEngine_GameObject_previous = this.local_246_UnityEngine_GameObject;
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_249_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_249_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          // "FreeUpgradesManager" fills three fields in turn. A replacement object is picked up by
          // each field on the first call after Unity reports its old reference destroyed.
@@ -863,7 +860,7 @@ public partial class Game : uScriptLogic
       {
          this.local_249_UnityEngine_GameObject_previous = this.local_249_UnityEngine_GameObject;
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_251_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_251_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          this.local_251_UnityEngine_GameObject =  UnityEngine.GameObject.Find("FreeUpgradesManager");
       }
@@ -871,7 +868,7 @@ public partial class Game : uScriptLogic
       {
          this.local_251_UnityEngine_GameObject_previous = this.local_251_UnityEngine_GameObject;
       }
-      if ((UnityEngine.Object)null == (UnityEngine.Object)this.local_253_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (null == this.local_253_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          this.local_253_UnityEngine_GameObject =  UnityEngine.GameObject.Find("FreeUpgradesManager");
       }

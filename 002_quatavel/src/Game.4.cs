@@ -67,7 +67,7 @@ public partial class Game : uScriptLogic
          // field is typed as a GameObject, Unity's null comparison applies here. A previous object
          // that has since been destroyed counts as null, and the removal is skipped.
          if (null != local_2_UnityEngine_GameObject_previous) {
-            NGUIuScript component = (NGUIuScript)local_2_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+            NGUIuScript component = local_2_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
             if (null != component) {
                // Removing a handler that was never added leaves the delegate unchanged. So the
                // first pass is harmless when previous and current are the same object: the handler
@@ -83,13 +83,13 @@ public partial class Game : uScriptLogic
          // A null current object is allowed. The old handler is still detached and the copy
          // becomes null, so binding the slot to nothing cleanly disconnects the click.
          if (null != local_2_UnityEngine_GameObject) {
-            NGUIuScript component = (NGUIuScript)local_2_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            NGUIuScript component = local_2_UnityEngine_GameObject.GetComponent<NGUIuScript>();
             // Any object bound to this slot becomes clickable, because the click component is
             // added when it is missing. A maintainer who binds a plain object here should expect
             // it to gain an NGUIuScript. Only the component type is checked, so an existing
             // NGUIuScript is reused rather than duplicated.
             if (null == component) {
-               component = (NGUIuScript)local_2_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+               component = local_2_UnityEngine_GameObject.AddComponent<NGUIuScript>();
             }
             // This guards against AddComponent giving back nothing, so a failed add leaves the
             // slot without a handler instead of throwing.
@@ -104,7 +104,7 @@ public partial class Game : uScriptLogic
       // click runs both.
       if (local_4_UnityEngine_GameObject_previous != local_4_UnityEngine_GameObject || m_RegisteredForEvents == false) {
          if (null != local_4_UnityEngine_GameObject_previous) {
-            NGUIuScript component = (NGUIuScript)local_4_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+            NGUIuScript component = local_4_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
             if (null != component) {
                component.onClick -= Instance_onClick_6;
             }
@@ -113,9 +113,9 @@ public partial class Game : uScriptLogic
          local_4_UnityEngine_GameObject_previous = local_4_UnityEngine_GameObject;
 
          if (null != local_4_UnityEngine_GameObject) {
-            NGUIuScript component = (NGUIuScript)local_4_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            NGUIuScript component = local_4_UnityEngine_GameObject.GetComponent<NGUIuScript>();
             if (null == component) {
-               component = (NGUIuScript)local_4_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+               component = local_4_UnityEngine_GameObject.AddComponent<NGUIuScript>();
             }
             if (null != component) {
                component.onClick += Instance_onClick_6;
@@ -124,7 +124,7 @@ public partial class Game : uScriptLogic
       }
       if (local_5_UnityEngine_GameObject_previous != local_5_UnityEngine_GameObject || m_RegisteredForEvents == false) {
          if (null != local_5_UnityEngine_GameObject_previous) {
-            NGUIuScript component = (NGUIuScript)local_5_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+            NGUIuScript component = local_5_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
             if (null != component) {
                component.onClick -= Instance_onClick_7;
             }
@@ -133,9 +133,9 @@ public partial class Game : uScriptLogic
          local_5_UnityEngine_GameObject_previous = local_5_UnityEngine_GameObject;
 
          if (null != local_5_UnityEngine_GameObject) {
-            NGUIuScript component = (NGUIuScript)local_5_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            NGUIuScript component = local_5_UnityEngine_GameObject.GetComponent<NGUIuScript>();
             if (null == component) {
-               component = (NGUIuScript)local_5_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+               component = local_5_UnityEngine_GameObject.AddComponent<NGUIuScript>();
             }
             if (null != component) {
                component.onClick += Instance_onClick_7;
@@ -144,7 +144,7 @@ public partial class Game : uScriptLogic
       }
       if (local_29_UnityEngine_GameObject_previous != local_29_UnityEngine_GameObject || m_RegisteredForEvents == false) {
          if (null != local_29_UnityEngine_GameObject_previous) {
-            NGUIuScript component = (NGUIuScript)local_29_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+            NGUIuScript component = local_29_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
             if (null != component) {
                component.onClick -= Instance_onClick_27;
             }
@@ -153,9 +153,9 @@ public partial class Game : uScriptLogic
          local_29_UnityEngine_GameObject_previous = local_29_UnityEngine_GameObject;
 
          if (null != local_29_UnityEngine_GameObject) {
-            NGUIuScript component = (NGUIuScript)local_29_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            NGUIuScript component = local_29_UnityEngine_GameObject.GetComponent<NGUIuScript>();
             if (null == component) {
-               component = (NGUIuScript)local_29_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+               component = local_29_UnityEngine_GameObject.AddComponent<NGUIuScript>();
             }
             if (null != component) {
                component.onClick += Instance_onClick_27;
@@ -164,7 +164,7 @@ public partial class Game : uScriptLogic
       }
       if (local_45_UnityEngine_GameObject_previous != local_45_UnityEngine_GameObject || m_RegisteredForEvents == false) {
          if (null != local_45_UnityEngine_GameObject_previous) {
-            NGUIuScript component = (NGUIuScript)local_45_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+            NGUIuScript component = local_45_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
             if (null != component) {
                component.onClick -= Instance_onClick_46;
             }
@@ -173,9 +173,9 @@ public partial class Game : uScriptLogic
          local_45_UnityEngine_GameObject_previous = local_45_UnityEngine_GameObject;
 
          if (null != local_45_UnityEngine_GameObject) {
-            NGUIuScript component = (NGUIuScript)local_45_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            NGUIuScript component = local_45_UnityEngine_GameObject.GetComponent<NGUIuScript>();
             if (null == component) {
-               component = (NGUIuScript)local_45_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+               component = local_45_UnityEngine_GameObject.AddComponent<NGUIuScript>();
             }
             if (null != component) {
                component.onClick += Instance_onClick_46;
@@ -195,7 +195,7 @@ public partial class Game : uScriptLogic
       // time.
       if (local_61_UnityEngine_GameObject_previous != local_61_UnityEngine_GameObject || m_RegisteredForEvents == false) {
          if (null != local_61_UnityEngine_GameObject_previous) {
-            NGUIuScript component = (NGUIuScript)local_61_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+            NGUIuScript component = local_61_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
             if (null != component) {
                component.onClick -= Instance_onClick_58;
             }
@@ -204,9 +204,9 @@ public partial class Game : uScriptLogic
          local_61_UnityEngine_GameObject_previous = local_61_UnityEngine_GameObject;
 
          if (null != local_61_UnityEngine_GameObject) {
-            NGUIuScript component = (NGUIuScript)local_61_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            NGUIuScript component = local_61_UnityEngine_GameObject.GetComponent<NGUIuScript>();
             if (null == component) {
-               component = (NGUIuScript)local_61_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+               component = local_61_UnityEngine_GameObject.AddComponent<NGUIuScript>();
             }
             if (null != component) {
                component.onClick += Instance_onClick_58;
@@ -215,7 +215,7 @@ public partial class Game : uScriptLogic
       }
       if (local_65_UnityEngine_GameObject_previous != local_65_UnityEngine_GameObject || m_RegisteredForEvents == false) {
          if (null != local_65_UnityEngine_GameObject_previous) {
-            NGUIuScript component = (NGUIuScript)local_65_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+            NGUIuScript component = local_65_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
             if (null != component) {
                component.onClick -= Instance_onClick_63;
             }
@@ -224,9 +224,9 @@ public partial class Game : uScriptLogic
          local_65_UnityEngine_GameObject_previous = local_65_UnityEngine_GameObject;
 
          if (null != local_65_UnityEngine_GameObject) {
-            NGUIuScript component = (NGUIuScript)local_65_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            NGUIuScript component = local_65_UnityEngine_GameObject.GetComponent<NGUIuScript>();
             if (null == component) {
-               component = (NGUIuScript)local_65_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+               component = local_65_UnityEngine_GameObject.AddComponent<NGUIuScript>();
             }
             if (null != component) {
                component.onClick += Instance_onClick_63;
@@ -235,7 +235,7 @@ public partial class Game : uScriptLogic
       }
       if (local_131_UnityEngine_GameObject_previous != local_131_UnityEngine_GameObject || m_RegisteredForEvents == false) {
          if (null != local_131_UnityEngine_GameObject_previous) {
-            NGUIuScript component = (NGUIuScript)local_131_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+            NGUIuScript component = local_131_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
             if (null != component) {
                component.onClick -= Instance_onClick_129;
             }
@@ -244,9 +244,9 @@ public partial class Game : uScriptLogic
          local_131_UnityEngine_GameObject_previous = local_131_UnityEngine_GameObject;
 
          if (null != local_131_UnityEngine_GameObject) {
-            NGUIuScript component = (NGUIuScript)local_131_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            NGUIuScript component = local_131_UnityEngine_GameObject.GetComponent<NGUIuScript>();
             if (null == component) {
-               component = (NGUIuScript)local_131_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+               component = local_131_UnityEngine_GameObject.AddComponent<NGUIuScript>();
             }
             if (null != component) {
                component.onClick += Instance_onClick_129;
@@ -255,7 +255,7 @@ public partial class Game : uScriptLogic
       }
       if (local_133_UnityEngine_GameObject_previous != local_133_UnityEngine_GameObject || m_RegisteredForEvents == false) {
          if (null != local_133_UnityEngine_GameObject_previous) {
-            NGUIuScript component = (NGUIuScript)local_133_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+            NGUIuScript component = local_133_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
             if (null != component) {
                component.onClick -= Instance_onClick_134;
             }
@@ -264,9 +264,9 @@ public partial class Game : uScriptLogic
          local_133_UnityEngine_GameObject_previous = local_133_UnityEngine_GameObject;
 
          if (null != local_133_UnityEngine_GameObject) {
-            NGUIuScript component = (NGUIuScript)local_133_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            NGUIuScript component = local_133_UnityEngine_GameObject.GetComponent<NGUIuScript>();
             if (null == component) {
-               component = (NGUIuScript)local_133_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+               component = local_133_UnityEngine_GameObject.AddComponent<NGUIuScript>();
             }
             if (null != component) {
                component.onClick += Instance_onClick_134;
@@ -275,7 +275,7 @@ public partial class Game : uScriptLogic
       }
       if (local_136_UnityEngine_GameObject_previous != local_136_UnityEngine_GameObject || m_RegisteredForEvents == false) {
          if (null != local_136_UnityEngine_GameObject_previous) {
-            NGUIuScript component = (NGUIuScript)local_136_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+            NGUIuScript component = local_136_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
             if (null != component) {
                component.onClick -= Instance_onClick_137;
             }
@@ -284,9 +284,9 @@ public partial class Game : uScriptLogic
          local_136_UnityEngine_GameObject_previous = local_136_UnityEngine_GameObject;
 
          if (null != local_136_UnityEngine_GameObject) {
-            NGUIuScript component = (NGUIuScript)local_136_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            NGUIuScript component = local_136_UnityEngine_GameObject.GetComponent<NGUIuScript>();
             if (null == component) {
-               component = (NGUIuScript)local_136_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+               component = local_136_UnityEngine_GameObject.AddComponent<NGUIuScript>();
             }
             if (null != component) {
                component.onClick += Instance_onClick_137;
@@ -317,7 +317,7 @@ public partial class Game : uScriptLogic
       // new object still gets its handler, so rebinding after destruction keeps working.
       if (local_183_UnityEngine_GameObject_previous != local_183_UnityEngine_GameObject || m_RegisteredForEvents == false) {
          if (null != local_183_UnityEngine_GameObject_previous) {
-            NGUIuScript component = (NGUIuScript)local_183_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+            NGUIuScript component = local_183_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
             if (null != component) {
                component.onClick -= Instance_onClick_182;
             }
@@ -326,9 +326,9 @@ public partial class Game : uScriptLogic
          local_183_UnityEngine_GameObject_previous = local_183_UnityEngine_GameObject;
 
          if (null != local_183_UnityEngine_GameObject) {
-            NGUIuScript component = (NGUIuScript)local_183_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            NGUIuScript component = local_183_UnityEngine_GameObject.GetComponent<NGUIuScript>();
             if (null == component) {
-               component = (NGUIuScript)local_183_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+               component = local_183_UnityEngine_GameObject.AddComponent<NGUIuScript>();
             }
             if (null != component) {
                component.onClick += Instance_onClick_182;
@@ -349,7 +349,7 @@ public partial class Game : uScriptLogic
       }
       if (local_193_UnityEngine_GameObject_previous != local_193_UnityEngine_GameObject || m_RegisteredForEvents == false) {
          if (null != local_193_UnityEngine_GameObject_previous) {
-            NGUIuScript component = (NGUIuScript)local_193_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+            NGUIuScript component = local_193_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
             if (null != component) {
                component.onClick -= Instance_onClick_192;
             }
@@ -358,9 +358,9 @@ public partial class Game : uScriptLogic
          local_193_UnityEngine_GameObject_previous = local_193_UnityEngine_GameObject;
 
          if (null != local_193_UnityEngine_GameObject) {
-            NGUIuScript component = (NGUIuScript)local_193_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            NGUIuScript component = local_193_UnityEngine_GameObject.GetComponent<NGUIuScript>();
             if (null == component) {
-               component = (NGUIuScript)local_193_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+               component = local_193_UnityEngine_GameObject.AddComponent<NGUIuScript>();
             }
             if (null != component) {
                component.onClick += Instance_onClick_192;
@@ -383,7 +383,7 @@ public partial class Game : uScriptLogic
       // handlers it had before are kept, and clicks run all of them.
       if (local_209_UnityEngine_GameObject_previous != local_209_UnityEngine_GameObject || m_RegisteredForEvents == false) {
          if (null != local_209_UnityEngine_GameObject_previous) {
-            NGUIuScript component = (NGUIuScript)local_209_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+            NGUIuScript component = local_209_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
             if (null != component) {
                component.onClick -= Instance_onClick_210;
             }
@@ -392,9 +392,9 @@ public partial class Game : uScriptLogic
          local_209_UnityEngine_GameObject_previous = local_209_UnityEngine_GameObject;
 
          if (null != local_209_UnityEngine_GameObject) {
-            NGUIuScript component = (NGUIuScript)local_209_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            NGUIuScript component = local_209_UnityEngine_GameObject.GetComponent<NGUIuScript>();
             if (null == component) {
-               component = (NGUIuScript)local_209_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+               component = local_209_UnityEngine_GameObject.AddComponent<NGUIuScript>();
             }
             if (null != component) {
                component.onClick += Instance_onClick_210;
@@ -403,7 +403,7 @@ public partial class Game : uScriptLogic
       }
       if (local_212_UnityEngine_GameObject_previous != local_212_UnityEngine_GameObject || m_RegisteredForEvents == false) {
          if (null != local_212_UnityEngine_GameObject_previous) {
-            NGUIuScript component = (NGUIuScript)local_212_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+            NGUIuScript component = local_212_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
             if (null != component) {
                component.onClick -= Instance_onClick_211;
             }
@@ -412,9 +412,9 @@ public partial class Game : uScriptLogic
          local_212_UnityEngine_GameObject_previous = local_212_UnityEngine_GameObject;
 
          if (null != local_212_UnityEngine_GameObject) {
-            NGUIuScript component = (NGUIuScript)local_212_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            NGUIuScript component = local_212_UnityEngine_GameObject.GetComponent<NGUIuScript>();
             if (null == component) {
-               component = (NGUIuScript)local_212_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+               component = local_212_UnityEngine_GameObject.AddComponent<NGUIuScript>();
             }
             if (null != component) {
                component.onClick += Instance_onClick_211;
@@ -426,7 +426,7 @@ public partial class Game : uScriptLogic
       }
       if (local_215_UnityEngine_GameObject_previous != local_215_UnityEngine_GameObject || m_RegisteredForEvents == false) {
          if (null != local_215_UnityEngine_GameObject_previous) {
-            NGUIuScript component = (NGUIuScript)local_215_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+            NGUIuScript component = local_215_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
             if (null != component) {
                component.onClick -= Instance_onClick_214;
             }
@@ -435,9 +435,9 @@ public partial class Game : uScriptLogic
          local_215_UnityEngine_GameObject_previous = local_215_UnityEngine_GameObject;
 
          if (null != local_215_UnityEngine_GameObject) {
-            NGUIuScript component = (NGUIuScript)local_215_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            NGUIuScript component = local_215_UnityEngine_GameObject.GetComponent<NGUIuScript>();
             if (null == component) {
-               component = (NGUIuScript)local_215_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+               component = local_215_UnityEngine_GameObject.AddComponent<NGUIuScript>();
             }
             if (null != component) {
                component.onClick += Instance_onClick_214;
@@ -469,7 +469,7 @@ public partial class Game : uScriptLogic
       // the addition touch different components. The old object stops reacting to clicks.
       if (local_239_UnityEngine_GameObject_previous != local_239_UnityEngine_GameObject || m_RegisteredForEvents == false) {
          if (null != local_239_UnityEngine_GameObject_previous) {
-            NGUIuScript component = (NGUIuScript)local_239_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+            NGUIuScript component = local_239_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
             if (null != component) {
                component.onClick -= Instance_onClick_237;
             }
@@ -478,9 +478,9 @@ public partial class Game : uScriptLogic
          local_239_UnityEngine_GameObject_previous = local_239_UnityEngine_GameObject;
 
          if (null != local_239_UnityEngine_GameObject) {
-            NGUIuScript component = (NGUIuScript)local_239_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            NGUIuScript component = local_239_UnityEngine_GameObject.GetComponent<NGUIuScript>();
             if (null == component) {
-               component = (NGUIuScript)local_239_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+               component = local_239_UnityEngine_GameObject.AddComponent<NGUIuScript>();
             }
             if (null != component) {
                component.onClick += Instance_onClick_237;
@@ -491,7 +491,7 @@ public partial class Game : uScriptLogic
       // refresh copies.
       if (local_245_UnityEngine_GameObject_previous != local_245_UnityEngine_GameObject || m_RegisteredForEvents == false) {
          if (null != local_245_UnityEngine_GameObject_previous) {
-            NGUIuScript component = (NGUIuScript)local_245_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+            NGUIuScript component = local_245_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
             if (null != component) {
                component.onClick -= Instance_onClick_241;
             }
@@ -500,9 +500,9 @@ public partial class Game : uScriptLogic
          local_245_UnityEngine_GameObject_previous = local_245_UnityEngine_GameObject;
 
          if (null != local_245_UnityEngine_GameObject) {
-            NGUIuScript component = (NGUIuScript)local_245_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            NGUIuScript component = local_245_UnityEngine_GameObject.GetComponent<NGUIuScript>();
             if (null == component) {
-               component = (NGUIuScript)local_245_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+               component = local_245_UnityEngine_GameObject.AddComponent<NGUIuScript>();
             }
             if (null != component) {
                component.onClick += Instance_onClick_241;

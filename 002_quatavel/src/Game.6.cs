@@ -20,12 +20,12 @@ public partial class Game : uScriptLogic
                // The handler was attached to this NGUIuScript component, so it has to be removed
                // from the same component type. A missing component is skipped, not treated as an
                // error.
-               NGUIuScript component9 = local_2_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-               if (null != component9)
+               NGUIuScript component = local_2_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+               if (null != component)
                {
                   // Removal is matched by target and method, so the newly built delegate detaches
                   // the earlier one. If the handler was never attached, this line does nothing.
-                  component9.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_1);
+                  component.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_1);
                }
             }
          }
@@ -34,10 +34,10 @@ public partial class Game : uScriptLogic
          {
             if (null != local_4_UnityEngine_GameObject)
             {
-               NGUIuScript component10 = local_4_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-               if (null != component10)
+               NGUIuScript component = local_4_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+               if (null != component)
                {
-                  component10.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_6);
+                  component.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_6);
                }
             }
          }
@@ -46,10 +46,10 @@ public partial class Game : uScriptLogic
          {
             if (null != local_5_UnityEngine_GameObject)
             {
-               NGUIuScript component11 = local_5_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-               if (null != component11)
+               NGUIuScript component = local_5_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+               if (null != component)
                {
-                  component11.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_7);
+                  component.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_7);
                }
             }
          }
@@ -58,10 +58,10 @@ public partial class Game : uScriptLogic
          {
             if (null != local_29_UnityEngine_GameObject)
             {
-               NGUIuScript component12 = local_29_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-               if (null != component12)
+               NGUIuScript component = local_29_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+               if (null != component)
                {
-                  component12.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_27);
+                  component.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_27);
                }
             }
          }
@@ -70,10 +70,10 @@ public partial class Game : uScriptLogic
          {
             if (null != local_45_UnityEngine_GameObject)
             {
-               NGUIuScript component13 = local_45_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-               if (null != component13)
+               NGUIuScript component = local_45_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+               if (null != component)
                {
-                  component13.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_46);
+                  component.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_46);
                }
             }
          }
@@ -82,10 +82,10 @@ public partial class Game : uScriptLogic
          {
             if (null != local_61_UnityEngine_GameObject)
             {
-               NGUIuScript component14 = local_61_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-               if (null != component14)
+               NGUIuScript component = local_61_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+               if (null != component)
                {
-                  component14.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_58);
+                  component.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_58);
                }
             }
          }
@@ -94,10 +94,10 @@ public partial class Game : uScriptLogic
          {
             if (null != local_65_UnityEngine_GameObject)
             {
-               NGUIuScript component15 = local_65_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-               if (null != component15)
+               NGUIuScript component = local_65_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+               if (null != component)
                {
-                  component15.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_63);
+                  component.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_63);
                }
             }
          }
@@ -106,10 +106,10 @@ public partial class Game : uScriptLogic
          {
             if (null != local_131_UnityEngine_GameObject)
             {
-               NGUIuScript component16 = local_131_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-               if (null != component16)
+               NGUIuScript component = local_131_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+               if (null != component)
                {
-                  component16.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_129);
+                  component.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_129);
                }
             }
          }
@@ -118,10 +118,10 @@ public partial class Game : uScriptLogic
          {
             if (null != local_133_UnityEngine_GameObject)
             {
-               NGUIuScript component17 = local_133_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-               if (null != component17)
+               NGUIuScript component = local_133_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+               if (null != component)
                {
-                  component17.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_134);
+                  component.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_134);
                }
             }
          }
@@ -130,10 +130,10 @@ public partial class Game : uScriptLogic
          {
             if (null != local_136_UnityEngine_GameObject)
             {
-               NGUIuScript component18 = local_136_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-               if (null != component18)
+               NGUIuScript component = local_136_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+               if (null != component)
                {
-                  component18.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_137);
+                  component.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_137);
                }
             }
          }
@@ -142,10 +142,10 @@ public partial class Game : uScriptLogic
          {
             if (null != local_183_UnityEngine_GameObject)
             {
-               NGUIuScript component19 = local_183_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-               if (null != component19)
+               NGUIuScript component = local_183_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+               if (null != component)
                {
-                  component19.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_182);
+                  component.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_182);
                }
             }
          }
@@ -154,10 +154,10 @@ public partial class Game : uScriptLogic
          {
             if (null != local_193_UnityEngine_GameObject)
             {
-               NGUIuScript component20 = local_193_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-               if (null != component20)
+               NGUIuScript component = local_193_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+               if (null != component)
                {
-                  component20.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_192);
+                  component.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_192);
                }
             }
          }
@@ -166,10 +166,10 @@ public partial class Game : uScriptLogic
          {
             if (null != local_209_UnityEngine_GameObject)
             {
-               NGUIuScript component21 = local_209_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-               if (null != component21)
+               NGUIuScript component = local_209_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+               if (null != component)
                {
-                  component21.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_210);
+                  component.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_210);
                }
             }
          }
@@ -178,10 +178,10 @@ public partial class Game : uScriptLogic
          {
             if (null != local_212_UnityEngine_GameObject)
             {
-               NGUIuScript component22 = local_212_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-               if (null != component22)
+               NGUIuScript component = local_212_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+               if (null != component)
                {
-                  component22.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_211);
+                  component.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_211);
                }
             }
          }
@@ -190,10 +190,10 @@ public partial class Game : uScriptLogic
          {
             if (null != local_215_UnityEngine_GameObject)
             {
-               NGUIuScript component23 = local_215_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-               if (null != component23)
+               NGUIuScript component = local_215_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+               if (null != component)
                {
-                  component23.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_214);
+                  component.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_214);
                }
             }
          }
@@ -202,10 +202,10 @@ public partial class Game : uScriptLogic
          {
             if (null != local_239_UnityEngine_GameObject)
             {
-               NGUIuScript component24 = local_239_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-               if (null != component24)
+               NGUIuScript component = local_239_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+               if (null != component)
                {
-                  component24.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_237);
+                  component.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_237);
                }
             }
          }
@@ -214,10 +214,10 @@ public partial class Game : uScriptLogic
          {
             if (null != local_245_UnityEngine_GameObject)
             {
-               NGUIuScript component25 = local_245_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-               if (null != component25)
+               NGUIuScript component = local_245_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+               if (null != component)
                {
-                  component25.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_241);
+                  component.onClick -= new NGUIuScript.uScriptEventHandlerVoid(this.Instance_onClick_241);
                }
             }
          }
@@ -228,62 +228,62 @@ public partial class Game : uScriptLogic
          // while the graph is disabled.
          if (null != event_UnityEngine_GameObject_Instance_15)
          {
-            uScript_Update component26 = event_UnityEngine_GameObject_Instance_15.GetComponent<uScript_Update>();
-            if (null != component26)
+            uScript_Update component = event_UnityEngine_GameObject_Instance_15.GetComponent<uScript_Update>();
+            if (null != component)
             {
                // These names must match the ones used at registration exactly, or the subscription
                // stays live.
-               component26.OnUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_15);
-               component26.OnLateUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_15);
-               component26.OnFixedUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_15);
+               component.OnUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_15);
+               component.OnLateUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_15);
+               component.OnFixedUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_15);
             }
          }
       }
       {
          if (null != event_UnityEngine_GameObject_Instance_23)
          {
-            uScript_Update component27 = event_UnityEngine_GameObject_Instance_23.GetComponent<uScript_Update>();
-            if (null != component27)
+            uScript_Update component = event_UnityEngine_GameObject_Instance_23.GetComponent<uScript_Update>();
+            if (null != component)
             {
-               component27.OnUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_23);
-               component27.OnLateUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_23);
-               component27.OnFixedUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_23);
+               component.OnUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_23);
+               component.OnLateUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_23);
+               component.OnFixedUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_23);
             }
          }
       }
       {
          if (null != event_UnityEngine_GameObject_Instance_33)
          {
-            uScript_Update component28 = event_UnityEngine_GameObject_Instance_33.GetComponent<uScript_Update>();
-            if (null != component28)
+            uScript_Update component = event_UnityEngine_GameObject_Instance_33.GetComponent<uScript_Update>();
+            if (null != component)
             {
-               component28.OnUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_33);
-               component28.OnLateUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_33);
-               component28.OnFixedUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_33);
+               component.OnUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_33);
+               component.OnLateUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_33);
+               component.OnFixedUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_33);
             }
          }
       }
       {
          if (null != event_UnityEngine_GameObject_Instance_52)
          {
-            uScript_Update component29 = event_UnityEngine_GameObject_Instance_52.GetComponent<uScript_Update>();
-            if (null != component29)
+            uScript_Update component = event_UnityEngine_GameObject_Instance_52.GetComponent<uScript_Update>();
+            if (null != component)
             {
-               component29.OnUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_52);
-               component29.OnLateUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_52);
-               component29.OnFixedUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_52);
+               component.OnUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_52);
+               component.OnLateUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_52);
+               component.OnFixedUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_52);
             }
          }
       }
       {
          if (null != event_UnityEngine_GameObject_Instance_95)
          {
-            uScript_Update component30 = event_UnityEngine_GameObject_Instance_95.GetComponent<uScript_Update>();
-            if (null != component30)
+            uScript_Update component = event_UnityEngine_GameObject_Instance_95.GetComponent<uScript_Update>();
+            if (null != component)
             {
-               component30.OnUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_95);
-               component30.OnLateUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_95);
-               component30.OnFixedUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_95);
+               component.OnUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_95);
+               component.OnLateUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_95);
+               component.OnFixedUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_95);
             }
          }
       }
@@ -292,113 +292,113 @@ public partial class Game : uScriptLogic
          // together.
          if (null != event_UnityEngine_GameObject_Instance_98)
          {
-            uScript_Global component31 = event_UnityEngine_GameObject_Instance_98.GetComponent<uScript_Global>();
-            if (null != component31)
+            uScript_Global component = event_UnityEngine_GameObject_Instance_98.GetComponent<uScript_Global>();
+            if (null != component)
             {
-               component31.uScriptStart -= new uScript_Global.uScriptEventHandler(this.Instance_uScriptStart_98);
-               component31.uScriptLateStart -= new uScript_Global.uScriptEventHandler(this.Instance_uScriptLateStart_98);
+               component.uScriptStart -= new uScript_Global.uScriptEventHandler(this.Instance_uScriptStart_98);
+               component.uScriptLateStart -= new uScript_Global.uScriptEventHandler(this.Instance_uScriptLateStart_98);
             }
          }
       }
       {
          if (null != event_UnityEngine_GameObject_Instance_99)
          {
-            uScript_Global component32 = event_UnityEngine_GameObject_Instance_99.GetComponent<uScript_Global>();
-            if (null != component32)
+            uScript_Global component = event_UnityEngine_GameObject_Instance_99.GetComponent<uScript_Global>();
+            if (null != component)
             {
-               component32.uScriptStart -= new uScript_Global.uScriptEventHandler(this.Instance_uScriptStart_99);
-               component32.uScriptLateStart -= new uScript_Global.uScriptEventHandler(this.Instance_uScriptLateStart_99);
+               component.uScriptStart -= new uScript_Global.uScriptEventHandler(this.Instance_uScriptStart_99);
+               component.uScriptLateStart -= new uScript_Global.uScriptEventHandler(this.Instance_uScriptLateStart_99);
             }
          }
       }
       {
          if (null != event_UnityEngine_GameObject_Instance_100)
          {
-            uScript_Global component33 = event_UnityEngine_GameObject_Instance_100.GetComponent<uScript_Global>();
-            if (null != component33)
+            uScript_Global component = event_UnityEngine_GameObject_Instance_100.GetComponent<uScript_Global>();
+            if (null != component)
             {
-               component33.uScriptStart -= new uScript_Global.uScriptEventHandler(this.Instance_uScriptStart_100);
-               component33.uScriptLateStart -= new uScript_Global.uScriptEventHandler(this.Instance_uScriptLateStart_100);
+               component.uScriptStart -= new uScript_Global.uScriptEventHandler(this.Instance_uScriptStart_100);
+               component.uScriptLateStart -= new uScript_Global.uScriptEventHandler(this.Instance_uScriptLateStart_100);
             }
          }
       }
       {
          if (null != event_UnityEngine_GameObject_Instance_101)
          {
-            uScript_Global component34 = event_UnityEngine_GameObject_Instance_101.GetComponent<uScript_Global>();
-            if (null != component34)
+            uScript_Global component = event_UnityEngine_GameObject_Instance_101.GetComponent<uScript_Global>();
+            if (null != component)
             {
-               component34.uScriptStart -= new uScript_Global.uScriptEventHandler(this.Instance_uScriptStart_101);
-               component34.uScriptLateStart -= new uScript_Global.uScriptEventHandler(this.Instance_uScriptLateStart_101);
+               component.uScriptStart -= new uScript_Global.uScriptEventHandler(this.Instance_uScriptStart_101);
+               component.uScriptLateStart -= new uScript_Global.uScriptEventHandler(this.Instance_uScriptLateStart_101);
             }
          }
       }
       {
          if (null != event_UnityEngine_GameObject_Instance_102)
          {
-            uScript_Update component35 = event_UnityEngine_GameObject_Instance_102.GetComponent<uScript_Update>();
-            if (null != component35)
+            uScript_Update component = event_UnityEngine_GameObject_Instance_102.GetComponent<uScript_Update>();
+            if (null != component)
             {
-               component35.OnUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_102);
-               component35.OnLateUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_102);
-               component35.OnFixedUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_102);
+               component.OnUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_102);
+               component.OnLateUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_102);
+               component.OnFixedUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_102);
             }
          }
       }
       {
          if (null != event_UnityEngine_GameObject_Instance_145)
          {
-            uScript_Global component36 = event_UnityEngine_GameObject_Instance_145.GetComponent<uScript_Global>();
-            if (null != component36)
+            uScript_Global component = event_UnityEngine_GameObject_Instance_145.GetComponent<uScript_Global>();
+            if (null != component)
             {
-               component36.uScriptStart -= new uScript_Global.uScriptEventHandler(this.Instance_uScriptStart_145);
-               component36.uScriptLateStart -= new uScript_Global.uScriptEventHandler(this.Instance_uScriptLateStart_145);
+               component.uScriptStart -= new uScript_Global.uScriptEventHandler(this.Instance_uScriptStart_145);
+               component.uScriptLateStart -= new uScript_Global.uScriptEventHandler(this.Instance_uScriptLateStart_145);
             }
          }
       }
       {
          if (null != event_UnityEngine_GameObject_Instance_176)
          {
-            uScript_Update component37 = event_UnityEngine_GameObject_Instance_176.GetComponent<uScript_Update>();
-            if (null != component37)
+            uScript_Update component = event_UnityEngine_GameObject_Instance_176.GetComponent<uScript_Update>();
+            if (null != component)
             {
-               component37.OnUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_176);
-               component37.OnLateUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_176);
-               component37.OnFixedUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_176);
+               component.OnUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_176);
+               component.OnLateUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_176);
+               component.OnFixedUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_176);
             }
          }
       }
       {
          if (null != event_UnityEngine_GameObject_Instance_202)
          {
-            uScript_Global component38 = event_UnityEngine_GameObject_Instance_202.GetComponent<uScript_Global>();
-            if (null != component38)
+            uScript_Global component = event_UnityEngine_GameObject_Instance_202.GetComponent<uScript_Global>();
+            if (null != component)
             {
-               component38.uScriptStart -= new uScript_Global.uScriptEventHandler(this.Instance_uScriptStart_202);
-               component38.uScriptLateStart -= new uScript_Global.uScriptEventHandler(this.Instance_uScriptLateStart_202);
+               component.uScriptStart -= new uScript_Global.uScriptEventHandler(this.Instance_uScriptStart_202);
+               component.uScriptLateStart -= new uScript_Global.uScriptEventHandler(this.Instance_uScriptLateStart_202);
             }
          }
       }
       {
          if (null != event_UnityEngine_GameObject_Instance_240)
          {
-            uScript_Global component39 = event_UnityEngine_GameObject_Instance_240.GetComponent<uScript_Global>();
-            if (null != component39)
+            uScript_Global component = event_UnityEngine_GameObject_Instance_240.GetComponent<uScript_Global>();
+            if (null != component)
             {
-               component39.uScriptStart -= new uScript_Global.uScriptEventHandler(this.Instance_uScriptStart_240);
-               component39.uScriptLateStart -= new uScript_Global.uScriptEventHandler(this.Instance_uScriptLateStart_240);
+               component.uScriptStart -= new uScript_Global.uScriptEventHandler(this.Instance_uScriptStart_240);
+               component.uScriptLateStart -= new uScript_Global.uScriptEventHandler(this.Instance_uScriptLateStart_240);
             }
          }
       }
       {
          if (null != event_UnityEngine_GameObject_Instance_257)
          {
-            uScript_Update component40 = event_UnityEngine_GameObject_Instance_257.GetComponent<uScript_Update>();
-            if (null != component40)
+            uScript_Update component = event_UnityEngine_GameObject_Instance_257.GetComponent<uScript_Update>();
+            if (null != component)
             {
-               component40.OnUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_257);
-               component40.OnLateUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_257);
-               component40.OnFixedUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_257);
+               component.OnUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnUpdate_257);
+               component.OnLateUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnLateUpdate_257);
+               component.OnFixedUpdate -= new uScript_Update.uScriptEventHandler(this.Instance_OnFixedUpdate_257);
             }
          }
       }
@@ -494,8 +494,8 @@ public partial class Game : uScriptLogic
 
    /// <summary>
    /// Awake runs once per instance, so each output event of a node is attached once. These node
-   /// events are never detached in the code shown, so they last for the whole life of the component
-   /// and are not repeated on each enable.
+   /// events are detached only in OnDestroy, so they last for the whole life of the component and are
+   /// not repeated on each enable.
    /// </summary>
    public void Awake()
    {

@@ -63,9 +63,6 @@ public partial class Game : uScriptLogic
         logic_uScriptCon_CompareBool_Bool_13 = property_stopAchiev_Detox_ScriptEditor_Parameter_stopAchiev_70_Get_Refresh( );
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_13.In( logic_uScriptCon_CompareBool_Bool_13 );
         bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_13.True; 
-        // Save timer. When the delay has elapsed this calls itself first, which re-arms the delay
-        // before the push and save run, so saving repeats every Duration_57 for as long as the
-        // delay keeps firing. Removing the self-call turns it into a single save.
         if ( test == true )
         {
             Relay_SendMessage_160();
@@ -98,11 +95,11 @@ public partial class Game : uScriptLogic
     
     private void Relay_In_16()
     {
-        int index9 = 0;
+        int index = 0;
         // Guarantees slot 0 exists before writing. An empty array grows to length 1, and a longer
         // array keeps its other entries, which are also sent to the conversion.
-        if ( logic_uScriptAct_ConvertListToString_Target_16.Length <= index9 ) { System.Array.Resize<object>(ref logic_uScriptAct_ConvertListToString_Target_16, index9 + 1); }
-        logic_uScriptAct_ConvertListToString_Target_16[ index9++ ] = property_level_Detox_ScriptEditor_Parameter_level_25_Get_Refresh( );
+        if ( logic_uScriptAct_ConvertListToString_Target_16.Length <= index ) { System.Array.Resize<object>(ref logic_uScriptAct_ConvertListToString_Target_16, index + 1); }
+        logic_uScriptAct_ConvertListToString_Target_16[ index++ ] = property_level_Detox_ScriptEditor_Parameter_level_25_Get_Refresh( );
         // The level value is turned into text here. Relay_In_76 runs only when the conversion
         // reports Out.
         logic_uScriptAct_ConvertListToString_uScriptAct_ConvertListToString_16.In( logic_uScriptAct_ConvertListToString_Target_16, logic_uScriptAct_ConvertListToString_Delimiter_16, logic_uScriptAct_ConvertListToString_CleanNames_16, out logic_uScriptAct_ConvertListToString_Result_16 );
@@ -132,10 +129,10 @@ public partial class Game : uScriptLogic
     
     private void Relay_In_20()
     {
-        int index12 = 0;
+        int index = 0;
         // Same single-slot pattern as Relay_In_16, applied to the score value.
-        if ( logic_uScriptAct_ConvertListToString_Target_20.Length <= index12 ) { System.Array.Resize<object>(ref logic_uScriptAct_ConvertListToString_Target_20, index12 + 1); }
-        logic_uScriptAct_ConvertListToString_Target_20[ index12++ ] = property_score_Detox_ScriptEditor_Parameter_score_26_Get_Refresh( );
+        if ( logic_uScriptAct_ConvertListToString_Target_20.Length <= index ) { System.Array.Resize<object>(ref logic_uScriptAct_ConvertListToString_Target_20, index + 1); }
+        logic_uScriptAct_ConvertListToString_Target_20[ index++ ] = property_score_Detox_ScriptEditor_Parameter_score_26_Get_Refresh( );
         // The score value is turned into text here. Relay_In_173 runs only when Out is set.
         logic_uScriptAct_ConvertListToString_uScriptAct_ConvertListToString_20.In( logic_uScriptAct_ConvertListToString_Target_20, logic_uScriptAct_ConvertListToString_Delimiter_20, logic_uScriptAct_ConvertListToString_CleanNames_20, out logic_uScriptAct_ConvertListToString_Result_20 );
         local_24_System_String = logic_uScriptAct_ConvertListToString_Result_20;
@@ -277,46 +274,46 @@ public partial class Game : uScriptLogic
     /// </summary>
     private void Relay_TurnOn_42()
     {
-        int index20 = 0;
+        int index = 0;
         if ( local_54_UnityEngine_GameObject_previous != local_54_UnityEngine_GameObject || m_RegisteredForEvents == false )
         {
            local_54_UnityEngine_GameObject_previous = local_54_UnityEngine_GameObject;
         }
-        if ( logic_uScriptAct_ToggleComponent_Target_42.Length <= index20 ) { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ToggleComponent_Target_42, index20 + 1); }
-        logic_uScriptAct_ToggleComponent_Target_42[ index20++ ] = local_54_UnityEngine_GameObject;
-        int index21 = 0;
-        if ( logic_uScriptAct_ToggleComponent_ComponentName_42.Length <= index21 ) { System.Array.Resize<string>(ref logic_uScriptAct_ToggleComponent_ComponentName_42, index21 + 1); }
-        logic_uScriptAct_ToggleComponent_ComponentName_42[ index21++ ] = local_51_System_String;
+        if ( logic_uScriptAct_ToggleComponent_Target_42.Length <= index ) { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ToggleComponent_Target_42, index + 1); }
+        logic_uScriptAct_ToggleComponent_Target_42[ index++ ] = local_54_UnityEngine_GameObject;
+        int nameIndex = 0;
+        if ( logic_uScriptAct_ToggleComponent_ComponentName_42.Length <= nameIndex ) { System.Array.Resize<string>(ref logic_uScriptAct_ToggleComponent_ComponentName_42, nameIndex + 1); }
+        logic_uScriptAct_ToggleComponent_ComponentName_42[ nameIndex++ ] = local_51_System_String;
         logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_42.TurnOn( logic_uScriptAct_ToggleComponent_Target_42, logic_uScriptAct_ToggleComponent_ComponentName_42 );
     }
     
     private void Relay_TurnOff_42()
     {
-        int index22 = 0;
+        int index = 0;
         if ( local_54_UnityEngine_GameObject_previous != local_54_UnityEngine_GameObject || m_RegisteredForEvents == false )
         {
            local_54_UnityEngine_GameObject_previous = local_54_UnityEngine_GameObject;
         }
-        if ( logic_uScriptAct_ToggleComponent_Target_42.Length <= index22 ) { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ToggleComponent_Target_42, index22 + 1); }
-        logic_uScriptAct_ToggleComponent_Target_42[ index22++ ] = local_54_UnityEngine_GameObject;
-        int index23 = 0;
-        if ( logic_uScriptAct_ToggleComponent_ComponentName_42.Length <= index23 ) { System.Array.Resize<string>(ref logic_uScriptAct_ToggleComponent_ComponentName_42, index23 + 1); }
-        logic_uScriptAct_ToggleComponent_ComponentName_42[ index23++ ] = local_51_System_String;
+        if ( logic_uScriptAct_ToggleComponent_Target_42.Length <= index ) { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ToggleComponent_Target_42, index + 1); }
+        logic_uScriptAct_ToggleComponent_Target_42[ index++ ] = local_54_UnityEngine_GameObject;
+        int nameIndex = 0;
+        if ( logic_uScriptAct_ToggleComponent_ComponentName_42.Length <= nameIndex ) { System.Array.Resize<string>(ref logic_uScriptAct_ToggleComponent_ComponentName_42, nameIndex + 1); }
+        logic_uScriptAct_ToggleComponent_ComponentName_42[ nameIndex++ ] = local_51_System_String;
         logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_42.TurnOff( logic_uScriptAct_ToggleComponent_Target_42, logic_uScriptAct_ToggleComponent_ComponentName_42 );
     }
     
     private void Relay_Toggle_42()
     {
-        int index24 = 0;
+        int index = 0;
         if ( local_54_UnityEngine_GameObject_previous != local_54_UnityEngine_GameObject || m_RegisteredForEvents == false )
         {
            local_54_UnityEngine_GameObject_previous = local_54_UnityEngine_GameObject;
         }
-        if ( logic_uScriptAct_ToggleComponent_Target_42.Length <= index24 ) { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ToggleComponent_Target_42, index24 + 1); }
-        logic_uScriptAct_ToggleComponent_Target_42[ index24++ ] = local_54_UnityEngine_GameObject;
-        int index25 = 0;
-        if ( logic_uScriptAct_ToggleComponent_ComponentName_42.Length <= index25 ) { System.Array.Resize<string>(ref logic_uScriptAct_ToggleComponent_ComponentName_42, index25 + 1); }
-        logic_uScriptAct_ToggleComponent_ComponentName_42[ index25++ ] = local_51_System_String;
+        if ( logic_uScriptAct_ToggleComponent_Target_42.Length <= index ) { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_ToggleComponent_Target_42, index + 1); }
+        logic_uScriptAct_ToggleComponent_Target_42[ index++ ] = local_54_UnityEngine_GameObject;
+        int nameIndex = 0;
+        if ( logic_uScriptAct_ToggleComponent_ComponentName_42.Length <= nameIndex ) { System.Array.Resize<string>(ref logic_uScriptAct_ToggleComponent_ComponentName_42, nameIndex + 1); }
+        logic_uScriptAct_ToggleComponent_ComponentName_42[ nameIndex++ ] = local_51_System_String;
         logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_42.Toggle( logic_uScriptAct_ToggleComponent_Target_42, logic_uScriptAct_ToggleComponent_ComponentName_42 );
     }
     
@@ -328,14 +325,14 @@ public partial class Game : uScriptLogic
     {
         logic_uScriptCon_CompareBoolEquality_B_43 = local_PauzeGame_System_Boolean;
         logic_uScriptCon_CompareBoolEquality_uScriptCon_CompareBoolEquality_43.In( logic_uScriptCon_CompareBoolEquality_A_43, logic_uScriptCon_CompareBoolEquality_B_43 );
-        bool test = logic_uScriptCon_CompareBoolEquality_uScriptCon_CompareBoolEquality_43.EqualTo; 
-        bool test2 = logic_uScriptCon_CompareBoolEquality_uScriptCon_CompareBoolEquality_43.NotEqualTo; 
-        if ( test == true )
+        bool equalTo = logic_uScriptCon_CompareBoolEquality_uScriptCon_CompareBoolEquality_43.EqualTo; 
+        bool notEqualTo = logic_uScriptCon_CompareBoolEquality_uScriptCon_CompareBoolEquality_43.NotEqualTo; 
+        if ( equalTo == true )
         {
             Relay_TurnOn_42();
         }
     
-        if ( test2 == true )
+        if ( notEqualTo == true )
         {
             Relay_TurnOff_42();
         }
@@ -364,43 +361,43 @@ public partial class Game : uScriptLogic
     /// </summary>
     private void Relay_TurnOn_44()
     {
-        int index26 = 0;
+        int index = 0;
         if ( local_207_UnityEngine_GameObject_previous != local_207_UnityEngine_GameObject || m_RegisteredForEvents == false )
         {
            local_207_UnityEngine_GameObject_previous = local_207_UnityEngine_GameObject;
         }
-        if ( logic_uScriptAct_Toggle_Target_44.Length <= index26 ) { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_Toggle_Target_44, index26 + 1); }
-        logic_uScriptAct_Toggle_Target_44[ index26++ ] = local_207_UnityEngine_GameObject;
+        if ( logic_uScriptAct_Toggle_Target_44.Length <= index ) { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_Toggle_Target_44, index + 1); }
+        logic_uScriptAct_Toggle_Target_44[ index++ ] = local_207_UnityEngine_GameObject;
         logic_uScriptAct_Toggle_uScriptAct_Toggle_44.TurnOn( logic_uScriptAct_Toggle_Target_44, logic_uScriptAct_Toggle_IgnoreChildren_44 );
     }
     
     private void Relay_TurnOff_44()
     {
-        int index27 = 0;
+        int index = 0;
         if ( local_207_UnityEngine_GameObject_previous != local_207_UnityEngine_GameObject || m_RegisteredForEvents == false )
         {
            local_207_UnityEngine_GameObject_previous = local_207_UnityEngine_GameObject;
         }
-        if ( logic_uScriptAct_Toggle_Target_44.Length <= index27 ) { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_Toggle_Target_44, index27 + 1); }
-        logic_uScriptAct_Toggle_Target_44[ index27++ ] = local_207_UnityEngine_GameObject;
+        if ( logic_uScriptAct_Toggle_Target_44.Length <= index ) { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_Toggle_Target_44, index + 1); }
+        logic_uScriptAct_Toggle_Target_44[ index++ ] = local_207_UnityEngine_GameObject;
         logic_uScriptAct_Toggle_uScriptAct_Toggle_44.TurnOff( logic_uScriptAct_Toggle_Target_44, logic_uScriptAct_Toggle_IgnoreChildren_44 );
     }
     
     private void Relay_Toggle_44()
     {
-        int index28 = 0;
+        int index = 0;
         if ( local_207_UnityEngine_GameObject_previous != local_207_UnityEngine_GameObject || m_RegisteredForEvents == false )
         {
            local_207_UnityEngine_GameObject_previous = local_207_UnityEngine_GameObject;
         }
-        if ( logic_uScriptAct_Toggle_Target_44.Length <= index28 ) { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_Toggle_Target_44, index28 + 1); }
-        logic_uScriptAct_Toggle_Target_44[ index28++ ] = local_207_UnityEngine_GameObject;
+        if ( logic_uScriptAct_Toggle_Target_44.Length <= index ) { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_Toggle_Target_44, index + 1); }
+        logic_uScriptAct_Toggle_Target_44[ index++ ] = local_207_UnityEngine_GameObject;
         logic_uScriptAct_Toggle_uScriptAct_Toggle_44.Toggle( logic_uScriptAct_Toggle_Target_44, logic_uScriptAct_Toggle_IgnoreChildren_44 );
     }
     
     /// <summary>
     /// Button handler. It toggles one panel, forces the other panels and the local_136/local_206
-    /// pair off, swaps the icon, plays a sound and toggles group 139. The icon swap in Relay_In_49
+    /// pair off, swaps the icon, plays a sound and toggles the PauzeGame flag (node 139). The icon swap in Relay_In_49
     /// depends on local_35, so it must stay a single call per click.
     /// </summary>
     private void Relay_onClick_46()
@@ -436,27 +433,27 @@ public partial class Game : uScriptLogic
     /// </summary>
     private void Relay_TurnOn_47()
     {
-        NGUIuScript component161 = null;
+        NGUIuScript component = null;
         
-        int index29 = 0;
+        int index = 0;
         if ( local_136_UnityEngine_GameObject_previous != local_136_UnityEngine_GameObject || m_RegisteredForEvents == false )
         {
-           // Unsubscribe must read the previous object before line 376 overwrites it. Otherwise
+           // Unsubscribe must read the previous object before the next line overwrites it. Otherwise
            // the old subscription can no longer be reached.
-           if ( null != local_136_UnityEngine_GameObject_previous ) { component161 = local_136_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>(); if ( null != component161 ) {component161.onClick -= Instance_onClick_137;}}
-           local_136_UnityEngine_GameObject_previous = local_136_UnityEngine_GameObject;if ( null != local_136_UnityEngine_GameObject ) { component161 = local_136_UnityEngine_GameObject.GetComponent<NGUIuScript>(); if ( null == component161 ) {component161 = local_136_UnityEngine_GameObject.AddComponent<NGUIuScript>();}if ( null != component161 ) {component161.onClick += Instance_onClick_137;}}
+           if ( null != local_136_UnityEngine_GameObject_previous ) { component = local_136_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>(); if ( null != component ) {component.onClick -= Instance_onClick_137;}}
+           local_136_UnityEngine_GameObject_previous = local_136_UnityEngine_GameObject;if ( null != local_136_UnityEngine_GameObject ) { component = local_136_UnityEngine_GameObject.GetComponent<NGUIuScript>(); if ( null == component ) {component = local_136_UnityEngine_GameObject.AddComponent<NGUIuScript>();}if ( null != component ) {component.onClick += Instance_onClick_137;}}
         }
         // The target array keeps at least one slot per object written. Slot 0 gets local_136 and
         // slot 1 gets local_206, both overwritten on every call. The array is grown but never
         // shrunk, so any extra slots already present are passed on as they stand.
-        if ( logic_uScriptAct_Toggle_Target_47.Length <= index29 ) { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_Toggle_Target_47, index29 + 1); }
-        logic_uScriptAct_Toggle_Target_47[ index29++ ] = local_136_UnityEngine_GameObject;
+        if ( logic_uScriptAct_Toggle_Target_47.Length <= index ) { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_Toggle_Target_47, index + 1); }
+        logic_uScriptAct_Toggle_Target_47[ index++ ] = local_136_UnityEngine_GameObject;
         if ( local_206_UnityEngine_GameObject_previous != local_206_UnityEngine_GameObject || m_RegisteredForEvents == false )
         {
            local_206_UnityEngine_GameObject_previous = local_206_UnityEngine_GameObject;
         }
-        if ( logic_uScriptAct_Toggle_Target_47.Length <= index29 ) { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_Toggle_Target_47, index29 + 1); }
-        logic_uScriptAct_Toggle_Target_47[ index29++ ] = local_206_UnityEngine_GameObject;
+        if ( logic_uScriptAct_Toggle_Target_47.Length <= index ) { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_Toggle_Target_47, index + 1); }
+        logic_uScriptAct_Toggle_Target_47[ index++ ] = local_206_UnityEngine_GameObject;
         logic_uScriptAct_Toggle_uScriptAct_Toggle_47.TurnOn( logic_uScriptAct_Toggle_Target_47, logic_uScriptAct_Toggle_IgnoreChildren_47 );
     }
     
@@ -465,22 +462,22 @@ public partial class Game : uScriptLogic
     /// </summary>
     private void Relay_TurnOff_47()
     {
-        NGUIuScript component163 = null;
+        NGUIuScript component = null;
         
-        int index30 = 0;
+        int index = 0;
         if ( local_136_UnityEngine_GameObject_previous != local_136_UnityEngine_GameObject || m_RegisteredForEvents == false )
         {
-           if ( null != local_136_UnityEngine_GameObject_previous ) { component163 = local_136_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>(); if ( null != component163 ) {component163.onClick -= Instance_onClick_137;}}
-           local_136_UnityEngine_GameObject_previous = local_136_UnityEngine_GameObject;if ( null != local_136_UnityEngine_GameObject ) { component163 = local_136_UnityEngine_GameObject.GetComponent<NGUIuScript>(); if ( null == component163 ) {component163 = local_136_UnityEngine_GameObject.AddComponent<NGUIuScript>();}if ( null != component163 ) {component163.onClick += Instance_onClick_137;}}
+           if ( null != local_136_UnityEngine_GameObject_previous ) { component = local_136_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>(); if ( null != component ) {component.onClick -= Instance_onClick_137;}}
+           local_136_UnityEngine_GameObject_previous = local_136_UnityEngine_GameObject;if ( null != local_136_UnityEngine_GameObject ) { component = local_136_UnityEngine_GameObject.GetComponent<NGUIuScript>(); if ( null == component ) {component = local_136_UnityEngine_GameObject.AddComponent<NGUIuScript>();}if ( null != component ) {component.onClick += Instance_onClick_137;}}
         }
-        if ( logic_uScriptAct_Toggle_Target_47.Length <= index30 ) { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_Toggle_Target_47, index30 + 1); }
-        logic_uScriptAct_Toggle_Target_47[ index30++ ] = local_136_UnityEngine_GameObject;
+        if ( logic_uScriptAct_Toggle_Target_47.Length <= index ) { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_Toggle_Target_47, index + 1); }
+        logic_uScriptAct_Toggle_Target_47[ index++ ] = local_136_UnityEngine_GameObject;
         if ( local_206_UnityEngine_GameObject_previous != local_206_UnityEngine_GameObject || m_RegisteredForEvents == false )
         {
            local_206_UnityEngine_GameObject_previous = local_206_UnityEngine_GameObject;
         }
-        if ( logic_uScriptAct_Toggle_Target_47.Length <= index30 ) { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_Toggle_Target_47, index30 + 1); }
-        logic_uScriptAct_Toggle_Target_47[ index30++ ] = local_206_UnityEngine_GameObject;
+        if ( logic_uScriptAct_Toggle_Target_47.Length <= index ) { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_Toggle_Target_47, index + 1); }
+        logic_uScriptAct_Toggle_Target_47[ index++ ] = local_206_UnityEngine_GameObject;
         logic_uScriptAct_Toggle_uScriptAct_Toggle_47.TurnOff( logic_uScriptAct_Toggle_Target_47, logic_uScriptAct_Toggle_IgnoreChildren_47 );
     }
     
@@ -489,22 +486,22 @@ public partial class Game : uScriptLogic
     /// </summary>
     private void Relay_Toggle_47()
     {
-        NGUIuScript component165 = null;
+        NGUIuScript component = null;
         
-        int index31 = 0;
+        int index = 0;
         if ( local_136_UnityEngine_GameObject_previous != local_136_UnityEngine_GameObject || m_RegisteredForEvents == false )
         {
-           if ( null != local_136_UnityEngine_GameObject_previous ) { component165 = local_136_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>(); if ( null != component165 ) {component165.onClick -= Instance_onClick_137;}}
-           local_136_UnityEngine_GameObject_previous = local_136_UnityEngine_GameObject;if ( null != local_136_UnityEngine_GameObject ) { component165 = local_136_UnityEngine_GameObject.GetComponent<NGUIuScript>(); if ( null == component165 ) {component165 = local_136_UnityEngine_GameObject.AddComponent<NGUIuScript>();}if ( null != component165 ) {component165.onClick += Instance_onClick_137;}}
+           if ( null != local_136_UnityEngine_GameObject_previous ) { component = local_136_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>(); if ( null != component ) {component.onClick -= Instance_onClick_137;}}
+           local_136_UnityEngine_GameObject_previous = local_136_UnityEngine_GameObject;if ( null != local_136_UnityEngine_GameObject ) { component = local_136_UnityEngine_GameObject.GetComponent<NGUIuScript>(); if ( null == component ) {component = local_136_UnityEngine_GameObject.AddComponent<NGUIuScript>();}if ( null != component ) {component.onClick += Instance_onClick_137;}}
         }
-        if ( logic_uScriptAct_Toggle_Target_47.Length <= index31 ) { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_Toggle_Target_47, index31 + 1); }
-        logic_uScriptAct_Toggle_Target_47[ index31++ ] = local_136_UnityEngine_GameObject;
+        if ( logic_uScriptAct_Toggle_Target_47.Length <= index ) { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_Toggle_Target_47, index + 1); }
+        logic_uScriptAct_Toggle_Target_47[ index++ ] = local_136_UnityEngine_GameObject;
         if ( local_206_UnityEngine_GameObject_previous != local_206_UnityEngine_GameObject || m_RegisteredForEvents == false )
         {
            local_206_UnityEngine_GameObject_previous = local_206_UnityEngine_GameObject;
         }
-        if ( logic_uScriptAct_Toggle_Target_47.Length <= index31 ) { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_Toggle_Target_47, index31 + 1); }
-        logic_uScriptAct_Toggle_Target_47[ index31++ ] = local_206_UnityEngine_GameObject;
+        if ( logic_uScriptAct_Toggle_Target_47.Length <= index ) { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_Toggle_Target_47, index + 1); }
+        logic_uScriptAct_Toggle_Target_47[ index++ ] = local_206_UnityEngine_GameObject;
         logic_uScriptAct_Toggle_uScriptAct_Toggle_47.Toggle( logic_uScriptAct_Toggle_Target_47, logic_uScriptAct_Toggle_IgnoreChildren_47 );
     }
     
@@ -517,14 +514,14 @@ public partial class Game : uScriptLogic
     {
         logic_uScriptCon_CompareBool_Bool_49 = local_35_System_Boolean;
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_49.In( logic_uScriptCon_CompareBool_Bool_49 );
-        bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_49.True; 
-        bool test2 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_49.False; 
-        if ( test == true )
+        bool isTrue = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_49.True; 
+        bool isFalse = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_49.False; 
+        if ( isTrue == true )
         {
             Relay_In_36();
         }
     
-        if ( test2 == true )
+        if ( isFalse == true )
         {
             Relay_In_37();
         }
@@ -553,6 +550,9 @@ public partial class Game : uScriptLogic
         logic_uScriptAct_Delay_uScriptAct_Delay_57.In( logic_uScriptAct_Delay_Duration_57, logic_uScriptAct_Delay_SingleFrame_57);
         logic_uScriptAct_Delay_DrivenDelay_57 = true;
         bool test = logic_uScriptAct_Delay_uScriptAct_Delay_57.AfterDelay; 
+        // Save timer. When the delay has elapsed this calls itself first, which re-arms the delay
+        // before the push and save run, so saving repeats every Duration_57 for as long as the
+        // delay keeps firing. Removing the self-call turns it into a single save.
         if ( test == true )
         {
             Relay_In_57();
@@ -624,37 +624,37 @@ public partial class Game : uScriptLogic
     /// </summary>
     private void Relay_TurnOn_62()
     {
-        int index48 = 0;
+        int index = 0;
         if ( local_208_UnityEngine_GameObject_previous != local_208_UnityEngine_GameObject || m_RegisteredForEvents == false )
         {
            local_208_UnityEngine_GameObject_previous = local_208_UnityEngine_GameObject;
         }
-        if ( logic_uScriptAct_Toggle_Target_62.Length <= index48 ) { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_Toggle_Target_62, index48 + 1); }
-        logic_uScriptAct_Toggle_Target_62[ index48++ ] = local_208_UnityEngine_GameObject;
+        if ( logic_uScriptAct_Toggle_Target_62.Length <= index ) { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_Toggle_Target_62, index + 1); }
+        logic_uScriptAct_Toggle_Target_62[ index++ ] = local_208_UnityEngine_GameObject;
         logic_uScriptAct_Toggle_uScriptAct_Toggle_62.TurnOn( logic_uScriptAct_Toggle_Target_62, logic_uScriptAct_Toggle_IgnoreChildren_62 );
     }
     
     private void Relay_TurnOff_62()
     {
-        int index49 = 0;
+        int index = 0;
         if ( local_208_UnityEngine_GameObject_previous != local_208_UnityEngine_GameObject || m_RegisteredForEvents == false )
         {
            local_208_UnityEngine_GameObject_previous = local_208_UnityEngine_GameObject;
         }
-        if ( logic_uScriptAct_Toggle_Target_62.Length <= index49 ) { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_Toggle_Target_62, index49 + 1); }
-        logic_uScriptAct_Toggle_Target_62[ index49++ ] = local_208_UnityEngine_GameObject;
+        if ( logic_uScriptAct_Toggle_Target_62.Length <= index ) { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_Toggle_Target_62, index + 1); }
+        logic_uScriptAct_Toggle_Target_62[ index++ ] = local_208_UnityEngine_GameObject;
         logic_uScriptAct_Toggle_uScriptAct_Toggle_62.TurnOff( logic_uScriptAct_Toggle_Target_62, logic_uScriptAct_Toggle_IgnoreChildren_62 );
     }
     
     private void Relay_Toggle_62()
     {
-        int index50 = 0;
+        int index = 0;
         if ( local_208_UnityEngine_GameObject_previous != local_208_UnityEngine_GameObject || m_RegisteredForEvents == false )
         {
            local_208_UnityEngine_GameObject_previous = local_208_UnityEngine_GameObject;
         }
-        if ( logic_uScriptAct_Toggle_Target_62.Length <= index50 ) { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_Toggle_Target_62, index50 + 1); }
-        logic_uScriptAct_Toggle_Target_62[ index50++ ] = local_208_UnityEngine_GameObject;
+        if ( logic_uScriptAct_Toggle_Target_62.Length <= index ) { System.Array.Resize<UnityEngine.GameObject>(ref logic_uScriptAct_Toggle_Target_62, index + 1); }
+        logic_uScriptAct_Toggle_Target_62[ index++ ] = local_208_UnityEngine_GameObject;
         logic_uScriptAct_Toggle_uScriptAct_Toggle_62.Toggle( logic_uScriptAct_Toggle_Target_62, logic_uScriptAct_Toggle_IgnoreChildren_62 );
     }
     

@@ -22,7 +22,7 @@ public partial class Game : uScriptLogic
     {
         
         {
-            int index = (int)0;
+            int index = 0;
             // Only slot 0 is written. An empty array is grown to length 1, and a longer array
             // keeps its later entries, which are also converted and joined.
             if (index >= this.logic_uScriptAct_ConvertListToString_Target_71.Length)
@@ -60,7 +60,7 @@ public partial class Game : uScriptLogic
     {
         
         {
-            int index = (int)0;
+            int index = 0;
             if (index >= this.logic_uScriptAct_Concatenate_A_76.Length)
             {
                 System.Array.Resize<System.Object>(ref this.logic_uScriptAct_Concatenate_A_76, index + 1);
@@ -70,7 +70,7 @@ public partial class Game : uScriptLogic
             this.logic_uScriptAct_Concatenate_A_76[index++] = this.local_78_System_String;
         }
         {
-            int index = (int)0;
+            int index = 0;
             if (index >= this.logic_uScriptAct_Concatenate_B_76.Length)
             {
                 System.Array.Resize<System.Object>(ref this.logic_uScriptAct_Concatenate_B_76, index + 1);
@@ -93,7 +93,7 @@ public partial class Game : uScriptLogic
     {
         
         {
-            int index = (int)0;
+            int index = 0;
             if (index >= this.logic_uScriptAct_Concatenate_A_79.Length)
             {
                 System.Array.Resize<System.Object>(ref this.logic_uScriptAct_Concatenate_A_79, index + 1);
@@ -101,16 +101,13 @@ public partial class Game : uScriptLogic
             this.logic_uScriptAct_Concatenate_A_79[index++] = this.local_80_System_String;
         }
         {
-            int index = (int)0;
+            int index = 0;
             if (index >= this.logic_uScriptAct_Concatenate_B_79.Length)
             {
                 System.Array.Resize<System.Object>(ref this.logic_uScriptAct_Concatenate_B_79, index + 1);
             }
             this.logic_uScriptAct_Concatenate_B_79[index++] = this.local_72_System_String;
         }
-        // Runs on every update through Relay_OnUpdate_102. While counter is true, each frame feeds
-        // the timed gate and runs one countdown step. When counter is false, nothing in this chain
-        // runs, so the countdown holds its value.
         this.logic_uScriptAct_Concatenate_uScriptAct_Concatenate_79.In(this.logic_uScriptAct_Concatenate_A_79, this.logic_uScriptAct_Concatenate_B_79, this.logic_uScriptAct_Concatenate_Separator_79, out this.logic_uScriptAct_Concatenate_Result_79);
         local_81_System_String = this.logic_uScriptAct_Concatenate_Result_79;
         System.Boolean logic_uScriptAct_Concatenate_Out_79 = this.logic_uScriptAct_Concatenate_uScriptAct_Concatenate_79.Out;
@@ -128,7 +125,7 @@ public partial class Game : uScriptLogic
     {
         
         {
-            int index = (int)0;
+            int index = 0;
             if (index >= this.logic_uScriptAct_ConvertListToString_Target_84.Length)
             {
                 System.Array.Resize<System.Object>(ref this.logic_uScriptAct_ConvertListToString_Target_84, index + 1);
@@ -149,7 +146,7 @@ public partial class Game : uScriptLogic
     {
         
         {
-            int index = (int)0;
+            int index = 0;
             if (index >= this.logic_uScriptAct_Concatenate_A_85.Length)
             {
                 System.Array.Resize<System.Object>(ref this.logic_uScriptAct_Concatenate_A_85, index + 1);
@@ -160,7 +157,7 @@ public partial class Game : uScriptLogic
             this.logic_uScriptAct_Concatenate_A_85[index++] = this.local_82_System_String;
         }
         {
-            int index = (int)0;
+            int index = 0;
             if (index >= this.logic_uScriptAct_Concatenate_B_85.Length)
             {
                 System.Array.Resize<System.Object>(ref this.logic_uScriptAct_Concatenate_B_85, index + 1);
@@ -178,7 +175,7 @@ public partial class Game : uScriptLogic
     {
         
         {
-            int index = (int)0;
+            int index = 0;
             if (index >= this.logic_uScriptAct_ConvertListToString_Target_88.Length)
             {
                 System.Array.Resize<System.Object>(ref this.logic_uScriptAct_ConvertListToString_Target_88, index + 1);
@@ -318,6 +315,9 @@ public partial class Game : uScriptLogic
     
     private void Relay_In_103()
     {
+        // Runs on every update through Relay_OnUpdate_102. While counter is true, each frame feeds
+        // the timed gate and runs one countdown step. When counter is false, nothing in this chain
+        // runs, so the countdown holds its value.
         this.logic_uScriptCon_CompareBool_Bool_103 = this.property_counter_Detox_ScriptEditor_Parameter_counter_105_Get_Refresh();
         this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_103.In(this.logic_uScriptCon_CompareBool_Bool_103);
         System.Boolean logic_uScriptCon_CompareBool_True_103 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_103.True;
@@ -410,8 +410,8 @@ public partial class Game : uScriptLogic
     private void Relay_In_113()
     {
         this.logic_uScriptAct_FloatToString_Target_113 = this.local_timeRemaning_System_Single;
-        // The label shows the raw float, formatted by the standard, custom and culture settings
-        // held in fields. Without a format set, fractional digits such as 9.984 appear on screen.
+        // The label shows the float formatted by the standard, custom and culture settings held
+        // in the node's fields.
         this.logic_uScriptAct_FloatToString_uScriptAct_FloatToString_113.In(this.logic_uScriptAct_FloatToString_Target_113, this.logic_uScriptAct_FloatToString_StandardFormat_113, this.logic_uScriptAct_FloatToString_CustomFormat_113, this.logic_uScriptAct_FloatToString_CustomCulture_113, out this.logic_uScriptAct_FloatToString_Result_113);
         local_114_System_String = this.logic_uScriptAct_FloatToString_Result_113;
         System.Boolean logic_uScriptAct_FloatToString_Out_113 = this.logic_uScriptAct_FloatToString_uScriptAct_FloatToString_113.Out;
@@ -443,8 +443,8 @@ public partial class Game : uScriptLogic
     {
         this.logic_uScriptAct_SetString_Value_117 = this.local_114_System_String;
         this.logic_uScriptAct_SetString_uScriptAct_SetString_117.In(this.logic_uScriptAct_SetString_Value_117, this.logic_uScriptAct_SetString_ToUpperCase_117, this.logic_uScriptAct_SetString_ToLowerCase_117, this.logic_uScriptAct_SetString_TrimWhitespace_117, out this.logic_uScriptAct_SetString_Target_117);
-        // The label is updated before the end test runs. This means the last value shown can be
-        // zero or a small negative number, such as -0.01 when the final frame overshoots.
+        // The label is updated before the end test runs, so the last value shown can come from a
+        // final frame that overshoots below zero.
         this.property_text_Detox_ScriptEditor_Parameter_text_104 = this.logic_uScriptAct_SetString_Target_117;
         this.property_text_Detox_ScriptEditor_Parameter_text_104_Set_Refresh();
         System.Boolean logic_uScriptAct_SetString_Out_117 = this.logic_uScriptAct_SetString_uScriptAct_SetString_117.Out;
@@ -895,7 +895,7 @@ public partial class Game : uScriptLogic
     
     private void Relay_uScriptStart_145()
     {
-        // At start, the saved remaining time is restored only if its preference key exists.
+        // At start, the countdown is set to SetFloat_Value_147 only if the "ProVersion" key exists.
         this.Relay_In_143();
         return;
     }
@@ -908,7 +908,7 @@ public partial class Game : uScriptLogic
     private void Relay_In_147()
     {
         // The value written comes from SetFloat_Value_147, not from anything read in Relay_In_143.
-        // Whatever fills that field decides the remaining time that is restored at start.
+        // That field decides the countdown length of a pro version.
         this.logic_uScriptAct_SetFloat_uScriptAct_SetFloat_147.In(this.logic_uScriptAct_SetFloat_Value_147, out this.logic_uScriptAct_SetFloat_Target_147);
         local_timeRemaning_System_Single = this.logic_uScriptAct_SetFloat_Target_147;
         return;
