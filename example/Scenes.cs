@@ -16,7 +16,7 @@ public static partial class Scenes
         return Directory.GetCurrentDirectory();
     }
     /// <summary>The game's Resources folder (placeholder art).</summary>
-    public static string ResourcesRoot => Path.Combine(Root, "002_quatavel", "Resources");
+    public static string ResourcesRoot => Path.Combine(Root, "Resources");
 
     public static void Build(string scene)
     {
