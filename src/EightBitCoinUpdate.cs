@@ -30,8 +30,8 @@ public class EightBitCoinUpdate : MonoBehaviour {
 		UISprite TalkingCloude = (UISprite)GameObject.Find("TalkingCloude").GetComponent(typeof(UISprite));
 		TalkingCloude.enabled = true;
 		yield return new WaitForSeconds(10);
-		TweenColor TalkingCloude2 = (TweenColor)GameObject.Find("TalkingCloude").GetComponent(typeof(TweenColor));
-		TalkingCloude2.enabled = true;
+		TweenColor TalkingCloudeTween = (TweenColor)GameObject.Find("TalkingCloude").GetComponent(typeof(TweenColor));
+		TalkingCloudeTween.enabled = true;
 		yield return new WaitForSeconds(4);
 		TalkingCloude.enabled = false;
 		oneTime = true;

@@ -31,7 +31,7 @@ public class MissedTargetCounter : MonoBehaviour
 	void Update()
 	{
 		// Full lives reset the value to 2, re-arming the buzzers for a new round.
-		if (controller.lives == 3)
+		if (controller.lives == MuffinSliceDemonstration.maxLives)
 		{
 			livesleft = GameObject.Find("lives").GetComponent<UISprite>();
 			livesleft.spriteName = "lives_3";
